@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the dialog's boolean answer as yes.
+/// </summary>
+public delegate void DialogCallBack(bool yes);

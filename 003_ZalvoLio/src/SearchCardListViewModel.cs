@@ -1,0 +1,87 @@
+using UnityEngine;
+using ZalvoLio;
+using ZalvoLio.Data;
+using ZalvoLio.DataPresentation;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Venus;
+using ZalvoLio.Venus.Data;
+using ZalvoLio.HHSFFramework;
+
+public class SearchCardListViewModel:ListViewModel
+{
+	public UnityEngine.GameObject tipsContainer;
+    public UILabel tipslabel;
+	
+    string keyWords;
+	public SearchCardListViewModel ()
+	{
+	}
+
+    /// <summary>
+    /// Empty input shows the input-tags tip and ends loading at once, without sending a request.
+    /// </summary>
+    public void OnKeyWordsChange(string orignalText, string newText)
+    {
+        if (string.IsNullOrEmpty(newText))
+        {
+            tipslabel.text = NetWork.instance.GetLanguageContent(NavigationManager.LandIndexInputTags);
+            
+            ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, true);
+            this.state = ListViewModelState.LazyLoaded; //完成 Loading装状态
+            this.OnStateChanged();
+            return;
+        }
+
+        // keyWords holds the latest text, so a reply for older text is dropped.
+        keyWords = newText;
+        VenusRequests venusRequest = VenusRequests.instance;
+
+        // request is declared before the call so the callback can compare against it. A reply from
+        // an earlier request is ignored.
+        TMRequest<GetTagSmartboxReq, GetTagSmartboxRsp> request = null;
+        request = venusRequest.SearchTagKeyWords(keyWords, delegate (ITMRequest resultRequest, bool success) 
+        {
+            if ((keyWords != newText) || resultRequest != request)//数据is old, 停止刷新
+            { 
+                return;
+            }
+            // Items are cleared on every current reply, so a failed request leaves the list empty.
+            this.items.Clear();
+            if (success)
+            {
+                GetTagSmartboxRsp response = resultRequest.response as GetTagSmartboxRsp;
+                if (response.resultList.Count > 0)
+                {
+                    // The whole result list is stored as one item.
+                    this.items.Add(response.resultList);
+                    ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, false);
+                }
+                else
+                { 
+                    tipslabel.text = NetWork.instance.GetLanguageContent(NavigationManager.LandIndexNoTags); 
+                    ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, true);
+                }
+            }
+            this.state = ListViewModelState.LazyLoaded; //完成 Loading装状态
+            this.OnStateChanged();
+        });
+
+        // Marks Loading until the matching reply arrives.
+        this.state = ListViewModelState.Loading;
+        this.OnStateChanged();
+    }
+
+    public override void Load(DataStorage from)
+    {
+        base.Load(from);
+
+        this.state = ListViewModelState.Default;
+    }
+
+    public void Refresh()
+    {
+        state = ListViewModelState.Default;
+        OnStateChanged();
+    }
+
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Tutorial5 : MonoBehaviour
+{
+	public void SetDurationToCurrentProgress ()
+	{
+	}
+}

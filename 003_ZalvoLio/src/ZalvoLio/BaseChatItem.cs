@@ -1,0 +1,28 @@
+using UnityEngine;
+using ZalvoLio.DataPresentation;
+using ZalvoLio.Venus.Data;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Cupid.Bundle;
+
+namespace ZalvoLio
+{
+	/// <summary>
+	/// Base for chat row views. It gives them shared portrait and avatar-click helpers.
+	/// </summary>
+	public class BaseChatItem : ListItemView
+	{
+		public BaseChatItem()
+		{
+		}
+
+		protected void OnClickUserIcon(bool isSelf, ulong personId)
+		{
+		}
+
+	    protected void SetPortrait(AvatarImageView playerIcon, string url)
+	    {
+	        // Setting Url on the AvatarImageView is what triggers the image to load.
+	        playerIcon.Url = url;
+	    }
+	}
+}

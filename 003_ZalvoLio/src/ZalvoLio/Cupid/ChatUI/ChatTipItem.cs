@@ -1,0 +1,28 @@
+using UnityEngine;
+using ZalvoLio.Layout.Hintergrund;
+using ZalvoLio.Cupid.Common.Utils;
+using ZalvoLio.Cupid.Data;
+
+namespace ZalvoLio.Cupid.ChatUI
+{
+	public class ChatTipItem:BaseChatItem
+	{
+		/// <summary>
+		/// Found at runtime, because the field is not serialized.
+		/// </summary>
+		private UIWidget container = null;
+		public UILabel label = null;
+		
+		private void Awake()
+		{
+		}
+		
+		protected internal override void SyncWithDataContext(object dataContext)
+		{
+		}
+		
+		private void Resize()
+		{
+		}
+	}
+}

@@ -1,0 +1,178 @@
+using System.Collections;
+using System.Collections.Generic;
+using ZalvoLio.Cupid.Data;
+using ZalvoLio.Cupid.Protocol;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Venus.Manage;
+using Logic;
+using ZalvoLio.Cupid.Manager;
+using ZalvoLio.Cupid.Client;
+
+using ZalvoLio.Venus.Common;
+
+namespace ZalvoLio.Cupid.FriendCenter
+{
+	/// <summary>
+	/// Holds one page of history people; the list must be assigned through HistoryPersonList before
+	/// any Remove or AddToFirst call, or they throw on a null list.
+	/// </summary>
+	public class FriendPage {
+		private bool isUpdated = true;
+		private FriendPageType friendPageType;
+		private List<HistoryPerson> historyPersonList;
+		public FriendPage() {
+		}
+		
+		public FriendPageType FriendPageType {
+			set { friendPageType = value; }
+		}
+		
+		public List<HistoryPerson> HistoryPersonList {
+			set { historyPersonList = value; }
+		}
+		
+		public void Remove(HistoryPerson historyPerson) {
+            historyPersonList.Remove(historyPerson);
+		}
+		
+		/// <summary>
+		/// Walks backwards so the removal below does not shift entries still to be visited; a match
+		/// removes the first such person from the list and stops.
+		/// </summary>
+		public void Remove(ulong innerId) {
+			for (int i = historyPersonList.Count - 1; i >= 0; --i) {
+				HistoryPerson historyPerson = historyPersonList[i];
+				if (historyPerson == null) continue;
+				PersonInfo historyInfo = historyPerson.Info;
+				// An entry without info is blanked to null in place rather than removed, keeping
+				// indexes stable during the walk; later passes skip it.
+				if (historyInfo == null) {
+					historyPersonList[i] = null;
+					continue;
+				}
+				if (historyInfo.baseUserInfo.uInnerID == innerId) {
+					historyPersonList.Remove(historyPerson);
+					return;
+				}
+			}
+			// Reached only when no entry matched the id; a warning is logged and the list keeps
+			// any nulls set above.
+			UnityEngine.Debug.LogWarning("要删除的历史人物数据不存在");
+		}
+		
+		/// <summary>
+		/// Removing first keeps the person from appearing twice; if absent, Remove does nothing and
+		/// the person is simply inserted at index 0.
+		/// </summary>
+		public void AddToFirst(HistoryPerson historyPerson) {
+			historyPersonList.Remove(historyPerson);
+            historyPersonList.Insert(0, historyPerson);
+		}
+	}
+	
+	public partial class FriendCenter : IRecycle {
+		private Hashtable friendDataHashtable;
+		private static FriendCenter instance;
+        private static string TAG = null;
+		
+		private FriendCenter() {
+		}
+		
+		/// <summary>
+		/// Builds a page but does not store it anywhere, so the page is discarded when the method
+		/// returns.
+		/// </summary>
+		public void Insert(FriendPageType friendPageType, List<HistoryPerson> historyPersonList) {
+            FriendPage friendPage = new FriendPage();
+            friendPage.FriendPageType = friendPageType;
+            friendPage.HistoryPersonList = historyPersonList;
+		}
+		
+		public void Update(HistoryPerson historyPerson) {
+			if (historyPerson == null) return;
+            PersonInfo info = historyPerson.Info;
+            if (info != null) {
+                FriendPageType newFriendPageType = ConvertToFriendPageType(info.FriendType);
+                // The hashtable is read by info.Id but written under the page type's string name,
+                // so both key kinds share one table.
+                friendDataHashtable[newFriendPageType.ToString()] = this.friendDataHashtable[info.Id];
+                this.friendDataHashtable.Remove(info.FriendType);
+                this.UpdateHistoryPerson((List<HistoryPerson>)friendDataHashtable[newFriendPageType.ToString()], historyPerson);
+                return;
+            }
+		}
+
+        /// <summary>
+        /// Matches by reference, so the assignment stores the same object back; a copy with equal
+        /// data is not found and only logs a warning.
+        /// </summary>
+        private void UpdateHistoryPerson(List<HistoryPerson> historyPersonList, HistoryPerson historyPerson)
+        {
+            for (int i = historyPersonList.Count - 1; i >= 0; --i)
+            {
+                if (object.ReferenceEquals(historyPersonList[i], historyPerson))
+                {
+                    historyPersonList[i] = historyPerson;
+                    return;
+                }
+            }
+            UnityEngine.Debug.LogWarning("~~~~~~~~~~~~~~~Not Found~~~~~~~~~~~~~~~~~~~");
+        }
+
+		/// <summary>
+		/// A stranger type removes the person outright; otherwise the operation picks the id passed
+		/// to UpdatePersonInfo, and any operation other than the three below passes 0.
+		/// </summary>
+		public void ChangeFriendTypeById(ulong innerId, FriendType friendType, FriendOperator friendOperationType) {
+			if (friendType == FriendType.TYPE_STRANGER) {
+                Remove(innerId);
+				return;
+			}
+            ulong index = 0;
+            if (friendOperationType == FriendOperator.DISLIKE)
+            {
+                index = Global.NO_1_ID;
+            }
+            if (friendOperationType == FriendOperator.STANG)
+            {
+                index = Global.NO_2_ID;
+            }
+            if (friendOperationType == FriendOperator.LIKE)
+            {
+                index = Global.NO_4_ID;
+            }
+            UpdatePersonInfo(innerId, index, friendType);
+		}
+		
+		/// <summary>
+		/// A null person is ignored; a person with null Info throws when its Id is read.
+		/// </summary>
+		public void DislikeOperation(HistoryPerson historyPerson) {
+            if (historyPerson != null)
+            {
+                UpdatePersonInfo(historyPerson.Info.Id, Global.NO_1_ID, historyPerson.FriendType);
+            }
+		}
+		
+		public void LikeOperation(HistoryPerson historyPerson) {
+            if (historyPerson != null)
+            {
+                UpdatePersonInfo(historyPerson.Info.Id, Global.NO_4_ID, historyPerson.FriendType);
+            }
+		}
+		
+		/// <summary>
+		/// Uses the same id as DislikeOperation, so a retrieve is recorded through the same path.
+		/// </summary>
+		public void RetrieveOperation(HistoryPerson historyPerson) {
+            if (historyPerson != null)
+            {
+                UpdatePersonInfo(historyPerson.Info.Id, Global.NO_1_ID, historyPerson.FriendType);
+            }
+		}
+		
+        public void OnRecycle()
+        {
+        }
+	}
+}

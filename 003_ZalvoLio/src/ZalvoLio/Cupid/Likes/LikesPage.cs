@@ -1,0 +1,18 @@
+using ZalvoLio.BI;
+using ZalvoLio.BI.MTAProducts.Business;
+using ZalvoLio.Cupid.Data;
+using ZalvoLio.Cupid.Manager;
+using ZalvoLio.Cupid.Navigation;
+using UnityEngine;
+
+namespace ZalvoLio.Cupid.Likes
+{
+	public class LikesPage : ZalvoLio.Navigation.Page
+	{
+		// Use this for initialization
+		protected override void Awake ()
+		{
+
+		}
+	}
+}

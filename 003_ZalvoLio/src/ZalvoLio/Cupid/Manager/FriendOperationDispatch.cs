@@ -1,0 +1,34 @@
+using ZalvoLio.Cupid.Protocol;
+using ZalvoLio.Venus.Manager;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Data;
+using Venik = ZalvoLio.Protocol.Venus;
+using ZalvoLio.Cupid.UICommon;
+
+namespace ZalvoLio.Cupid.Manager
+{
+    /// <summary>
+    /// These three classes only have empty constructors.
+    /// </summary>
+    public class FriendOperationDispatch
+    {
+        public FriendOperationDispatch()
+        {
+        }
+    }
+
+    public class FriendTypeOperation
+    {
+        public FriendTypeOperation ()
+        {
+		}
+    }
+
+    public class FriendEventManager
+    {
+        public FriendEventManager()
+        {
+        }
+    }
+
+}

@@ -1,0 +1,13 @@
+using ZalvoLio.Cupid.Data;
+using System.Collections.Generic;
+
+namespace ZalvoLio.Cupid.Manager
+{
+    /// <summary>
+    /// resultList starts null; check for null as well as empty before using it.
+    /// </summary>
+    public class FriendRequestResult : FriendOperationResult
+    {
+        public List<HistoryPerson> resultList = null;
+    }
+}

@@ -1,0 +1,20 @@
+using ZalvoLio.Cupid.Common.Event;
+using ZalvoLio.Cupid.Common.Info;
+using ZalvoLio.Cupid.Data;
+using ZalvoLio.Protocol.Venus;
+
+using UnityEngine;
+using ZalvoLio.Cupid.DataPresentation;
+
+namespace ZalvoLio.Cupid.Manager
+{
+    public interface ISendMsgRequestResult
+    {
+        /// <summary>
+        /// The same MessageItem is handed back on success or failure so the caller can update that
+        /// entry.
+        /// </summary>
+        void OnSendSuccess(MessageItem messageItem);
+        void OnSendFailed(MessageItem messageItem);
+    }
+}

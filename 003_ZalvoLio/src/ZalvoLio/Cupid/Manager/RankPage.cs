@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using UnityEngine;
+using ZalvoLio.Cupid.Common;
+using ZalvoLio.Cupid.Common.Event;
+using ZalvoLio.Cupid.Photos;
+using ZalvoLio.Cupid.Protocol;
+using ZalvoLio.Cupid.Register;
+using ZalvoLio.Data;
+using ZalvoLio.Navigation;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Protocol.Cupid;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Intimacy;
+using ZalvoLio.Venus.UnitTest;
+using ZalvoLio.Venus.UserInterface;
+using ZalvoLio.Venus;
+using ZalvoLio.Cupid.Data;
+using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
+using ZalvoLio.Cupid.Vip;
+using ZalvoLio.Venus.Extension;
+using ZalvoLio.Venus.Localisation;
+using ZalvoLio.Venus.Utils;
+using ZalvoLio.Venus.ViewModel;
+using ZalvoLio.Cupid.Utils;
+
+namespace ZalvoLio.Cupid.Manager
+{
+    /// <summary>
+    /// Page showing today's and this week's top users in two rankings, each filled into its own
+    /// list of head views.
+    /// </summary>
+    public class RankPage : Page
+    {
+        /// <summary>
+        /// When useLocalData is false, every ShiftIn reloads from the network rather than local
+        /// data.
+        /// </summary>
+        private bool isDebug = false;
+        private bool useLocalData = false;
+
+        public List<RankHeadView> TodayGoddessImageList;
+
+        public List<RankHeadView> WeekGoddessImageList;
+
+        public List<RankHeadView> TodayRichManImageList;
+
+        public List<RankHeadView> WeekRichManImageList;
+
+        bool isFirstStart = true;
+
+        private uint rankPageVersion;
+
+        public RankPage()
+        {
+        }
+        protected override void Start()
+        {
+            // Loads from the network on first start regardless of useLocalData.
+            LoadDataInNet();
+        }
+        /// <summary>
+        /// Runs each time the page is shown, so the rankings refresh on every return to this page.
+        /// </summary>
+        public override void ShiftIn()
+        {
+            if (useLocalData)
+                LoadDataInLocal();
+            else
+            {
+                LoadDataInNet();
+            }
+        }
+
+        private void LoadDataInNet()
+        {
+        }
+
+        private void SetupRankVersion(GetTopRankUserAllRsp rsp)
+        {
+        }
+
+        private void LoadDataInLocal()
+        {
+
+        }
+
+        private void HandlerTopRankRsp(GetTopRankUserAllRsp rsp)
+        {
+
+        }
+
+        /// <summary>
+        /// Fills one head view list from one ranking; ShowAllEmpty covers the case with no users.
+        /// </summary>
+        private void HandlerRankData(RankUserList rankUserList, List<RankHeadView> imageList)
+        {
+
+        }
+
+        private void ShowAllEmpty(List<RankHeadView> imageList)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections;
+using UniRx;
+using UnityEngine;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Cupid.Common;
+using ZalvoLio.Cupid.Common.Event;
+using ZalvoLio.Cupid.Nearby;
+using ZalvoLio.DataPresentation;
+using ZalvoLio.DataPresentation.Common;
+using ZalvoLio.EventSystem;
+using ZalvoLio.Navigation;
+using ZalvoLio.Venus.Data;
+using ZalvoLio.Venus.Component;
+using ZalvoLio.Venus.Helper;
+using ZalvoLio.Venus;
+
+namespace ZalvoLio.Cupid.Nearby
+{
+    /// <summary>
+    /// The body of OnShiftIn runs only on the first shift-in of this controller.
+    /// </summary>
+    public class NearbyHotController : Controller
+    {
+        public ListView listView;
+        private bool oneShoted = false;
+
+        public override void OnShiftIn(Hashtable data)
+        {
+            if (!oneShoted)
+            {
+                oneShoted = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,231 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using ZalvoLio.Cupid.Common;
+using ZalvoLio.Cupid.Common.Media;
+using ZalvoLio.Cupid.Common.UI;
+using ZalvoLio.Cupid.Event;
+using ZalvoLio.Cupid.ReddotList;
+using ZalvoLio.DataPresentation;
+using ZalvoLio.EventSystem;
+using ZalvoLio.Navigation;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Venus.Component;
+using ZalvoLio.Venus.Data;
+using ZalvoLio.Venus.Helper;
+using ZalvoLio.Venus.Manager;
+using ZalvoLio.Venus.Request;
+using ZalvoLio.Venus.Request.Response;
+
+namespace ZalvoLio.Cupid.Nearby
+{
+    /// <summary>
+    /// One notification row: author, time, cover, portrait, and the comment state by type.
+    /// </summary>
+    public class NearbyMessageItem : ListItemView
+    {
+        public UILabel Nickname;
+        public UILabel Timestamp;
+        public UIAutoLoadSquareTexture ArticleImage;
+        public UIAutoLoadSquareTexture UIPortrait;
+        public UISprite Mask;
+        public ButtonBehaviour ItemButton;
+        public GameObject Comment;
+        public GameObject Endorse;
+        public GameObject Diamond;
+        public ButtonBehaviour portraitButtonBehaviour;
+
+        private GameObject mMessageGo;
+
+        private DateTime m_preTimeStamp = new DateTime();
+        private DateTime m_lastTimeStamp = new DateTime();
+
+        private NearbyCommentMessage mComment;
+
+        private FeedsInfo m_data;
+        void Awake()
+        {
+            // mComment must already exist here, because Awake subscribes its handler.
+            ZalvoLioCupidModelManager.UserInfo.OnUserDataChanged += mComment.OnDataChanged;
+            TappableEvent.clickableByEvent(portraitButtonBehaviour.gameObject, TmEvent.BUTTON_ACTION, OnPortraitClick, portraitButtonBehaviour);
+        }
+
+        void OnPortraitClick(object obj)
+        {
+            ZalvoLioCupidDataManager manager = ZalvoLioCupidDataManager.GetInstance();
+
+            // 必须copy一个新的allUserInfo，否则会在TiMiCupidDataManager.GetAllUserInfo被更新
+            AllUserInfo allUserInfo = CHelper.getInfoFromCache<CachedAllUserInfo>(m_data.authorInnerId.ToString(), ZalvoLioCupidModelManager.AllUserInfo);
+            OtherAllUserInfo otherAllUserInfo = new OtherAllUserInfo();
+            ZalvoLioCupidDataManager.CopyProperties<OtherAllUserInfo, AllUserInfo>(otherAllUserInfo, allUserInfo);
+            List<OtherAllUserInfo> userList = new List<OtherAllUserInfo>();
+            userList.Add(otherAllUserInfo);
+
+            Hashtable pagedata = new Hashtable();
+            pagedata.Add("OtherAllUserInfo", userList);
+            //这里进入的是相册页面
+            ZalvoLioCupidFacade facade = ZalvoLioCupidFacade.GetInstance();
+            PageManager manager2 = facade.GetPageManager();
+
+            manager2.ShiftInPage(EPageID.ALBUM_PAGE, pagedata);
+        }
+
+        public FeedsInfo data
+        {
+            set
+            {
+                m_data = value;
+                SetMessageData(value);
+            }
+        }
+        protected internal override void SyncWithDataContext(object dataContext)
+        {
+            if (dataContext == null)   // data is null means we are pooling this object.
+            {
+                return;
+            }
+        }
+
+        void ShowArticle(object obj)
+        {
+            //如果是点赞时，不做处理
+            if (m_data.type == 3)
+            {
+                //如果有评论，则进入回答的界面；否则进入回答界面
+                if (m_data.commentContent != "")
+                {
+                    Hashtable dic = new Hashtable();
+                    dic.Add("NearbyID", mComment.ArticleID);
+                    dic.Add("NearbyInnerID", mComment.AuthorInnerId);
+                    dic.Add("NearbyCommon", false);     //不需要判断，可以直接回答玩游戏
+                    ZalvoLioCupidDataManager.GetInstance().NearbyDetailData.UpdateData(dic);
+                }
+
+                return;
+            }
+
+            // The article is fetched first; its page opens in the callback, once NearbyCard holds
+            // it.
+            NearbyArticleManager.GetArticle(m_data.articleId, delegate(NearbyArticle article)
+            {
+                NearbyCard nearbyCard = Facade.GetModel<NearbyCard>(ModelID.NearbyCard);
+                nearbyCard.Article = article;
+                
+                //如果是点赞时，不做处理
+                if (m_data.type == 3)
+                {
+                    //如果有评论，则进入回答的界面；否则进入回答界面
+                    if (m_data.commentContent != "")
+                    {
+                        nearbyCard.FromScene = "NearbyMessagePage";
+                        nearbyCard.ShowComment = "NearbyCommentInput";
+
+                        Messenger.Broadcast(TmEvent.AUTO_SHOW_COMMENT);
+                        ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_DETAIL_PAGE);
+                    }
+                    else
+                    {
+                        ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_DETAIL_PAGE);
+                        Messenger.Broadcast(TmEvent.NEARBY_DETAIL_READY);
+                    }
+                }
+                else if (m_data.type == 1)
+                {
+                    nearbyCard.Article = article;
+                    ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.TOPIC_GUESS_PAGE);
+                }
+                else if (m_data.type == 2)
+                {
+                    //如果是分享，登录用户自己的话，则打开个人中心页面；如果是他人的话，则直接打开文章页面
+                    AllUserInfo allUserInfo = ZalvoLioCupidModelManager.AllUserInfo;
+                    if (allUserInfo.innerId == m_data.authorInnerId)
+                    {
+                        Messenger<UInt64>.Broadcast(TmEvent.ALBUM_POST_IMAGE, m_data.articleId);
+                    }
+                    else
+                    {
+                        nearbyCard.FromScene = "NearbyDetailPage";
+                        AllUserListManager allUserListManager = ZalvoLioCupidDataManager.GetInstance().AllUserListData;
+
+                        // The author's user list is requested before the page is shifted in, so
+                        // the page can fill in when the reply arrives.
+                        UInt64[] userIdList = { m_data.authorInnerId };
+                        ZalvoLioCupidGateManager.Instance.QueryAllUserListReq(userIdList, allUserListManager);
+
+                        ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_DETAIL_PAGE);
+                    }
+                }
+            }
+            ,null
+            ,ZalvoLioCupidDataManager.GetInstance().isLocalFeed
+                                                           );
+        }
+
+        /// <summary>
+        /// Fills the row and mComment. Type must be set before SwitchToState picks the layout.
+        /// </summary>
+        void SetMessageData(FeedsInfo msgData)
+        {
+            //设置用户昵称
+            Nickname.text = msgData.nick;
+            mComment.AuthorName = msgData.nick;
+            //设置时间戳
+            Timestamp.text = ZalvoLioCupidUtility.GetLocalTime((long)msgData.timestamp);
+            //设置封面图
+            SetArticleImage(msgData.coverUrl);
+            //设置头像
+            GetPortrait(msgData.articleAuthorUrl);
+            //设置作者ID
+            mComment.AuthorInnerId = msgData.authorInnerId;
+            //设置文章ID
+            mComment.ArticleID = msgData.articleId;
+
+            //得到评论类型：回答1、评论2、赞3
+            int msgType = msgData.type;
+            //如果有评论和表情
+            if (msgType == 1 || msgType == 2)
+            {
+                mComment.Comment = msgData.commentContent;
+                mComment.Emotion = msgData.emotionId;
+            }
+
+            //发送人对他人消息的后续操作
+            mComment.FollowUp = msgData.authorFollowerAction;
+            //发送人是接受消息人的粉丝
+            mComment.IsFollower = msgData.isFollower;
+            //发出人的ID
+            mComment.OtherAuthorInnerId = msgData.commentAuthorInnerId;
+            //发送人的昵称
+            mComment.OtherAuthorName = msgData.commentAuthorNick;
+            //发送人签名链接
+            mComment.OtherAuthorPortraitUrl = msgData.commentAuthorUrl;
+            //切换状态
+            mComment.SwitchToState(msgType);
+            //时间戳
+            mComment.Timestamp = msgData.timestamp;
+        }
+
+        /// <summary>
+        /// A null URL skips loading, so the old texture remains.
+        /// </summary>
+        void SetArticleImage(string url)
+        {
+            if (url != null)
+            {
+                ArticleImage.RemoteTexture = url;
+            }
+        }
+
+        /// <summary>
+        /// Only an empty string is skipped here; a null URL is still passed on.
+        /// </summary>
+        void GetPortrait(string url)
+        {
+            if (url != "")
+            {
+                UIPortrait.LoadRemoteTextureRaw(url);
+            }
+        }
+    }
+}

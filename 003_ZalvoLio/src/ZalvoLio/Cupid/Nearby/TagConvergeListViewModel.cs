@@ -1,0 +1,116 @@
+using System;
+using ZalvoLio.Navigation;
+using UnityEngine;
+using ZalvoLio.Cupid.Network.Request;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Data;
+using ZalvoLio.DataPresentation;
+using System.Collections.Generic;
+using ZalvoLio.Data;
+using ZalvoLio.Cupid.Manager;
+
+using ZalvoLio.Venus.Manager;
+using ZalvoLio.Protocol.Venus;
+
+namespace ZalvoLio.Cupid.Nearby
+{
+	/// <summary>
+	/// Pages the pictures under one tag, asking the server for more while mIsLoad stays true.
+	/// </summary>
+	public class TagConvergeListViewModel : ListViewModel , IRequestDataInterface<SearchTagRsp>
+	{
+		/// <summary>
+		/// Page size of one tag search request.
+		/// </summary>
+		const int mPageMaxNum = 18;
+		
+		int mLocalMaxIndex = 0;
+		
+		bool mIsLoad = true;
+		
+		/// <summary>
+		/// 该Tag下所有图片的总数量
+		/// </summary>
+		int mTotalNum;
+		
+		/// <summary>
+		/// 每行最多图片数量
+		/// </summary>
+		int mLineMaxNum = 3;
+		
+		List<ArticlePicture> m_items;
+		
+		string mTagName;
+		
+		public string TagName
+		{
+			set{
+				mTagName = value;
+			}
+		}
+		
+		protected internal void Awake()
+		{
+		}
+		
+		/// <summary>
+		/// Loads from the specified from.
+		/// </summary>
+		/// <param name='from'>
+		/// From.
+		/// </param>
+		public override void Load (DataStorage from)
+		{
+		}
+		
+		public override void LoadMore ()
+		{
+			if( mIsLoad )
+			{
+				// Only asks for more once the local items have caught up to mLocalMaxIndex, so a
+				// request is not sent twice for the same page.
+				if( mLocalMaxIndex<=m_items.Count )
+				{
+					GetTagImages( mTagName,TagImageSortType.SortByMda );
+				}
+			}
+		}
+		
+		private void GetTagImages( string tagName,TagImageSortType sortType)
+		{
+			
+		}
+		
+		public void OnStart()
+		{
+		}
+		
+		public void OnEnd()
+		{
+		}
+		
+		public void OnSuccess( SearchTagRsp result )
+		{
+			mTotalNum = result.totalNum;
+			
+			// A total below one page means nothing more will come, so paging stops; this compares
+			// against 18 directly rather than mPageMaxNum.
+			if( result.totalNum< 18)
+			{
+				mIsLoad = false;
+				ListEnded = true;
+			}
+		}
+		
+		/// <summary>
+		/// Any failure ends the list for good and clears the loading flag so the spinner goes away.
+		/// </summary>
+		public void OnFailed( ZalvoLio.UnityNetwork.MsgInfo msgInfos )
+		{
+			mIsLoad = false;
+			ListEnded = true;
+			ListLoading = false;
+		}
+		
+	}
+}

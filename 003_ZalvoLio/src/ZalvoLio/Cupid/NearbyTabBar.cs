@@ -1,0 +1,65 @@
+using UnityEngine;
+using ZalvoLio.Navigation;
+using System;
+
+namespace ZalvoLio.Cupid
+{
+	public class NearbyTabBar : TabBar
+	{
+		public TabBarItem nearbyListTab;
+		public ChannelTagView channelTagView;
+		public GameObject redDot;
+		public ButtonBehaviour searchButton;
+
+        
+		[SerializeField]
+		private UIButton m_publishButton;
+
+		/// <summary>
+		/// Stores the calling page's tag before jumping to the publish editor; null when no tag is
+		/// given.
+		/// </summary>
+		[SerializeField]
+		public void ShowPublishMenu(string curPageTag = null)
+		{
+			nearbyTagChoosen = curPageTag;
+
+			Navigation.Navigator.Current.Jump(Page.NearbyPublishEditor);
+		}
+
+		public override void ShiftIn()
+		{
+			base.ShiftIn();
+		}
+		
+		public override void ShiftOut()
+		{
+			base.ShiftOut();
+		}
+		
+		void Start()
+		{
+		}
+		
+		public void OnClickChannelTag()
+		{
+		}
+		
+		public void OnShowReddot()
+		{
+		}
+		
+		
+		public void HideReddot()
+		{
+		}
+		
+		/// <summary>
+		/// The click argument is ignored; the jump always goes to the person search page.
+		/// </summary>
+		public void OnSearchButtonClick(System.Object obj)
+		{
+			Navigation.Navigator.Current.Jump(Page.SearchPersonMeetings);
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace ZalvoLio.Cupid.Store
+{
+    using System;
+    using System.Collections;
+    using ZalvoLio.Cupid.Common;
+    using ZalvoLio.Cupid.Data;
+    using ZalvoLio.Cupid.Protocol;
+    using ZalvoLio.Cupid.UnlockChat;
+    using ZalvoLio.Layouting;
+    using ZalvoLio.Navigation;
+    using ZalvoLio.Protocol.Venus;
+    using ZalvoLio.Venus;
+    using ZalvoLio.Venus.Localisation;
+	using ZalvoLio.Venus.Manager;
+	using UnityEngine;
+
+
+	using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
+
+    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
+
+	using ZalvoLio.InitConfig;
+	using Argument = System.Attribute;
+	using Data = System.Data;
+	
+
+	/// <summary>
+	/// One exchangeable gift row; tapping it opens the exchange page with the gift's price and id.
+	/// </summary>
+	public class StoreExchangeItemView : MonoBehaviour
+    {
+        [SerializeField]
+        private UILabel QBNumLabel;
+        [SerializeField]
+        private UILabel QBTipsLabel;
+        [SerializeField]
+        private ButtonBehaviour mExchangeQBButton;
+        [SerializeField]
+        private Page mExchangePage;
+        private GiftInfo mGift;
+
+        // Use this for initialization
+        void Start()
+        {  
+            // Subscribed in Start with no removal here.
+            mExchangeQBButton.OnClick += OnExchange;
+           
+        }
+
+        private void OnExchange(object obj)
+        {
+            // Uses mGift set by SetData; tapping before SetData throws.
+            mExchangePage.Parameters = new System.Collections.Hashtable() { { PrefCode.QBNum, mGift.Price } , { PrefCode.GiftType, mGift.Id } };
+            mExchangePage.Navigate(AppDescripter.getInstance().getDescriptorDetailByCode("alert_delay_text"));
+        }
+		
+        public void SetData(GiftInfo gift)
+        {
+        }
+    }
+}

@@ -1,0 +1,284 @@
+using System.Collections;
+using System.Collections.Generic;
+using ZalvoLio.Cupid.Common;
+using ZalvoLio.Cupid.PopupTips;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Data;
+using ZalvoLio.Venus.Manager;
+using ZalvoLio.Venus.Service;
+using ZalvoLio.Cupid.Protocol;
+using UnityEngine;
+using Util;
+using com.IvanKuroy;
+using ZalvoLio.Cupid.Utilities;
+using NativeInterface;
+using ZalvoLio.Cupid.ParsingTools;
+using Stream = ZalvoLio.Venus.Service.Stream;
+using ZalvoLio.Api;
+using ZalvoLio.Cupid.Picture;
+using ZalvoLio.Cupid.MutuallyMatchData;
+using ZalvoLio.Cupid.Home;
+using ZalvoLio.Cupid.ProfileManagement;
+
+namespace ZalvoLio.Cupid.UploadPhotos {
+
+    public partial class UploadPhotosController : Controller {
+
+        private const int HEAD_PHOTO_COUNT = 2;
+
+        /// <summary>
+        /// 照片  具体见图解
+        /// </summary>
+        public List<ZalvoLio.Cupid.Common.UIPortrait> photos;
+
+        /// <summary>
+        /// 照片行为
+        /// </summary>
+        public List<PhotoBehavior> photoBehaviors;
+
+        /// <summary>
+        /// 提交按钮
+        /// </summary>
+        public ButtonBehaviour submitButton;
+
+        public ButtonBehaviour backButton;
+
+        /// <summary>
+        /// 照片区域
+        /// </summary>
+        public List<ButtonBehaviour> photoAreaList;
+
+        /// <summary>
+        /// 照片删除按钮
+        /// </summary>
+        public List<ButtonBehaviour> photoDeleteButtons;
+
+        /// <summary>
+        /// Slot-indexed paths, where an empty string marks an empty slot. LoadPhotos appends to it,
+        /// so it must start empty.
+        /// </summary>
+        private List<string> photoUrls;
+
+        void Start() {
+            // create button event
+            for (var i = 0; i < 6; i++) {
+                photoDeleteButtons[i].SetTag(i);
+                photoDeleteButtons[i].onClickCallback = OnDeletePhoto;
+                photoAreaList[i].SetTag(i);
+                photoAreaList[i].onClickCallback = OnClickPhoto;             
+            }
+            submitButton.onClickCallback = Submit;
+            backButton.onClickCallback = Back;
+        }
+
+        public override void OnResume(Hashtable data) {
+            base.OnResume(data);
+            gameObject.SetActive(true);
+        }
+
+        /***
+         * 删除图片
+         */
+
+        private void OnDeletePhoto(object obj) {
+            // obj is the slot index from the button tag. Clearing the path empties the slot and
+            // re-enables submit.
+            var index = (int) obj;
+            photoUrls[index] = string.Empty;
+            LayoutPhotos();
+
+            foreach (var p in photoBehaviors) {
+                p.Enabled = false;
+            }
+            submitButton.Enabled = true;
+        }
+
+        private void OnClickPhoto(object obj) {
+            var index = (int) obj;
+            // Slot 0 always opens the picker with delete and preview, even when empty. Other slots
+            // open the plain picker when empty and the delete picker when filled.
+            if (index == 0) {
+                ImagePickerWidthDeleteController imageController = UIManager.current.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
+                imageController.onDeleteCallback = () => {
+                    OnDeletePhoto(obj);
+                };
+                imageController.onPreviewCallback = () => {
+                    OPPhotoFullscreen opPhotoFullscreen = UIManager.current.OpenUI<OPPhotoFullscreen>("Picture/OPPhotoFullscreen");
+                    opPhotoFullscreen.photoList.Add(photoUrls[index]);
+                };
+                imageController.takedPictureCallback = () => {
+                    LayoutPhotos();
+                    MessageBroadcaster.RemoveListener(this, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
+                };
+
+                // Writes the picked path into the captured slot index. takedPictureCallback
+                // removes this listener afterwards.
+                MessageBroadcaster.Subscribe(this, delegate(object value) {
+                    string url = (string)value;
+                    photoUrls[index] = url;
+                }, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
+            } else {
+                if (string.IsNullOrEmpty(photoUrls[index])) {
+                    ImagePickerController imageController = UIManager.current.OpenUI<ImagePickerController>("UploadPhotos/ImagePickerController");
+                    imageController.isShowTips = false;
+                    imageController.takedPictureCallback = () => {
+                        LayoutPhotos();
+                        MessageBroadcaster.RemoveListener(this, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
+                    };
+
+                    MessageBroadcaster.Subscribe(this, delegate(object value) {
+                        string url = (string)value;
+                        // In this branch an empty path is dropped, so the slot stays empty.
+                        if (string.IsNullOrEmpty(url)) {
+                            return;
+                        }
+                        photoUrls[index] = url;
+                    }, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
+                } else {
+                    ImagePickerWidthDeleteController imageController = UIManager.current.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
+                    imageController.onDeleteCallback = () => {
+                        OnDeletePhoto(obj);
+                    };
+
+                    imageController.onPreviewCallback = () => {
+                        OPPhotoFullscreen opPhotoFullscreen = UIManager.current.OpenUI<OPPhotoFullscreen>("Picture/OPPhotoFullscreen");
+                        opPhotoFullscreen.photoList.Add(photoUrls[index]);
+                    };
+
+                    imageController.takedPictureCallback = () => {
+                        LayoutPhotos();
+                        MessageBroadcaster.RemoveListener(this, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
+                    };
+
+                    MessageBroadcaster.Subscribe(this, delegate(object value) {
+                        string url = (string)value;
+                        photoUrls[index] = url;
+                    }, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
+                }
+            }
+            // Lays out immediately, before any photo is picked.
+            LayoutPhotos();
+        }
+
+        /// <summary>
+        /// 返回上一级
+        /// </summary>
+        /// <param name="obj"></param>
+        private void Back(object obj) {
+            CompatibleBackToController(UploadPhotosConst.UPLOAD_CONTROLLER, null, asGlobal: true);
+        }
+
+        /// <summary>
+        /// 提交数据
+        /// </summary>
+        private void SubmitData() {
+            
+        }
+
+        /// <summary>
+        /// 加载展示图片
+        /// </summary>
+        private void LoadPhotos() {
+            // Takes at most six pictures in server order, one per slot.
+            int index = 0;
+            foreach (Profile userPicture in Stream.Current.GetService("sso").GetMetadataWithId<UserPictures>(0).Pictures) {
+                photoUrls.Add(userPicture.Url);
+                loadPhoto(index);
+                if (++index >= 6)
+                    break;
+            }
+
+            // Layout and hiding of the loading dialog are delayed by 0.1 s.
+            StartCoroutine(DelayCall(delegate() {
+                popupLoading();
+            }, 0.1f));
+        }
+
+        private void loadPhoto(int index) {
+            // An empty path shows the default head image instead of fetching from the network.
+            if (photoUrls[index].Equals(string.Empty)) {
+                photos[index].SetImage(new Texture2D(0, 0), ThirdPartyUtility.GenDefaultHeadImagePath(0, 1), false, (result, error) => {
+                    handelPhotoError(error, index);
+                });
+            } else {
+                photos[index].SetVenusImage(photoUrls[index], "UploadPhotosController V2", width: 0, height: 0, func: (result, error) => {
+                    handelPhotoError(error, index);
+                });
+            }
+        }
+
+        private void popupLoading() {
+            PopupLoadingManager.HideLoadingDialog();
+            LayoutPhotos();
+            PopupLoadingManager.HideLoadingDialog();
+        }
+        
+        private void handelPhotoError(string message, int index) {
+            // A null message means the image loaded.
+            if (message != null) {
+                // Only this exact message is treated as an expired session. Any other error shows
+                // the default image in that slot.
+                if (message.Equals("Invalid SSO key")) {
+                    // session过期
+                    ZalvoLio.Venus.Service.SessionManager.RemoveSession();
+                    PopupLoadingManager.HideLoadingDialog();
+                    PopupDialogManager.ShowConfirmDialog("会话过期", "登录会话已过期，请点击确认跳转到登录界面", delegate(bool yes) {
+                        if (yes) {
+                            GameApplication.Instance.RestartClient();
+                        }
+                    });
+                } else {
+                    // 图片丢失
+                    photos[index].SetImage(new Texture2D(0, 0), ThirdPartyUtility.GenDefaultHeadImagePath(0, 1), false, null);
+                    PopupLoadingManager.HideLoadingDialog();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 布局照片
+        /// 有三种显示 
+        /// 占位图
+        /// 十字图
+        /// 显示图
+        /// </summary>
+        private void LayoutPhotos() {
+            // Places the first PHOTO_COUNT_FIVE paths in reverse order. If it is 5, path 0 fills
+            // slot 4 and path 4 fills slot 0. photoUrls needs at least that many entries, or
+            // GetRange throws.
+            var first = true;
+            var position = 0;
+            foreach (var url in photoUrls.GetRange(0, DataConst.PHOTO_COUNT_FIVE)) {
+                var slot = DataConst.PHOTO_COUNT_FIVE - position - 1;
+                position++;
+                // default(string) is null, so both null and empty mean no photo.
+                if (url != "" && url != default(string)) {
+                    photos[slot].SetVenusImage(url, "UploadPhotosController V1", width: 0, height: 0);
+                    photoAreaList[slot].tags = slot;
+                    photoAreaList[slot].enabled = true;
+                    photoDeleteButtons[slot].tags = slot;
+                    photoDeleteButtons[slot].gameObject.SetActive(true);
+                    first = false;
+                } else {
+                    // first is cleared after the first path whatever its value. Only the last slot
+                    // can be hidden, and only when path 0 is empty; later empties show the plus
+                    // image.
+                    if (first) {
+
+                        photos[slot].gameObject.SetActive(false);
+                        photoAreaList[slot].tags = slot;
+                        photoDeleteButtons[slot].gameObject.SetActive(false);
+                        first = false;
+                    } else {
+                        photos[slot].SetImage(new Texture2D(0, 0), BasicDataUtil.plusCreatePhotoUrl);
+                        photoAreaList[slot].tags = slot;
+                        // Placeholder slots have their tap area disabled.
+                        photoAreaList[slot].enabled = false;
+                        photoDeleteButtons[slot].gameObject.SetActive(false);
+                    }
+                }
+            }
+        }
+    }
+}

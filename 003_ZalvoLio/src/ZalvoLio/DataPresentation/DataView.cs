@@ -1,0 +1,24 @@
+using System;
+
+using UnityEngine;
+
+using ZalvoLio;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Data;
+
+namespace ZalvoLio.DataPresentation
+{
+    /// <summary>
+    /// 弱类型data binding
+    /// </summary>
+    public class DataView : DataView<System.Object>
+    {
+        /// <summary>
+        /// Weakly typed data binding over plain objects.
+        /// </summary>
+        public DataView() : base()
+        {
+
+        }
+    }
+}

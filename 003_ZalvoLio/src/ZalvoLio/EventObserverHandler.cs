@@ -1,0 +1,7 @@
+namespace ZalvoLio
+{
+	/// <summary>
+	/// The target is untyped, so a handler must check or cast it before use.
+	/// </summary>
+	public delegate void EventObserverHandler(object target);
+}

@@ -1,0 +1,331 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using ZalvoLio.UnityNetwork;
+
+using Cache = ZalvoLio.ICache<UnityEngine.Texture2D>;
+
+namespace ZalvoLio
+{
+    public partial class ImageManager : LoaderListener
+    {
+        public enum Command {ADD, SUBTRACT, CHECK};
+
+        private MultiLinkedList<AsyncImageView> runningQueue;
+        private LinkedList<AsyncImageView> waitingQueue;
+        private Dictionary<Texture, int> imageReference;
+
+        private static ImageManager instance;
+        private static int MAX_QUEUE_NUM = 0;
+
+        public ImageManager()
+        {
+            this.runningQueue = new MultiLinkedList<AsyncImageView>(ImageManager.MAX_QUEUE_NUM);
+            this.waitingQueue = new LinkedList<AsyncImageView>();
+            this.imageReference = new Dictionary<Texture, int>();
+        }
+
+        public void LoadImage(AsyncImageView asyncImageView, bool syncIfFileExists = false)
+        {
+            string url = asyncImageView.imageURL;
+
+            if (string.IsNullOrEmpty(url))
+            {
+                return;
+            }
+
+            string cacheKey = ImageUtils.CacheKeyFromURL(url);
+            bool exist = ResourceUtil.NetImageExist(cacheKey);
+            if (exist)
+            {
+                this.OnLoaderProgress(null, 100f);
+                this.OnLoaderComplete(null, null);
+                return;
+            }
+
+            this.TriggerLoad();
+
+            if (this.runningQueue.Count() < ImageManager.MAX_QUEUE_NUM)
+            {
+                this.runningQueue.AddLast(asyncImageView);
+
+                string clipKey = ImageUtils.CacheKeyFromURL(url, asyncImageView.crop, Screen.width, Screen.height);
+
+                Texture2D outTexture = ResourceCache.GetInstance().GetCachedImage(clipKey);
+                if (outTexture != null)
+                {
+                    this.OnLoaderProgress(null, 100f);
+                    this.OnLoaderComplete(null, null);
+                    asyncImageView.Response(outTexture);
+                    return;
+                }
+
+                if (cacheKey == null)
+                {
+                    this.OnLoaderProgress(null, 100f);
+                    this.OnLoaderComplete(null, null);
+                    asyncImageView.Response(-1);
+                    return;
+                }
+
+                Bundle data = new Bundle();
+
+                data.Set("cacheKey", cacheKey);
+                data.Set("asyncImageView", asyncImageView);
+                data.Set("clipKey", clipKey);
+                data.Set("cachedWidth", Screen.width);
+                data.Set("cachedHeight", Screen.height);
+
+                Download(url, data);
+            }
+            else if (this.waitingQueue.Count < ImageManager.MAX_QUEUE_NUM)
+            {
+                this.waitingQueue.AddLast(asyncImageView);
+            }
+            else
+            {
+                this.OnLoaderProgress(null, 100f);
+                this.OnLoaderComplete(null, null);
+                asyncImageView.Response(-1);
+            }
+        }
+
+        public void Cancel(AsyncImageView asyncImageView)
+        {
+            if (this.waitingQueue != null)
+            {
+                this.waitingQueue.Remove(asyncImageView);
+            }
+
+            if (this.runningQueue != null)
+            {
+                this.runningQueue.Remove(asyncImageView);
+            }
+        }
+
+        private void TriggerLoad()
+        {
+            if (!DownloadQueue.loaderQueue.gameObject.activeSelf)
+            {
+                DownloadQueue.loaderQueue.gameObject.SetActive(true);
+            }
+        }
+
+        public void OnLoaderComplete(Loader loader, WWW result)
+        {
+            if (loader == null || result == null)
+            {
+                return;
+            }
+
+            string cacheKey = (string)loader.data["cacheKey"];
+            if (cacheKey == null)
+            {
+                return;
+            }
+
+            Texture2D texture = null;
+
+            byte[] bytes = result.bytes;
+
+            if (bytes != null && bytes.Length > 0)
+            {
+                if (!string.IsNullOrEmpty(cacheKey))
+                {
+                    texture = ImageUtils.TextureFromBytes(bytes);
+
+                    if (texture != null)
+                    {
+                        // write to file
+                        string localCacheFile = CacheKeyChecker.GetCacheFileName(cacheKey);
+                        if (localCacheFile != null && CacheKeyChecker.GetCacheType(cacheKey).Equals(CacheKeyChecker.CacheType.COMMON))
+                        {
+#if !UNITY_WEBPLAYER
+                            FileStorage.Write(localCacheFile, bytes);
+#endif
+                        }
+                        Cache cachedTexture = ResourceCache.GetImageInstance(cacheKey);
+                        cachedTexture.CacheFile = localCacheFile;
+
+                        ResourceCache.insert(cacheKey, cachedTexture);
+                        cachedTexture.SetTexture(texture);
+                        ManageTexture(texture, ImageManager.Command.ADD);
+                    }
+                    else
+                    {
+                        UnityEngine.Debug.LogError("image manager texture is null,url=" + loader.url + ",cachekey=" + cacheKey);
+                    }
+                }
+            }
+
+            if (texture != null)
+            {
+                if (cacheKey != null)
+                {
+                    Texture2D clippedTexture;
+                    int cachedWidth, cachedHeight;
+                    object objClipWidth = loader.data["cachedWidth"];
+                    if(objClipWidth != null)
+                    {
+                        cachedWidth = (int)objClipWidth;
+                    }
+                    else
+                    {
+                        cachedWidth = 0;
+                    }
+
+                    object objClipHeight = loader.data["cachedHeight"];
+                    if(objClipHeight != null)
+                    {
+                        cachedHeight = (int)objClipHeight;
+                    }
+                    else
+                    {
+                        cachedHeight = 0;
+                    }
+
+                    string clipCacheKey = loader.data["clipKey"] as string;
+                    if(!String.IsNullOrEmpty(clipCacheKey))
+                    {
+                        Boolean squareClip = (Boolean)(loader.data["squareClip"] ?? false);
+
+                        if (cachedWidth > 0 && cachedHeight > 0)
+                        {
+                            clippedTexture = ImageUtils.ClipTexture(texture, cachedWidth, cachedHeight, squareClip);
+                        }
+                        else
+                        {
+                            clippedTexture = texture;
+                        }
+
+                        Cache cachedClippedTexture = ResourceCache.GetImage(clipCacheKey) ??
+                            ResourceCache.GetImageInstance(clipCacheKey);
+
+                        ResourceCache.insert(clipCacheKey, cachedClippedTexture);
+
+                        cachedClippedTexture.SetTexture(clippedTexture);
+                        
+                    }
+                    // response
+                    loader.loaderListener.OnLoaderProgress(null, 100f);
+                    loader.loaderListener.OnLoaderComplete(null, null);
+                    
+                    ITexturable itexturable = loader.data["asyncImageView"] as ITexturable;
+                    itexturable.SetTexture(clipCacheKey);
+                    itexturable.Loaded();
+                    itexturable.Response();
+                }
+            }
+        }
+        public void OnLoaderProgress(Loader loader, float percent)
+        {
+        }
+        public void OnLoaderFailed(Loader loader)
+        {
+
+            loader.loaderListener.OnLoaderProgress(null, 100f);
+            loader.loaderListener.OnLoaderComplete(null, null);
+            ((AsyncImageView)loader.data["asyncImageView"]).Response(-1);
+        }
+        public void ManageTexture(Texture mainTexture, ImageManager.Command command, bool checkMemory = true)
+        {
+            if (mainTexture == null)
+            {
+                return;
+            }
+
+            switch (command)
+            {
+                case ImageManager.Command.ADD:
+                    if (this.imageReference.ContainsKey(mainTexture))
+                    {
+                        this.imageReference[mainTexture]++;
+                    }
+                    else
+                    {
+                        this.imageReference[mainTexture] = 1;
+                    }
+                    break;
+                case ImageManager.Command.SUBTRACT:
+                    if (this.imageReference.ContainsKey(mainTexture))
+                    {
+                        this.imageReference[mainTexture]--;
+                        this.Recycle(mainTexture, checkMemory);
+                    }
+                    else
+                    {
+                        if (this.imageReference.Count > 0)
+                        {
+                            this.RecycleAll(checkMemory);
+                        }
+                    }
+                    break;
+                default:
+                    break;
+            }
+        }
+        private void Recycle(Texture mainTexture, bool checkMemory = true)
+        {
+            int reference;
+            if (!this.imageReference.TryGetValue(mainTexture, out reference))
+            {
+                this.RecycleAll(checkMemory);
+            }
+
+            if (reference <= 0)
+            {
+                this.RecycleAll(checkMemory);
+                return;
+            }
+            if (reference == 1)
+            {
+                if (checkMemory == true)
+                {
+                    double ratio = ZalvoLio.PlatFormManager.instance.GetRecycleMemRatio(true);
+                    if (ratio > 50.00f)
+                    {
+                        this.DebugRecycle("RecycleAll " + reference);
+                        this.RecycleAll();
+                        ResourceManager.Instance().FreeMemory();
+                    }
+                }
+                this.imageReference.Remove(mainTexture);
+
+                if (mainTexture is Texture2D)
+                {
+                    this.DebugRecycle("Recycled " + mainTexture.name + " reference count " + reference);
+                    Texture2D.DestroyImmediate(mainTexture, true);
+                }
+            }
+            else
+            {
+                this.DebugRecycle("Reduce reference " + mainTexture.name + " reference count " + reference);
+                this.imageReference[mainTexture] = reference - 1;
+            }
+        }
+        private void RecycleAll(bool checkMemory = true)
+        {
+            if (checkMemory == true)
+            {
+                double ratio = ZalvoLio.PlatFormManager.instance.GetRecycleMemRatio(true);
+                {
+                    this.DebugRecycle("RecycleAll imageReference.count =" + this.imageReference.Count);
+                    foreach (KeyValuePair<Texture, int> entry in this.imageReference)
+                    {
+                        Texture mainTexture = entry.Key;
+                        Texture2D.DestroyImmediate(mainTexture, true);
+                    }
+                    this.imageReference.Clear();
+                    ResourceManager.Instance().FreeMemory();
+                }
+            }
+        }
+
+        [Conditional("ZALVOLIO_DEBUG")]
+        private void DebugRecycle(string message, UnityEngine.Object context = null)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,158 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+#if UNITY_IPHONE
+using MTAUnity = MTAUIOS;
+#elif UNITY_ANDROID
+using MTAUnity = MTAUANDROID;
+#endif
+
+namespace ZalvoLio
+{
+    public class LoaderQueue : MonoBehaviour
+    {
+        private LinkedList<Loader> waitingQueue;
+
+        private Hashtable runningQueue;
+
+        private int WWW_MAX_NUM;
+
+        public LoaderQueue()
+        {
+            this.runningQueue = new Hashtable();
+            this.waitingQueue = new LinkedList<Loader>();
+            this.WWW_MAX_NUM = 6;
+        }
+
+        void Awake()
+        {
+            gameObject.SetActive(false);
+        }
+        // Update is called once per frame
+        void Update()
+        {
+            int i = this.runningQueue.Count;
+
+            while (i < this.WWW_MAX_NUM)
+            {
+                i++;
+
+                if (this.waitingQueue.Count <= 0)
+                {
+                    gameObject.SetActive(false);
+                    break;
+                }
+
+                LinkedListNode<Loader> waitingNode = this.waitingQueue.First;
+
+                while (waitingNode != null)
+                {
+                    Loader loader = waitingNode.Value;
+
+                    this.waitingQueue.Remove(waitingNode);
+                    waitingNode = this.waitingQueue.First;
+
+                    if (loader == null || PlatFormManager.instance.wwwTable.ContainsKey(loader.url))
+                    {
+                        break;
+                    }
+
+                    this.runningQueue[loader.url] = loader;
+
+                    // check loader url cache
+                    if (loader.loaderListener != null)
+                    {
+                        loader.loaderListener.OnLoaderProgress(null, 100f);
+                        loader.loaderListener.OnLoaderComplete(null, null);
+                        continue;
+                    }
+
+                    WWWEntity wentity = new WWWEntity(loader);
+
+                    // load resource
+                    wentity.www = new WWW(loader.url);
+                    
+                    // add www to runninglist
+                    PlatFormManager.instance.wwwTable[loader.url] = wentity;
+                    break;
+                }
+            }
+        }
+
+        void OnDisable()
+        {
+            // clear runningqueue
+            ArrayList arrayList = new ArrayList(this.runningQueue.Values);
+
+            this.runningQueue.Clear();
+
+            // restore other loaded
+
+            foreach (Loader l in arrayList)
+            {
+                if (l.loaderListener != null)
+                {
+                    l.loaderListener.OnLoaderProgress(null, 100f);
+                    l.loaderListener.OnLoaderComplete(null, null);
+                }
+            }
+
+            // restore all waitingqueue
+            // clear waitingqueue
+
+            LinkedList<Loader> failedLoader = new LinkedList<Loader>(this.waitingQueue);
+
+            this.waitingQueue.Clear();
+
+            foreach (Loader l in failedLoader)
+            {
+                if (l.loaderListener != null)
+                {
+                    l.loaderListener.OnLoaderProgress(null, 100f);
+                    l.loaderListener.OnLoaderComplete(null, null);
+                }
+            }
+      
+        }
+
+        public void Insert(Loader loader)
+        {
+            Debug.Log("Loader.Insert queue url " + loader.url);
+
+            if (!this.waitingQueue.Contains(loader))
+            {
+                this.waitingQueue.AddLast(loader);
+            }
+        }
+
+        public void Cancel(string url)
+        {
+            if (String.IsNullOrEmpty(url))
+            {
+                return;
+            }
+
+            if (this.waitingQueue != null)
+            {
+                IEnumerator<Loader> enumerator = this.waitingQueue.GetEnumerator ();
+				while (enumerator.MoveNext ()) {
+					Loader loader = enumerator.Current;
+					if (loader != null) {
+						bool notContains = string.IsNullOrEmpty (url) || loader.url.Contains (url);
+						if (notContains) {
+							WWWEntity entity;
+							if (PlatFormManager.instance.wwwTable.TryGetValue (loader.url, out entity)) {
+								if (entity != null) {
+									entity.Release ();
+								}
+								PlatFormManager.instance.wwwTable.Remove (loader.url);
+							}
+
+						}
+					}
+				}
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.Threading;
+
+namespace ZalvoLio
+{
+	public partial class LruCache<TKey, TValue>
+	{
+		/// <summary>
+		/// Capacity is set but never checked in Set, so only assigning a smaller Capacity evicts
+		/// entries.
+		/// </summary>
+		private const int DEFAULT_CAPACITY = 255;
+
+		private int _capacity;
+
+		private ReaderWriterLockSlim _locker;
+		
+		private IDictionary<TKey, TValue> _dictionary;
+		
+		private LinkedList<TKey> _linkedList;
+
+		public LruCache()
+			: this(DEFAULT_CAPACITY) {
+		}
+		
+		public LruCache(int capacity) {
+			_capacity = capacity;
+			 
+			_locker = new ReaderWriterLockSlim();
+			_dictionary = new Dictionary<TKey, TValue>();
+			_linkedList = new LinkedList<TKey>();
+		}
+		
+		public void Set(TKey key, TValue value) {
+			_locker.EnterWriteLock();
+			try {
+				// Any existing value is overwritten; the recency update happens after the lock is
+				// released.
+				_dictionary[key] = value;
+			} finally {
+				_locker.ExitWriteLock();
+			}
+			
+			MarkAsRecentlyUsed(key);
+		}
+
+		public int Capacity {
+			set {
+				_locker.EnterWriteLock();
+				
+				// Shrinking by N removes up to N of the least recently used keys from the tail;
+				// growing removes nothing.
+				int difference = _capacity - value;
+				if (difference > 0) {
+					for (int i = 0; i < difference && _linkedList.Last != null; i++) {
+						TKey keyForRemove = _linkedList.Last.Value;
+						_dictionary.Remove(keyForRemove);
+						_linkedList.RemoveLast();
+					}
+				}
+				
+				_capacity = value;
+				
+				// No try/finally here, so an exception would leave the write lock held.
+				_locker.ExitWriteLock();
+			}
+		}
+	}
+}

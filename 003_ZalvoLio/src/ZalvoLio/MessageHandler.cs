@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using ProtoBuf;
+using ZalvoLio;
+using ZalvoLio.Tutorial;
+using ZalvoLio.Venus.Data;
+using UnityEngine;
+using ZalvoLio.Venus;
+using ZalvoLioClient.Common.Protocol.Venus;
+using ZalvoLio.Logic;
+using ZalvoLio.Venus.Module;
+using ZalvoLioClient.Common.Protocol.Venus.Chat;
+using ZalvoLioClient.Venus;
+using ZalvoLio.UI;
+using ZalvoLio.Venus.Module.Person;
+using ZalvoLioClient.Common.Protocol.Venus.Group_Member;
+
+namespace  ZalvoLio
+{
+	public class MessageHandler
+	{
+		/// <summary>
+		/// Maps message type names to TipData tip ids; -1 marks a type that shows no tip.
+		/// </summary>
+		static Dictionary<string,int> type_key = new Dictionary<string, int>()
+		{
+			{"GroupAntagonism",(int)TipData.TIP_GROUP_PK},
+			{"GroupWeekSalary",-1}
+		};
+
+
+		public MessageHandler ()
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+using ZalvoLio.Protobuf;
+using ZalvoLio.Venus;
+using ZalvoLio.Venus.Configuration;
+
+namespace ZalvoLio.Navigation
+{
+	public abstract class PagePrefabIndexer : MonoBehaviour
+	{
+		private static PagePrefabIndexer s_instance = null;
+
+		protected PagePrefabIndexer(){}
+
+		void Awake()
+		{
+			s_instance = this;
+		}
+
+		void OnDestroy()
+		{
+			// Destroying any indexer clears the instance, even if another one awoke later.
+			s_instance = null;
+		}
+	}
+}

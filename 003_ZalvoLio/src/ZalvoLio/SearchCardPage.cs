@@ -1,0 +1,28 @@
+using UnityEngine;
+using ZalvoLio;
+using ZalvoLio.Navigation;
+using ZalvoLio.Venus;
+
+namespace ZalvoLio
+{
+	public class SearchCardPage:Page
+	{
+        public SearchCardListView listView;
+        public SearchCardListViewModel listViewModel;
+
+        private UIWidget listViewWidget;
+        string currentKeyWords;
+        /// <summary>
+        /// Forwards the text to the view model and collapses the list widget height to 0.
+        /// </summary>
+        public void OnInputTextChange(string orignalText, string newText)
+        {
+            listViewModel.OnKeyWordsChange(orignalText, newText);
+            listViewWidget.height = 0;
+        }
+
+        void Awake()
+        {
+        }
+	}
+}

@@ -1,0 +1,32 @@
+namespace ZalvoLio
+{
+    using UnityEngine;
+	using OperationActivityDef = ZalvoLio.OperationActivity.OperationActivityDef;
+	using ZalvoLio.Venus;
+	using ZalvoLio.InitConfig;
+	
+	/// <summary>
+	/// Shows the splash texture when the splash starts.
+	/// </summary>
+	public class StartSplashLoader : MonoBehaviour
+	{
+		public UITexture splashTexture;
+
+		private void Awake()
+		{
+
+		}
+
+		void Start()
+		{
+		}
+
+		private void OnEnable()
+		{
+		}
+
+		private void OnDisable()
+		{
+		}
+	}
+}

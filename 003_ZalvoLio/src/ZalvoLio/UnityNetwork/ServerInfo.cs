@@ -1,0 +1,12 @@
+namespace ZalvoLio.UnityNetwork
+{
+    /// <summary>
+    /// NetPing.doPing and doRawSocketPing take lists of these, with one entry per server endpoint.
+    /// </summary>
+    public class ServerInfo
+    {
+        public string ip;
+        public int port;
+        public long roundTripTime;
+    }
+}

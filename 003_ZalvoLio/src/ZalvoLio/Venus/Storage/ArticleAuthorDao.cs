@@ -1,0 +1,40 @@
+using System;
+
+using ZalvoLio;
+using ZalvoLio.Cupid.Configs;
+using ZalvoLio.Cupid.Storage;
+using ZalvoLio.Cupid.Utils;
+using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Venus.Model;
+
+
+namespace ZalvoLio.Venus.Storage
+{
+    public class ArticleAuthorDao : BaseDao
+    {
+        private static ArticleAuthorDao mInstance;
+
+        /// <summary>
+        /// The constructor is public, so mInstance is not the only possible instance.
+        /// </summary>
+        public ArticleAuthorDao()
+        {
+        }
+
+		public void InsertMsg(AuthorInfo msg)
+		{
+		}
+
+        public void DeleteAll()
+        {
+        }
+
+        public void DeleteMsgInfo(String where)
+        {
+        }
+
+        public override void OnRecycle()
+        {
+        }
+    }
+}

@@ -1,0 +1,141 @@
+namespace ZalvoLio.Venus.Store
+{
+	using System;
+	using System.Collections;
+	using ZalvoLio.Cupid;
+	using ZalvoLio.Cupid.Common;
+	using ZalvoLio.Cupid.Common.Event;
+	using ZalvoLio.Cupid.Data;
+	using ZalvoLio.Cupid.PlayerPref;
+	using ZalvoLio.Cupid.Protocol;
+	using ZalvoLio.Cupid.Store;
+	using ZalvoLio.Cupid.ThirdPartJar.DataCollect;
+	using ZalvoLio.Cupid.Vip;
+	using ZalvoLio.Cupid.Vip.Logic;
+	using ZalvoLio.InitConfig;
+	using ZalvoLio.OperationActivity;
+	using ZalvoLio.Protocol.Venus;
+	using ZalvoLio.UnityNetwork;
+	using ZalvoLio.Venus.Localisation;
+	using ZalvoLio.Venus.Utils;
+	using UnityEngine;
+	using LuaInterface;
+	using ZalvoLio.Data;
+	using ZalvoLio.Venus.Data;
+	using ZalvoLio.Venus.Manage;
+
+	using LevelPrefCode = ZalvoLio.Cupid.CommonPreferenCode.LevelMessage;
+	using PaymentConstants = ZalvoLio.Cupid.Store.PaymentConstants;
+	using PendingData = Data.PendingData;
+	using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
+	using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
+	using UserInstance = ZalvoLio.Venus.Constant.UserInstance;
+	using UserPhotoInfo = ZalvoLio.Cupid.CommonPreferenCode.UserPhotoInfo;
+	using Venus.Constant;
+	using ZalvoLio.Venus.Manager;
+	using Type = ZalvoLio.AsyncJob.Type;
+	using Cupid.Manager;
+	using Manager = ZalvoLio.Venus.Manager.Manager;
+	using ZalvoLio.Venus.Localizer;
+	using ZalvoLio.Cupid.Generic.Data;
+	using ZalvoLio.Cupid.Vip.UI;
+	using ZalvoLio.Tools.Attributes;
+	using ZalvoLio.Descriptors;
+	using ZalvoLio.GameResources;
+
+
+	/// <summary>
+	/// Store page with diamond, red heart and VIP tabs, each tab's UI built once.
+	/// </summary>
+	public class StoreController : ZalvoLio.Cupid.Common.Controller, IRequestDataInterface<GetGoodListRsp>
+	{
+		public ButtonBehaviour backButton;
+
+		public GameObject RedHeartGO;
+		public StoreVipUI VIPUICom;
+		public StoreDiamondUI DiamondUICom;
+
+		public UIToggle DiamondMenu;
+		public UIToggle RedHeartMenu;
+		public UIToggle VipUIMenu;
+
+		/// <summary>
+		/// The store UI now showing.
+		/// </summary>
+		private GameObject mCurStoreUI;
+
+		ChangeStoreTabEventHandler changeStoreTab;
+
+		private string returnName;
+
+		private System.Collections.Hashtable pageData;
+
+		private void Start()
+		{
+		}
+
+		private void ChangeStoreTab(object sender, System.EventArgs eventArgs)
+		{
+		}
+
+		private void Back(object obj)
+		{
+		}
+
+		public override void OnResume(System.Collections.Hashtable data)
+		{
+		}
+
+		/// <summary>
+		/// 在Sprite中调用打开.
+		/// </summary>
+		public void ToggleOnChange()
+		{
+		}
+
+		/// <summary>
+		/// 创建对应菜单的场景 只可以创建一次.
+		/// </summary>
+		/// <param name="curToggle">
+		/// 当前的Toggle 用于move对象的命名.
+		/// </param>
+		private void CreateStoreUI(UIToggle curToggle)
+		{
+		}
+
+		/// <summary>
+		/// Switches the store to the given tab type.
+		/// </summary>
+		public void SetStoreState(StoreType type)
+		{
+		}
+		private void OnDestroy()
+		{
+		}
+
+
+		public void OnStart()
+		{
+		}
+
+		public void OnEnd()
+		{
+		}
+
+		/// <summary>
+		/// Called with the goods list after a successful request.
+		/// </summary>
+		public void OnSuccess(GetGoodListRsp result)
+		{
+            
+		}
+
+		/// <summary>
+		/// Called with the message info when the goods request fails.
+		/// </summary>
+		public void OnFailed(MsgInfo msgInfos)
+		{
+			
+		}
+	}
+}

@@ -1,0 +1,4 @@
+public class httpServerConfig
+{
+    private static httpServerConfig _instance = null;
+}

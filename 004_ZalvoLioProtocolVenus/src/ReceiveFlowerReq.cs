@@ -1,0 +1,62 @@
+namespace ZalvoLio.Protocol.Venus
+{
+    using ProtoBuf;
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Request message for receiving flowers. Field 1 carries an opaque reserved buffer and field 2
+    /// carries the tid. Tags, not declaration order, fix the wire layout.
+    /// </summary>
+    [Serializable, ProtoContract(Name="ReceiveFlowerReq")]
+    public class ReceiveFlowerReq : IExtensible
+    {
+        private byte[] _reserved_buf;
+        private ulong? _tid;
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
+        public byte[] reserved_buf
+        {
+            set
+            {
+                this._reserved_buf = value;
+            }
+        }
+
+        /// <summary>
+        /// The Specified setter discards its value, so assigning it has no effect on what gets
+        /// serialized.
+        /// </summary>
+        [Browsable(false), XmlIgnore]
+        public bool reserved_bufSpecified
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// TwosComplement encodes this ulong as a plain varint, so values above long.MaxValue still
+        /// round-trip without going negative.
+        /// </summary>
+        [ProtoMember(2, IsRequired=false, Name="tid", DataFormat=DataFormat.TwosComplement)]
+        public ulong tid
+        {
+            set
+            {
+                this._tid = value;
+            }
+        }
+
+        [XmlIgnore, Browsable(false)]
+        public bool tidSpecified
+        {
+            set
+            {
+            }
+        }
+    }
+}

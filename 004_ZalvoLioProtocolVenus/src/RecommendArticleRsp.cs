@@ -1,0 +1,35 @@
+namespace ZalvoLio.Protocol.Venus
+{
+    using ProtoBuf;
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Response to recommending an article. It carries only the reserved buffer under tag 1.
+    /// </summary>
+    [Serializable, ProtoContract(Name="RecommendArticleRsp")]
+    public class RecommendArticleRsp : IExtensible
+    {
+        private byte[] _reserved_buf;
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
+        public byte[] reserved_buf
+        {
+            set
+            {
+                this._reserved_buf = value;
+            }
+        }
+
+        [XmlIgnore, Browsable(false)]
+        public bool reserved_bufSpecified
+        {
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace ZalvoLio.Protocol.Venus
+{
+    using ProtoBuf;
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Registration data with a login id, an MD5 password string, a verify code and an operation
+    /// type. There is no reserved buffer here, so login_id takes tag 1.
+    /// </summary>
+    [Serializable, ProtoContract(Name="RegisterEncryptedMsg")]
+    public class RegisterEncryptedMsg : IExtensible
+    {
+        private string _login_id;
+        private string _md5_passwd;
+        private string _verify_code;
+        private int? _oper_type;
+        private IExtension extensionObject;
+
+        [Browsable(false), XmlIgnore]
+        public bool login_idSpecified
+        {
+            set
+            {
+            }
+        }
+
+        [ProtoMember(1, IsRequired=false, Name="login_id", DataFormat=DataFormat.Default)]
+        public string login_id
+        {
+            set
+            {
+                this._login_id = value;
+            }
+        }
+
+        [Browsable(false), XmlIgnore]
+        public bool md5_passwdSpecified
+        {
+            set
+            {
+            }
+        }
+
+        [XmlIgnore, Browsable(false)]
+        public bool verify_codeSpecified
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The value is sent exactly as given. No hashing is applied in this class.
+        /// </summary>
+        [ProtoMember(2, IsRequired=false, Name="md5_passwd", DataFormat=DataFormat.Default)]
+        public string md5_passwd
+        {
+            set
+            {
+                this._md5_passwd = value;
+            }
+        }
+
+        [ProtoMember(3, IsRequired=false, Name="verify_code", DataFormat=DataFormat.Default)]
+        public string verify_code
+        {
+            set
+            {
+                this._verify_code = value;
+            }
+        }
+
+        [Browsable(false), XmlIgnore]
+        public bool oper_typeSpecified
+        {
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// The operation type is a raw int. Its meaning is not defined in this type.
+        /// </summary>
+        [ProtoMember(4, IsRequired=false, Name="oper_type", DataFormat=DataFormat.TwosComplement)]
+        public int oper_type
+        {
+            set
+            {
+                this._oper_type = value;
+            }
+        }
+    }
+}

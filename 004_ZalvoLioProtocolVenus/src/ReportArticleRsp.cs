@@ -1,0 +1,35 @@
+namespace ZalvoLio.Protocol.Venus
+{
+    using ProtoBuf;
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+
+
+    /// <summary>
+    /// Response to an article report. It carries only the reserved buffer under tag 1.
+    /// </summary>
+    [Serializable, ProtoContract(Name="ReportArticleRsp")]
+    public class ReportArticleRsp : IExtensible
+    {
+        private byte[] _reserved_buf;
+        private IExtension extensionObject;
+
+        [XmlIgnore, Browsable(false)]
+        public bool reserved_bufSpecified
+        {
+            set
+            {
+            }
+        }
+
+        [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
+        public byte[] reserved_buf
+        {
+            set
+            {
+                this._reserved_buf = value;
+            }
+        }
+    }
+}

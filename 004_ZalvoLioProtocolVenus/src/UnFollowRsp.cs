@@ -1,0 +1,24 @@
+namespace ZalvoLio.Protocol.Venus {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UnFollowRsp")]
+  public partial class UnFollowRsp : global::ProtoBuf.IExtensible {
+    /// <summary>
+    /// This response declares only the reserved buffer, so it carries no result fields of its own.
+    /// </summary>
+    private byte[] _reserved_buf;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public byte[] reserved_buf {
+      set { this._reserved_buf = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool reserved_bufSpecified {
+      set { if(value == (null == _reserved_buf)) _reserved_buf = value ? _reserved_buf : (byte[])null; }
+    }
+    
+    /// <summary>
+    /// Unknown tags from a peer are kept here, so later fields survive being read and written
+    /// again.
+    /// </summary>
+    private global::ProtoBuf.IExtension extensionObject;
+  }
+}

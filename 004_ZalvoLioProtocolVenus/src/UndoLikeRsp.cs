@@ -1,0 +1,20 @@
+namespace ZalvoLio.Protocol.Venus {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UndoLikeRsp")]
+  public partial class UndoLikeRsp : global::ProtoBuf.IExtensible {
+    /// <summary>
+    /// Like the other acknowledgements, the only declared content is the reserved buffer at tag 1.
+    /// </summary>
+    private byte[] _reserved_buf;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public byte[] reserved_buf {
+      set { this._reserved_buf = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool reserved_bufSpecified {
+      set { if(value == (null == _reserved_buf)) _reserved_buf = value ? _reserved_buf : (byte[])null; }
+    }
+    
+    private global::ProtoBuf.IExtension extensionObject;
+  }
+}
