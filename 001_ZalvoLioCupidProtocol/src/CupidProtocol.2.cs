@@ -28,6 +28,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -40,6 +41,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"author_inner_id", DataFormat = DataFormat.TwosComplement)]
         public ulong author_inner_id
         {
+            get { return _author_inner_id; }
             set { _author_inner_id = value; }
         }
 
@@ -48,6 +50,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(ulong))]
         public ulong article_id
         {
+            get { return _article_id; }
             set { _article_id = value; }
         }
 
@@ -60,6 +63,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int req_comment_num
         {
+            get { return _req_comment_num; }
             set { _req_comment_num = value; }
         }
 
@@ -68,6 +72,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(5, IsRequired = false, Name = @"req_like_num", DataFormat = DataFormat.TwosComplement)]
         public int req_like_num
         {
+            get { return _req_like_num; }
             set { _req_like_num = value; }
         }
 
@@ -76,6 +81,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int req_diamond_num
         {
+            get { return _req_diamond_num; }
             set { _req_diamond_num = value; }
         }
 
@@ -98,6 +104,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -109,6 +116,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public Article article
         {
+            get { return _article; }
             set { _article = value; }
         }
 
@@ -143,6 +151,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public AuthorInfo author_info
         {
+            get { return _author_info; }
             set { _author_info = value; }
         }
 
@@ -168,6 +177,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -176,6 +186,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(default(ulong))]
         public ulong author_inner_id
         {
+            get { return _author_inner_id; }
             set { _author_inner_id = value; }
         }
 
@@ -184,6 +195,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(ulong))]
         public ulong article_id
         {
+            get { return _article_id; }
             set { _article_id = value; }
         }
 
@@ -196,6 +208,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(4, IsRequired = false, Name = @"begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int begin_idx
         {
+            get { return _begin_idx; }
             set { _begin_idx = value; }
         }
 
@@ -207,6 +220,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -225,6 +239,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -237,6 +252,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"total_num", DataFormat = DataFormat.TwosComplement)]
         public int total_num
         {
+            get { return _total_num; }
             set { _total_num = value; }
         }
 
@@ -245,6 +261,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(3, IsRequired = false, Name = @"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int cur_begin_idx
         {
+            get { return _cur_begin_idx; }
             set { _cur_begin_idx = value; }
         }
 
@@ -270,6 +287,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -278,6 +296,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(default(ulong))]
         public ulong inner_id
         {
+            get { return _inner_id; }
             set { _inner_id = value; }
         }
 
@@ -286,6 +305,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(default(int))]
         public int begin_idx
         {
+            get { return _begin_idx; }
             set { _begin_idx = value; }
         }
 
@@ -294,6 +314,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -312,6 +333,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -320,6 +342,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public AuthorInfo author_info
         {
+            get { return _author_info; }
             set { _author_info = value; }
         }
 
@@ -328,6 +351,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int total_num
         {
+            get { return _total_num; }
             set { _total_num = value; }
         }
 
@@ -336,6 +360,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(4, IsRequired = false, Name = @"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int cur_begin_idx
         {
+            get { return _cur_begin_idx; }
             set { _cur_begin_idx = value; }
         }
 
@@ -361,6 +386,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -369,6 +395,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(ulong))]
         public ulong author_inner_id
         {
+            get { return _author_inner_id; }
             set { _author_inner_id = value; }
         }
 
@@ -377,6 +404,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(3, IsRequired = false, Name = @"article_id", DataFormat = DataFormat.TwosComplement)]
         public ulong article_id
         {
+            get { return _article_id; }
             set { _article_id = value; }
         }
 
@@ -385,6 +413,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(4, IsRequired = false, Name = @"begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int begin_idx
         {
+            get { return _begin_idx; }
             set { _begin_idx = value; }
         }
 
@@ -393,6 +422,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -411,6 +441,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -419,6 +450,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"total_num", DataFormat = DataFormat.TwosComplement)]
         public int total_num
         {
+            get { return _total_num; }
             set { _total_num = value; }
         }
 
@@ -427,6 +459,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(3, IsRequired = false, Name = @"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int cur_begin_idx
         {
+            get { return _cur_begin_idx; }
             set { _cur_begin_idx = value; }
         }
 
@@ -452,6 +485,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -463,6 +497,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"sex", DataFormat = DataFormat.TwosComplement)]
         public int sex
         {
+            get { return _sex; }
             set { _sex = value; }
         }
 
@@ -481,6 +516,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -524,6 +560,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"group_id", DataFormat = DataFormat.TwosComplement)]
         public uint group_id
         {
+            get { return _group_id; }
             set { _group_id = value; }
         }
 
@@ -532,6 +569,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int property
         {
+            get { return _property; }
             set { _property = value; }
         }
 
@@ -540,6 +578,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(3, IsRequired = false, Name = @"new_del", DataFormat = DataFormat.TwosComplement)]
         public int new_del
         {
+            get { return _new_del; }
             set { _new_del = value; }
         }
 
@@ -574,6 +613,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"group_id", DataFormat = DataFormat.TwosComplement)]
         public uint group_id
         {
+            get { return _group_id; }
             set { _group_id = value; }
         }
 
@@ -586,6 +626,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int is_answer
         {
+            get { return _is_answer; }
             set { _is_answer = value; }
         }
 
@@ -608,6 +649,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"latitude", DataFormat = DataFormat.TwosComplement)]
         public double latitude
         {
+            get { return _latitude; }
             set { _latitude = value; }
         }
 
@@ -620,6 +662,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(double))]
         public double longitude
         {
+            get { return _longitude; }
             set { _longitude = value; }
         }
 
@@ -641,6 +684,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"city_id", DataFormat = DataFormat.TwosComplement)]
         public uint city_id
         {
+            get { return _city_id; }
             set { _city_id = value; }
         }
 
@@ -649,6 +693,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(uint))]
         public uint province_id
         {
+            get { return _province_id; }
             set { _province_id = value; }
         }
 
@@ -684,6 +729,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"version", DataFormat = DataFormat.Default)]
         public string version
         {
+            get { return _version; }
             set { _version = value; }
         }
 
@@ -702,6 +748,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -714,6 +761,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"article_id", DataFormat = DataFormat.TwosComplement)]
         public ulong article_id
         {
+            get { return _article_id; }
             set { _article_id = value; }
         }
 
@@ -726,6 +774,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(ulong))]
         public ulong author_inner_id
         {
+            get { return _author_inner_id; }
             set { _author_inner_id = value; }
         }
 
@@ -734,6 +783,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(4, IsRequired = false, Name = @"begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int begin_idx
         {
+            get { return _begin_idx; }
             set { _begin_idx = value; }
         }
 
@@ -742,6 +792,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -760,6 +811,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -768,6 +820,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int total_num
         {
+            get { return _total_num; }
             set { _total_num = value; }
         }
 
@@ -776,6 +829,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(3, IsRequired = false, Name = @"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
         public int cur_begin_idx
         {
+            get { return _cur_begin_idx; }
             set { _cur_begin_idx = value; }
         }
 
@@ -805,6 +859,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -813,6 +868,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(default(int))]
         public int begin_idx
         {
+            get { return _begin_idx; }
             set { _begin_idx = value; }
         }
 
@@ -821,6 +877,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(3, IsRequired = false, Name = @"num", DataFormat = DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -833,6 +890,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int sort_type
         {
+            get { return _sort_type; }
             set { _sort_type = value; }
         }
 
@@ -841,6 +899,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int sex_filter
         {
+            get { return _sex_filter; }
             set { _sex_filter = value; }
         }
 
@@ -859,6 +918,7 @@ namespace ZalvoLio.Cupid.Protocol
         [System.ComponentModel.DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -867,6 +927,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"total_num", DataFormat = DataFormat.TwosComplement)]
         public int total_num
         {
+            get { return _total_num; }
             set { _total_num = value; }
         }
 
@@ -875,6 +936,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int cur_begin_idx
         {
+            get { return _cur_begin_idx; }
             set { _cur_begin_idx = value; }
         }
 
@@ -904,6 +966,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -912,6 +975,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int req_num
         {
+            get { return _req_num; }
             set { _req_num = value; }
         }
 
@@ -930,6 +994,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -959,6 +1024,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
 
@@ -970,6 +1036,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(2, IsRequired = false, Name = @"begin_feeds_id", DataFormat = DataFormat.TwosComplement)]
         public ulong begin_feeds_id
         {
+            get { return _begin_feeds_id; }
             set { _begin_feeds_id = value; }
         }
 
@@ -978,6 +1045,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(default(int))]
         public int num
         {
+            get { return _num; }
             set { _num = value; }
         }
 
@@ -989,6 +1057,7 @@ namespace ZalvoLio.Cupid.Protocol
         [ProtoMember(4, IsRequired = false, Name = @"fetch_all", DataFormat = DataFormat.TwosComplement)]
         public int fetch_all
         {
+            get { return _fetch_all; }
             set { _fetch_all = value; }
         }
 

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
+using QuestionGroup = ZalvoLio.Protocol.Venus.QuestionGroup;
+using QuestionGroupBase = ZalvoLio.Protocol.Venus.QuestionGroupBase;
 
 namespace ZalvoLio.Cupid.Protocol
 {

@@ -16,6 +16,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private int _total_num;
@@ -23,6 +24,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int total_num
 		{
+			get { return _total_num; }
 			set { _total_num = value; }
 		}
 		private int _cur_begin_idx;
@@ -30,6 +32,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int cur_begin_idx
 		{
+			get { return _cur_begin_idx; }
 			set { _cur_begin_idx = value; }
 		}
 		/// <summary>
@@ -52,6 +55,8 @@ namespace ZalvoLio.Cupid.Protocol
 		/// Holds fields this class has no member for, keyed by their field numbers.
 		/// </summary>
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectCond")]
@@ -64,6 +69,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sex
 		{
+			get { return _sex; }
 			set { _sex = value; }
 		}
 		private int _min_age;
@@ -71,6 +77,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int min_age
 		{
+			get { return _min_age; }
 			set { _min_age = value; }
 		}
 		private int _max_age;
@@ -78,6 +85,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int max_age
 		{
+			get { return _max_age; }
 			set { _max_age = value; }
 		}
 		private long _time_gap;
@@ -89,6 +97,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long time_gap
 		{
+			get { return _time_gap; }
 			set { _time_gap = value; }
 		}
 		private ulong _distance;
@@ -100,6 +109,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong distance
 		{
+			get { return _distance; }
 			set { _distance = value; }
 		}
 		/// <summary>
@@ -134,6 +144,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint upper_timestamp
 		{
+			get { return _upper_timestamp; }
 			set { _upper_timestamp = value; }
 		}
 		private uint _lower_timestamp;
@@ -141,6 +152,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint lower_timestamp
 		{
+			get { return _lower_timestamp; }
 			set { _lower_timestamp = value; }
 		}
 		private ulong _base_article_id;
@@ -152,10 +164,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong base_article_id
 		{
+			get { return _base_article_id; }
 			set { _base_article_id = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SendDiamondReq")]
@@ -172,6 +187,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private ulong _article_id;
@@ -179,6 +195,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong article_id
 		{
+			get { return _article_id; }
 			set { _article_id = value; }
 		}
 		private ulong _article_inner_id;
@@ -186,6 +203,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong article_inner_id
 		{
+			get { return _article_inner_id; }
 			set { _article_inner_id = value; }
 		}
 		private int _diamon_num;
@@ -197,6 +215,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int diamon_num
 		{
+			get { return _diamon_num; }
 			set { _diamon_num = value; }
 		}
 		private int _status;
@@ -204,6 +223,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int status
 		{
+			get { return _status; }
 			set { _status = value; }
 		}
 		/// <summary>
@@ -215,6 +235,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong tid
 		{
+			get { return _tid; }
 			set { _tid = value; }
 		}
 		private int _state;
@@ -222,10 +243,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int state
 		{
+			get { return _state; }
 			set { _state = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SendDiamondRsp")]
@@ -238,6 +262,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private int _rank;
@@ -245,10 +270,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rank
 		{
+			get { return _rank; }
 			set { _rank = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SendMessageReq")]
@@ -265,6 +293,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong send_inner_id
 		{
+			get { return _send_inner_id; }
 			set { _send_inner_id = value; }
 		}
 		private ulong _recv_inner_id;
@@ -272,6 +301,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong recv_inner_id
 		{
+			get { return _recv_inner_id; }
 			set { _recv_inner_id = value; }
 		}
 		private byte[] _content;
@@ -283,6 +313,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] content
 		{
+			get { return _content; }
 			set { _content = value; }
 		}
 		/// <summary>
@@ -296,10 +327,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(Protocol.MessageType.kMessageUser)]
 		public MessageType message_type
 		{
+			get { return _message_type; }
 			set { _message_type = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SendMessageRsp")]
@@ -312,6 +346,8 @@ namespace ZalvoLio.Cupid.Protocol
 		public SendMessageRsp() {}
 		
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ShareGiveReq")]
@@ -324,6 +360,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong inner_id
 		{
+			get { return _inner_id; }
 			set { _inner_id = value; }
 		}
 		/// <summary>
@@ -336,10 +373,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(Protocol.ShareGiveType.kShareGiveQq)]
 		public ShareGiveType type
 		{
+			get { return _type; }
 			set { _type = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ShareGiveRsp")]
@@ -356,6 +396,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int property
 		{
+			get { return _property; }
 			set { _property = value; }
 		}
 		private int _new_add;
@@ -363,10 +404,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int new_add
 		{
+			get { return _new_add; }
 			set { _new_add = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SplashInfo")]
@@ -379,6 +423,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint id
 		{
+			get { return _id; }
 			set { _id = value; }
 		}
 		private string _splash_url;
@@ -390,6 +435,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue("")]
 		public string splash_url
 		{
+			get { return _splash_url; }
 			set { _splash_url = value; }
 		}
 		private long _begin;
@@ -400,6 +446,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long begin
 		{
+			get { return _begin; }
 			set { _begin = value; }
 		}
 		private long _end;
@@ -407,6 +454,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long end
 		{
+			get { return _end; }
 			set { _end = value; }
 		}
 		private int _splash_pic_size;
@@ -414,6 +462,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int splash_pic_size
 		{
+			get { return _splash_pic_size; }
 			set { _splash_pic_size = value; }
 		}
 		/// <summary>
@@ -424,10 +473,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int enable
 		{
+			get { return _enable; }
 			set { _enable = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitAtOtherReq")]
@@ -440,6 +492,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong other_inner_id
 		{
+			get { return _other_inner_id; }
 			set { _other_inner_id = value; }
 		}
 		private uint _group_id;
@@ -447,6 +500,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint group_id
 		{
+			get { return _group_id; }
 			set { _group_id = value; }
 		}
 		/// <summary>
@@ -465,10 +519,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int type
 		{
+			get { return _type; }
 			set { _type = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitAtOtherRsp")]
@@ -485,6 +542,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Answer owner_answer
 		{
+			get { return _owner_answer; }
 			set { _owner_answer = value; }
 		}
 		/// <summary>
@@ -495,6 +553,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Answer other_answer
 		{
+			get { return _other_answer; }
 			set { _other_answer = value; }
 		}
 		private int _match;
@@ -502,10 +561,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int match
 		{
+			get { return _match; }
 			set { _match = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitAtOwnerReq")]
@@ -518,6 +580,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint group_id
 		{
+			get { return _group_id; }
 			set { _group_id = value; }
 		}
 		/// <summary>
@@ -536,10 +599,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int type
 		{
+			get { return _type; }
 			set { _type = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitAtOwnerRsp")]
@@ -566,10 +632,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public Answer answer
 		{
+			get { return _answer; }
 			set { _answer = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitDrawAnswerReq")]
@@ -582,6 +651,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private ulong _article_id;
@@ -589,6 +659,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong article_id
 		{
+			get { return _article_id; }
 			set { _article_id = value; }
 		}
 		private ulong _author_inner_id;
@@ -596,6 +667,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong author_inner_id
 		{
+			get { return _author_inner_id; }
 			set { _author_inner_id = value; }
 		}
 		/// <summary>
@@ -608,10 +680,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue("")]
 		public string answer
 		{
+			get { return _answer; }
 			set { _answer = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SubmitDrawAnswerRsp")]
@@ -624,6 +699,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private int _answer_status;
@@ -631,6 +707,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int answer_status
 		{
+			get { return _answer_status; }
 			set { _answer_status = value; }
 		}
 		private int _star_num;
@@ -638,10 +715,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int star_num
 		{
+			get { return _star_num; }
 			set { _star_num = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Tag")]
@@ -654,6 +734,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int id
 		{
+			get { return _id; }
 			set { _id = value; }
 		}
 		/// <summary>
@@ -665,6 +746,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue("")]
 		public string name
 		{
+			get { return _name; }
 			set { _name = value; }
 		}
 		/// <summary>
@@ -677,10 +759,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(Protocol.TagStatus.kTagNoDisplay)]
 		public TagStatus status
 		{
+			get { return _status; }
 			set { _status = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimelineNearbyArticleReq")]
@@ -693,6 +778,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private int _extract_type;
@@ -700,6 +786,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int extract_type
 		{
+			get { return _extract_type; }
 			set { _extract_type = value; }
 		}
 		private int _force_update;
@@ -707,6 +794,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int force_update
 		{
+			get { return _force_update; }
 			set { _force_update = value; }
 		}
 		private float _latitude;
@@ -718,6 +806,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float latitude
 		{
+			get { return _latitude; }
 			set { _latitude = value; }
 		}
 		private float _longitude;
@@ -729,6 +818,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		public float longitude
 		{
+			get { return _longitude; }
 			set { _longitude = value; }
 		}
 		/// <summary>
@@ -739,6 +829,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint timestamp
 		{
+			get { return _timestamp; }
 			set { _timestamp = value; }
 		}
 		/// <summary>
@@ -750,6 +841,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong article_id
 		{
+			get { return _article_id; }
 			set { _article_id = value; }
 		}
 		/// <summary>
@@ -760,6 +852,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int req_num
 		{
+			get { return _req_num; }
 			set { _req_num = value; }
 		}
 		private int _extract_comments;
@@ -767,10 +860,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int extract_comments
 		{
+			get { return _extract_comments; }
 			set { _extract_comments = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TimelineNearbyArticleRsp")]
@@ -783,6 +879,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		/// <summary>
@@ -796,6 +893,8 @@ namespace ZalvoLio.Cupid.Protocol
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UndoLikeReq")]
@@ -808,6 +907,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
 		private ulong _article_id;
@@ -815,6 +915,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong article_id
 		{
+			get { return _article_id; }
 			set { _article_id = value; }
 		}
 		private ulong _like_id;
@@ -822,6 +923,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong like_id
 		{
+			get { return _like_id; }
 			set { _like_id = value; }
 		}
 		private ulong _article_inner_id;
@@ -829,10 +931,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong article_inner_id
 		{
+			get { return _article_inner_id; }
 			set { _article_inner_id = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UndoLikeRsp")]
@@ -845,10 +950,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(null)]
 		public byte[] reserved_buf
 		{
+			get { return _reserved_buf; }
 			set { _reserved_buf = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UnLockFaceDelStarReq")]
@@ -861,10 +969,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong other_inner_id
 		{
+			get { return _other_inner_id; }
 			set { _other_inner_id = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UnLockFaceDelStarRsp")]
@@ -881,6 +992,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int property
 		{
+			get { return _property; }
 			set { _property = value; }
 		}
 		private int _new_del;
@@ -888,10 +1000,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int new_del
 		{
+			get { return _new_del; }
 			set { _new_del = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UploadLBSInfoReq")]
@@ -904,6 +1019,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong inner_id
 		{
+			get { return _inner_id; }
 			set { _inner_id = value; }
 		}
 		private double _latitude;
@@ -915,6 +1031,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(double))]
 		public double latitude
 		{
+			get { return _latitude; }
 			set { _latitude = value; }
 		}
 		private double _longitude;
@@ -922,6 +1039,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(double))]
 		public double longitude
 		{
+			get { return _longitude; }
 			set { _longitude = value; }
 		}
 		private double _accuracy;
@@ -932,10 +1050,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(double))]
 		public double accuracy
 		{
+			get { return _accuracy; }
 			set { _accuracy = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UploadLBSInfoRsp")]
@@ -952,10 +1073,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ret_code
 		{
+			get { return _ret_code; }
 			set { _ret_code = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UserVersion")]
@@ -972,6 +1096,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint base_version
 		{
+			get { return _base_version; }
 			set { _base_version = value; }
 		}
 		private uint _extra_version;
@@ -979,6 +1104,7 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint extra_version
 		{
+			get { return _extra_version; }
 			set { _extra_version = value; }
 		}
 		private uint _pic_version;
@@ -986,10 +1112,13 @@ namespace ZalvoLio.Cupid.Protocol
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint pic_version
 		{
+			get { return _pic_version; }
 			set { _pic_version = value; }
 		}
   
 		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

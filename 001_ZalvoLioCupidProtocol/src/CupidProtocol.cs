@@ -26,22 +26,24 @@ namespace ZalvoLio.Cupid.Protocol {
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int level { set { } }
+    public int level { get { return _level; } set { _level = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"month", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int month { set { } }
+    public int month { get { return _month; } set { _month = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int status { set { } }
+    public int status { get { return _status; } set { _status = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"tid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong tid { set { } }
+    public ulong tid { get { return _tid; } set { _tid = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"diamond_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int diamond_num { set { } }
+    public int diamond_num { get { return _diamond_num; } set { _diamond_num = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BuyVipRsp")]
@@ -62,7 +64,7 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     /// <summary>
     /// There is no IsRequired or DefaultValue here. An empty list writes nothing, so an empty list
     /// and an absent field look the same to the receiver.
@@ -72,7 +74,9 @@ namespace ZalvoLio.Cupid.Protocol {
   
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"diamond_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int diamond_num { set { } }
+    public int diamond_num { get { return _diamond_num; } set { _diamond_num = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CacheItem")]
@@ -89,13 +93,15 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong inner_id { set { } }
+    public ulong inner_id { get { return _inner_id; } set { _inner_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int sex { set { } }
+    public int sex { get { return _sex; } set { _sex = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"age", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int age { set { } }
+    public int age { get { return _age; } set { _age = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChangeFriendStatusReq")]
@@ -118,20 +124,22 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong inner_id { set { } }
+    public ulong inner_id { get { return _inner_id; } set { _inner_id = value; } }
     /// <summary>
     /// The receiver must handle a null friend_info, because omitting field 2 is legal here.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"friend_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public FriendInfo friend_info { set { } }
+    public FriendInfo friend_info { get { return _friend_info; } set { _friend_info = value; } }
     /// <summary>
     /// When the value equals kLike it is not put on the wire, so an absent field 3 and an explicit
     /// kLike cannot be told apart.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(FriendOperator.kLike)]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"oper_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public FriendOperator oper_type { set { } }
+    public FriendOperator oper_type { get { return _oper_type; } set { _oper_type = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChangeFriendStatusRsp")]
@@ -150,7 +158,7 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"property", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int property { set { } }
+    public int property { get { return _property; } set { _property = value; } }
     /// <summary>
     /// An empty list_infos is omitted from the output entirely. A receiver sees zero entries, not a
     /// missing-field marker.
@@ -158,6 +166,8 @@ namespace ZalvoLio.Cupid.Protocol {
     [global::ProtoBuf.ProtoMember(2, Name=@"list_infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<ListNumInfo> list_infos { get { return _list_infos; } }
 
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChannelTag")]
@@ -179,16 +189,18 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tag_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string tag_name { set {  } }
+    public string tag_name { get { return _tag_name; } set { _tag_name = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"tag_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int tag_type { set { } }
+    public int tag_type { get { return _tag_type; } set { _tag_type = value; } }
     [global::System.ComponentModel.DefaultValue(default(uint))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public uint start_time { set { } }
+    public uint start_time { get { return _start_time; } set { _start_time = value; } }
     [global::System.ComponentModel.DefaultValue(default(uint))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public uint end_time { set { } }
+    public uint end_time { get { return _end_time; } set { _end_time = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CheckRegisterStatusReq")]
@@ -199,6 +211,8 @@ namespace ZalvoLio.Cupid.Protocol {
     /// kept in extensionObject.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CheckRegisterStatusRsp")]
@@ -221,10 +235,12 @@ namespace ZalvoLio.Cupid.Protocol {
     /// </summary>
     [global::System.ComponentModel.DefaultValue(RegisterType.kRegisterNo)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"register_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public RegisterType register_type { set { } }
+    public RegisterType register_type { get { return _register_type; } set { _register_type = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong inner_id { set { } }
+    public ulong inner_id { get { return _inner_id; } set { _inner_id = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClearFeedsReq")]
@@ -243,10 +259,12 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"feeds_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong feeds_id { set { } }
+    public ulong feeds_id { get { return _feeds_id; } set { _feeds_id = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClearFeedsRsp")]
@@ -260,7 +278,9 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Comment")]
@@ -287,26 +307,28 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"comment_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong comment_id { set { } }
+    public ulong comment_id { get { return _comment_id; } set { _comment_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(uint))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public uint time { set { } }
+    public uint time { get { return _time; } set { _time = value; } }
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"content", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string content { set {  } }
+    public string content { get { return _content; } set { _content = value; } }
     /// <summary>
     /// from_user and to_user are separate nested messages. Either may be absent and read back as
     /// null.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"from_user", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public AuthorInfo from_user { set { } }
+    public AuthorInfo from_user { get { return _from_user; } set { _from_user = value; } }
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"to_user", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public AuthorInfo to_user { set { } }
+    public AuthorInfo to_user { get { return _to_user; } set { _to_user = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"from_user_anonymous", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int from_user_anonymous { set { } }
+    public int from_user_anonymous { get { return _from_user_anonymous; } set { _from_user_anonymous = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DeleteArticleReq")]
@@ -322,13 +344,15 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_id { set { } }
+    public ulong article_id { get { return _article_id; } set { _article_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"author_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong author_inner_id { set { } }
+    public ulong author_inner_id { get { return _author_inner_id; } set { _author_inner_id = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DeleteArticleRsp")]
@@ -343,7 +367,9 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DeleteCommentReq")]
@@ -361,16 +387,18 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_id { set { } }
+    public ulong article_id { get { return _article_id; } set { _article_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"comment_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong comment_id { set { } }
+    public ulong comment_id { get { return _comment_id; } set { _comment_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"article_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_inner_id { set { } }
+    public ulong article_inner_id { get { return _article_inner_id; } set { _article_inner_id = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DeleteCommentRsp")]
@@ -385,7 +413,9 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DiamondInfo")]
@@ -402,16 +432,18 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"diamond_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int diamond_num { set { } }
+    public int diamond_num { get { return _diamond_num; } set { _diamond_num = value; } }
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"from_user", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public AuthorInfo from_user { set { } }
+    public AuthorInfo from_user { get { return _from_user; } set { _from_user = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int rank { set { } }
+    public int rank { get { return _rank; } set { _rank = value; } }
     [global::System.ComponentModel.DefaultValue(default(uint))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public uint time { set { } }
+    public uint time { get { return _time; } set { _time = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DoLikeReq")]
@@ -428,13 +460,15 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_id { set { } }
+    public ulong article_id { get { return _article_id; } set { _article_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"article_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_inner_id { set { } }
+    public ulong article_inner_id { get { return _article_inner_id; } set { _article_inner_id = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DoLikeRsp")]
@@ -449,10 +483,12 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"like_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong like_id { set { } }
+    public ulong like_id { get { return _like_id; } set { _like_id = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ExtraUserInfo")]
@@ -476,22 +512,24 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"disposition", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string disposition { set {  } }
+    public string disposition { get { return _disposition; } set { _disposition = value; } }
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"interest", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string interest { set {  } }
+    public string interest { get { return _interest; } set { _interest = value; } }
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"remark", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string remark { set {  } }
+    public string remark { get { return _remark; } set { _remark = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dynamic_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int dynamic_num { set { } }
+    public int dynamic_num { get { return _dynamic_num; } set { _dynamic_num = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"answer_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int answer_num { set { } }
+    public int answer_num { get { return _answer_num; } set { _answer_num = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"complete_degree", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int complete_degree { set { } }
+    public int complete_degree { get { return _complete_degree; } set { _complete_degree = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FeedsInfo")]
@@ -525,28 +563,30 @@ namespace ZalvoLio.Cupid.Protocol {
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"feeds_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int feeds_type { set { } }
+    public int feeds_type { get { return _feeds_type; } set { _feeds_type = value; } }
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"picture_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string picture_url { set {  } }
+    public string picture_url { get { return _picture_url; } set { _picture_url = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_id { set { } }
+    public ulong article_id { get { return _article_id; } set { _article_id = value; } }
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"like_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public LikeInfo like_info { set { } }
+    public LikeInfo like_info { get { return _like_info; } set { _like_info = value; } }
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"comment", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public Comment comment { set { } }
+    public Comment comment { get { return _comment; } set { _comment = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"feeds_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong feeds_id { set { } }
+    public ulong feeds_id { get { return _feeds_id; } set { _feeds_id = value; } }
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"diamond_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public DiamondInfo diamond_info { set { } }
+    public DiamondInfo diamond_info { get { return _diamond_info; } set { _diamond_info = value; } }
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"answer_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public AuthorInfo answer_info { set { } }
+    public AuthorInfo answer_info { get { return _answer_info; } set { _answer_info = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FriendIdInfo")]
@@ -562,10 +602,12 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong inner_id { set { } }
+    public ulong inner_id { get { return _inner_id; } set { _inner_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(uint))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"base_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public uint base_version { set { } }
+    public uint base_version { get { return _base_version; } set { _base_version = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FriendInfo")]
@@ -590,16 +632,18 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong inner_id { set { } }
+    public ulong inner_id { get { return _inner_id; } set { _inner_id = value; } }
     [global::System.ComponentModel.DefaultValue(FriendType.kFriendSystemRecommend)]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"friend_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public FriendType friend_type { set { } }
+    public FriendType friend_type { get { return _friend_type; } set { _friend_type = value; } }
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"vindicate_words", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public string vindicate_words { set {  } }
+    public string vindicate_words { get { return _vindicate_words; } set { _vindicate_words = value; } }
     [global::System.ComponentModel.DefaultValue(default(long))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public long timestamp { set { } }
+    public long timestamp { get { return _timestamp; } set { _timestamp = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FriendVersion")]
@@ -619,10 +663,12 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"curr_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong curr_version { set { } }
+    public ulong curr_version { get { return _curr_version; } set { _curr_version = value; } }
     [global::System.ComponentModel.DefaultValue(FriendType.kFriendSystemRecommend)]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"friend_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public FriendType friend_type { set { } }
+    public FriendType friend_type { get { return _friend_type; } set { _friend_type = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetArticleCommentReq")]
@@ -641,19 +687,21 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"author_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong author_inner_id { set { } }
+    public ulong author_inner_id { get { return _author_inner_id; } set { _author_inner_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public ulong article_id { set { } }
+    public ulong article_id { get { return _article_id; } set { _article_id = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"begin_idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int begin_idx { set { } }
+    public int begin_idx { get { return _begin_idx; } set { _begin_idx = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int num { set { } }
+    public int num { get { return _num; } set { _num = value; } }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetArticleCommentRsp")]
@@ -674,13 +722,13 @@ namespace ZalvoLio.Cupid.Protocol {
 
     [global::System.ComponentModel.DefaultValue(null)]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public byte[] reserved_buf { set {  } }
+    public byte[] reserved_buf { get { return _reserved_buf; } set { _reserved_buf = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"total_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int total_num { set { } }
+    public int total_num { get { return _total_num; } set { _total_num = value; } }
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"cur_begin_idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int cur_begin_idx { set { } }
+    public int cur_begin_idx { get { return _cur_begin_idx; } set { _cur_begin_idx = value; } }
     /// <summary>
     /// Each Comment is written as a length-delimited nested message under field 4, once per
     /// element.
@@ -688,5 +736,7 @@ namespace ZalvoLio.Cupid.Protocol {
     [global::ProtoBuf.ProtoMember(4, Name=@"comment_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Comment> comment_list { get { return _comment_list; } }
   
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

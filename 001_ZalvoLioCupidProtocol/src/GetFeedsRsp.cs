@@ -17,6 +17,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -35,6 +36,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int total_num
         {
+            get { return this._total_num; }
             set{this._total_num = value;}
         }
     
@@ -42,6 +44,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int all_total_num
         {
+            get { return this._all_total_num; }
             set{this._all_total_num = value;}
         }
     
@@ -53,6 +56,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong readed_feeds_id
         {
+            get { return this._readed_feeds_id; }
             set{this._readed_feeds_id = value;}
         }
     
@@ -63,5 +67,7 @@ namespace ZalvoLio.Cupid.Protocol
         private int _all_total_num;
         private ulong _readed_feeds_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

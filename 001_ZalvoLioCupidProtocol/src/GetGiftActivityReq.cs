@@ -19,6 +19,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int time_filter
         {
+            get { return this._time_filter; }
             set{this._time_filter = value;}
         }
     
@@ -27,5 +28,7 @@ namespace ZalvoLio.Cupid.Protocol
         private int _time_filter;
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

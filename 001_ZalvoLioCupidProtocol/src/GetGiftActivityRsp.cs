@@ -21,5 +21,7 @@ namespace ZalvoLio.Cupid.Protocol
         
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -18,11 +18,14 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
     
         private byte[] _reserved_buf;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -26,6 +27,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public GoodList good_list
         {
+            get { return this._good_list; }
             set{this._good_list = value;}
         }
     
@@ -33,5 +35,7 @@ namespace ZalvoLio.Cupid.Protocol
         private byte[] _reserved_buf;
         private GoodList _good_list;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -19,11 +19,14 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue((uint)0)]
         public uint group_id
         {
+            get { return this._group_id; }
             set{this._group_id = value;}
         }
     
     
         private uint _group_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

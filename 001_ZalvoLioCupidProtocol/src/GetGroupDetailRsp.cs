@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using ProtoBuf;
+using QuestionGroup = ZalvoLio.Protocol.Venus.QuestionGroup;
 
 namespace ZalvoLio.Cupid.Protocol
 {
@@ -18,11 +19,14 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public QuestionGroup group
         {
+            get { return this._group; }
             set{this._group = value;}
         }
 
 
         private QuestionGroup _group;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,6 +16,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -27,6 +28,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int begin_idx
         {
+            get { return this._begin_idx; }
             set{this._begin_idx = value;}
         }
     
@@ -37,6 +39,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int num
         {
+            get { return this._num; }
             set{this._num = value;}
         }
     
@@ -47,6 +50,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int sex_filter
         {
+            get { return this._sex_filter; }
             set{this._sex_filter = value;}
         }
     
@@ -56,5 +60,7 @@ namespace ZalvoLio.Cupid.Protocol
         private int _num;
         private int _sex_filter;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

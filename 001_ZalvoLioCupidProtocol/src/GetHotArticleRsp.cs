@@ -18,6 +18,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -35,6 +36,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int total_num
         {
+            get { return this._total_num; }
             set{this._total_num = value;}
         }
     
@@ -46,6 +48,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int cur_begin_idx
         {
+            get { return this._cur_begin_idx; }
             set{this._cur_begin_idx = value;}
         }
     
@@ -55,5 +58,7 @@ namespace ZalvoLio.Cupid.Protocol
         private int _total_num;
         private int _cur_begin_idx;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

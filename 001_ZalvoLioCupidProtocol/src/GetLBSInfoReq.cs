@@ -16,6 +16,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong inner_id
         {
+            get { return _inner_id; }
             set{this._inner_id = value;}
         }
     
@@ -32,5 +33,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private ulong _inner_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -19,6 +19,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0d)]
         public double latitude
         {
+            get { return this._latitude; }
             set{this._latitude = value;}
         }
     
@@ -26,6 +27,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0d)]
         public double longitude
         {
+            get { return this._longitude; }
             set{this._longitude = value;}
         }
     
@@ -34,5 +36,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private double _longitude;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,6 +21,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string name
         {
+            get { return this._name; }
             set{this._name = value;}
         }
     
@@ -31,6 +32,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string code
         {
+            get { return this._code; }
             set{this._code = value;}
         }
     
@@ -38,6 +40,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string nation
         {
+            get { return this._nation; }
             set{this._nation = value;}
         }
     
@@ -45,6 +48,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string province
         {
+            get { return this._province; }
             set{this._province = value;}
         }
     
@@ -52,6 +56,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string city
         {
+            get { return this._city; }
             set{this._city = value;}
         }
     
@@ -59,6 +64,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string district
         {
+            get { return this._district; }
             set{this._district = value;}
         }
     
@@ -66,6 +72,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string town
         {
+            get { return this._town; }
             set{this._town = value;}
         }
     
@@ -73,6 +80,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string village
         {
+            get { return this._village; }
             set{this._village = value;}
         }
     
@@ -80,6 +88,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string street
         {
+            get { return this._street; }
             set{this._street = value;}
         }
     
@@ -90,6 +99,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue("")]
         public string street_no
         {
+            get { return this._street_no; }
             set{this._street_no = value;}
         }
 
@@ -114,5 +124,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private string _street_no;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -18,11 +18,14 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int splash_pic_size
         {
+            get { return this._splash_pic_size; }
             set{this._splash_pic_size = value;}
         }
     
     
         private int _splash_pic_size;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,11 +15,14 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong inner_id
         {
+            get { return this._inner_id; }
             set{this._inner_id = value;}
         }
     
     
         private ulong _inner_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int property
         {
+            get { return this._property; }
             set{this._property = value;}
         }
     
@@ -26,6 +27,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int next_cost
         {
+            get { return this._next_cost; }
             set{this._next_cost = value;}
         }
     
@@ -34,5 +36,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _next_cost;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -27,6 +28,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public float latitude
         {
+            get { return this._latitude; }
             set{this._latitude = value;}
         }
     
@@ -38,6 +40,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public float longitude
         {
+            get { return this._longitude; }
             set{this._longitude = value;}
         }
     
@@ -45,6 +48,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int sex_filter
         {
+            get { return this._sex_filter; }
             set{this._sex_filter = value;}
         }
     
@@ -56,6 +60,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0L)]
         public long nearby_serial_no
         {
+            get { return this._nearby_serial_no; }
             set{this._nearby_serial_no = value;}
         }
     
@@ -66,6 +71,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int article_num
         {
+            get { return this._article_num; }
             set{this._article_num = value;}
         }
     
@@ -82,5 +88,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _article_num;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

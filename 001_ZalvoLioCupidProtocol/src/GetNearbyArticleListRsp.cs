@@ -16,6 +16,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -34,6 +35,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int has_more
         {
+            get { return this._has_more; }
             set{this._has_more = value;}
         }
     
@@ -42,5 +44,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _has_more;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

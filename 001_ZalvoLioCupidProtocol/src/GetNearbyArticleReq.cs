@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -25,6 +26,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public float latitude
         {
+            get { return this._latitude; }
             set{this._latitude = value;}
         }
     
@@ -32,6 +34,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public float longitude
         {
+            get { return this._longitude; }
             set{this._longitude = value;}
         }
     
@@ -39,6 +42,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int sex_filter
         {
+            get { return this._sex_filter; }
             set{this._sex_filter = value;}
         }
     
@@ -50,6 +54,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int detail_num
         {
+            get { return this._detail_num; }
             set{this._detail_num = value;}
         }
     
@@ -57,6 +62,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int simple_num
         {
+            get { return this._simple_num; }
             set{this._simple_num = value;}
         }
     
@@ -73,5 +79,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _simple_num;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,6 +16,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set{this._reserved_buf = value;}
         }
     
@@ -39,5 +40,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private byte[] _reserved_buf;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue((uint)0)]
         public uint group_id
         {
+            get { return this._group_id; }
             set{this._group_id = value;}
         }
     
@@ -25,6 +26,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong other_inner_id
         {
+            get { return this._other_inner_id; }
             set{this._other_inner_id = value;}
         }
     
@@ -35,6 +37,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int type
         {
+            get { return this._type; }
             set{this._type = value;}
         }
     
@@ -45,5 +48,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _type;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -18,6 +18,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public Answer owner_answer
         {
+            get { return this._owner_answer; }
             set{this._owner_answer = value;}
         }
     
@@ -25,6 +26,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(null)]
         public Answer other_answer
         {
+            get { return this._other_answer; }
             set{this._other_answer = value;}
         }
     
@@ -35,6 +37,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int match
         {
+            get { return this._match; }
             set{this._match = value;}
         }
     
@@ -45,6 +48,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue((uint)0)]
         public uint group_id
         {
+            get { return this._group_id; }
             set{this._group_id = value;}
         }
     
@@ -57,5 +61,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private uint _group_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong other_inner_id
         {
+            get { return this._other_inner_id; }
             set{this._other_inner_id = value;}
         }
     
@@ -25,6 +26,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int num
         {
+            get { return this._num; }
             set{this._num = value;}
         }
     
@@ -33,5 +35,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _num;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

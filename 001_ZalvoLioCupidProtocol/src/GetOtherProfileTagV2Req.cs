@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong other_inner_id
         {
+            get { return this._other_inner_id; }
             set{this._other_inner_id = value;}
         }
     
@@ -22,5 +23,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private ulong _other_inner_id;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0f)]
         public ulong other_inner_id
         {
+            get { return this._other_inner_id; }
             set{this._other_inner_id = value;}
         }
     
@@ -25,6 +26,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int begin_index
         {
+            get { return this._begin_index; }
             set{this._begin_index = value;}
         }
     
@@ -36,6 +38,7 @@ namespace ZalvoLio.Cupid.Protocol
         [DefaultValue(0)]
         public int end_index
         {
+            get { return this._end_index; }
             set{this._end_index = value;}
         }
     
@@ -47,5 +50,7 @@ namespace ZalvoLio.Cupid.Protocol
 
         private int _end_index;
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

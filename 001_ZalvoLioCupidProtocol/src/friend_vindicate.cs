@@ -20,6 +20,7 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong inner_id
         {
+            get { return this._inner_id; }
             set { this._inner_id = value; }
         }
         
@@ -32,8 +33,11 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong friend_id
         {
+            get { return this._friend_id; }
             set { this._friend_id = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"VindicateFriendRsp")]
@@ -56,7 +60,10 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public ListNumInfo list_info
         {
+            get { return this._list_info; }
             set { this._list_info = value; }
         }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -18,6 +18,7 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int level
         {
+          get { return this._level; }
           set { this._level = value; }
         }
         
@@ -29,6 +30,7 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint expire_time
         {
+          get { return this._expire_time; }
           set { this._expire_time = value; }
         }
         
@@ -41,6 +43,7 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int status
         {
+            get { return this._status; }
             set { this._status = value; }
         }
         /// <summary>
@@ -48,7 +51,9 @@ namespace ZalvoLio.Cupid.Protocol
         /// that they are not lost on re-serialisation.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
-  }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
   
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"VipPrice")]
     public partial class VipPrice : global::ProtoBuf.IExtensible
@@ -70,6 +75,7 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint diamond_num
         {
+          get { return this._diamond_num; }
           set { this._diamond_num = value; }
         }
         
@@ -81,12 +87,14 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint discount
         {
+          get { return this._discount; }
           set { this._discount = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"real_diamond_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint real_diamond_num
         {
+          get { return this._real_diamond_num; }
           set { this._real_diamond_num = value; }
         }
         
@@ -94,6 +102,7 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint vip_level
         {
+          get { return this._vip_level; }
           set { this._vip_level = value; }
         }
         
@@ -105,9 +114,12 @@ namespace ZalvoLio.Cupid.Protocol
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint month_num
         {
+          get { return this._month_num; }
           set { this._month_num = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
-  }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
     
 }

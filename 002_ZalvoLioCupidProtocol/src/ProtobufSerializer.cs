@@ -24,7 +24,7 @@ namespace ZalvoLio.Cupid.Protocol
 		static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>()
 		{
 			{typeof(ZalvoLio.Cupid.Protocol.MessageRecord), 0},
-			{typeof(ZalvoLio.Cupid.Protocol.RichMessage), 1},
+			{typeof(ZalvoLio.Protocol.Venus.RichMessage), 1},
 			{typeof(ZalvoLio.Cupid.Protocol.RegisterReq), 2},
 			{typeof(ZalvoLio.Cupid.Protocol.RegisterRsp), 3},
 			{typeof(ZalvoLio.Cupid.Protocol.CheckRegisterStatusReq), 4},
@@ -52,13 +52,13 @@ namespace ZalvoLio.Cupid.Protocol
 			{typeof(ZalvoLio.Cupid.Protocol.GetArticleDetailReq), 26},
 			{typeof(ZalvoLio.Cupid.Protocol.GetArticleDetailRsp), 27},
 			{typeof(ZalvoLio.Cupid.Protocol.PublishArticleReq), 28},
-			{typeof(ZalvoLio.Cupid.Protocol.PublishArticleRsp), 29},
+			{typeof(ZalvoLio.Protocol.Venus.PublishArticleRsp), 29},
 			{typeof(ZalvoLio.Cupid.Protocol.DeleteArticleReq), 30},
 			{typeof(ZalvoLio.Cupid.Protocol.DeleteArticleRsp), 31},
 			{typeof(ZalvoLio.Cupid.Protocol.GetArticleCommentReq), 32},
 			{typeof(ZalvoLio.Cupid.Protocol.GetArticleCommentRsp), 33},
-			{typeof(ZalvoLio.Cupid.Protocol.PublishCommentReq), 34},
-			{typeof(ZalvoLio.Cupid.Protocol.PublishCommentRsp), 35},
+			{typeof(ZalvoLio.Protocol.Venus.PublishCommentReq), 34},
+			{typeof(ZalvoLio.Protocol.Venus.PublishCommentRsp), 35},
 			{typeof(ZalvoLio.Cupid.Protocol.DeleteCommentReq), 36},
 			{typeof(ZalvoLio.Cupid.Protocol.DeleteCommentRsp), 37},
 			{typeof(ZalvoLio.Cupid.Protocol.DoLikeReq), 38},
@@ -85,12 +85,12 @@ namespace ZalvoLio.Cupid.Protocol
 			{typeof(ZalvoLio.Cupid.Protocol.GetCharacterTestAgainRsp), 59},
 			{typeof(ZalvoLio.Cupid.Protocol.PushCmd), 60},
 			{typeof(ZalvoLio.Cupid.Protocol.PushInfo), 61},
-			{typeof(ZalvoLio.Cupid.Protocol.PushLoginReq), 62},
-			{typeof(ZalvoLio.Cupid.Protocol.PushLoginRsp), 63},
-			{typeof(ZalvoLio.Cupid.Protocol.PushLogoutReq), 64},
-			{typeof(ZalvoLio.Cupid.Protocol.PushLogoutRsp), 65},
-			{typeof(ZalvoLio.Cupid.Protocol.PushMessageReq), 66},
-			{typeof(ZalvoLio.Cupid.Protocol.PushMessageRsp), 67},
+			{typeof(ZalvoLio.Protocol.Venus.PushLoginReq), 62},
+			{typeof(ZalvoLio.Protocol.Venus.PushLoginRsp), 63},
+			{typeof(ZalvoLio.Protocol.Venus.PushLogoutReq), 64},
+			{typeof(ZalvoLio.Protocol.Venus.PushLogoutRsp), 65},
+			{typeof(ZalvoLio.Protocol.Venus.PushMessageReq), 66},
+			{typeof(ZalvoLio.Protocol.Venus.PushMessageRsp), 67},
 			{typeof(ZalvoLio.Cupid.Protocol.BaseUserInfo), 68},
 			{typeof(ZalvoLio.Cupid.Protocol.BatchGetUserInfoReq), 69},
 			{typeof(ZalvoLio.Cupid.Protocol.BatchGetUserInfoRsp), 70},
@@ -116,16 +116,16 @@ namespace ZalvoLio.Cupid.Protocol
 			{typeof(ZalvoLio.Cupid.Protocol.GetUserSendDiamondInfoRsp), 90},
 			{typeof(ZalvoLio.Cupid.Protocol.GetArticleReceiveDiamondInfoReq), 91},
 			{typeof(ZalvoLio.Cupid.Protocol.GetArticleReceiveDiamondInfoRsp), 92},
-			{typeof(ZalvoLio.Cupid.Protocol.ReportUserReq), 93},
-			{typeof(ZalvoLio.Cupid.Protocol.ReportUserRsp), 94},
+			{typeof(ZalvoLio.Protocol.Venus.ReportUserReq), 93},
+			{typeof(ZalvoLio.Protocol.Venus.ReportUserRsp), 94},
 			{typeof(ZalvoLio.Cupid.Protocol.RefuseNearbyFriendReq), 95},
 			{typeof(ZalvoLio.Cupid.Protocol.RefuseNearbyFriendRsp), 96},
 			{typeof(ZalvoLio.Cupid.Protocol.GetGroupDetailReq), 97},
 			{typeof(ZalvoLio.Cupid.Protocol.GetGroupDetailRsp), 98},
 			{typeof(ZalvoLio.Cupid.Protocol.Option), 99},
-			{typeof(ZalvoLio.Cupid.Protocol.Question), 100},
-			{typeof(ZalvoLio.Cupid.Protocol.QuestionGroupBase), 101},
-			{typeof(ZalvoLio.Cupid.Protocol.QuestionGroup), 102},
+			{typeof(ZalvoLio.Protocol.Venus.Question), 100},
+			{typeof(ZalvoLio.Protocol.Venus.QuestionGroupBase), 101},
+			{typeof(ZalvoLio.Protocol.Venus.QuestionGroup), 102},
 			{typeof(ZalvoLio.Cupid.Protocol.GetLocationDetailReq), 103},
 			{typeof(ZalvoLio.Cupid.Protocol.GetLocationDetailRsp), 104},
 			{typeof(ZalvoLio.Cupid.Protocol.GetOtherQuestionListReq), 105},
@@ -164,10 +164,10 @@ namespace ZalvoLio.Cupid.Protocol
 			{typeof(ZalvoLio.Cupid.Protocol.GetGoodListReq), 138},
 			{typeof(ZalvoLio.Cupid.Protocol.GetGoodListRsp), 139},
 			{typeof(ZalvoLio.Cupid.Protocol.GoodList), 140},
-			{typeof(ZalvoLio.Cupid.Protocol.PurchaseReq), 141},
-			{typeof(ZalvoLio.Cupid.Protocol.PurchaseRsp), 142},
-			{typeof(ZalvoLio.Cupid.Protocol.RecvNewMessageReq), 143},
-			{typeof(ZalvoLio.Cupid.Protocol.RecvNewMessageRsp), 144},
+			{typeof(ZalvoLio.Protocol.Venus.PurchaseReq), 141},
+			{typeof(ZalvoLio.Protocol.Venus.PurchaseRsp), 142},
+			{typeof(ZalvoLio.Protocol.Venus.RecvNewMessageReq), 143},
+			{typeof(ZalvoLio.Protocol.Venus.RecvNewMessageRsp), 144},
 			{typeof(ZalvoLio.Cupid.Protocol.SendMessageReq), 145},
 			{typeof(ZalvoLio.Cupid.Protocol.SendMessageRsp), 146},
 			{typeof(ZalvoLio.Cupid.Protocol.DeviceType), 147},
@@ -189,7 +189,7 @@ namespace ZalvoLio.Cupid.Protocol
 			{typeof(ZalvoLio.Cupid.Protocol.GetOtherProfileTagRsp), 163},
 			{typeof(ZalvoLio.Cupid.Protocol.GetOwnerProfileTagReq), 164},
 			{typeof(ZalvoLio.Cupid.Protocol.GetOwnerProfileTagRsp), 165},
-			{typeof(ZalvoLio.Cupid.Protocol.SearchTagReq), 166},
+			{typeof(ZalvoLio.Protocol.Venus.SearchTagReq), 166},
 			{typeof(ZalvoLio.Cupid.Protocol.SelectCond), 167},
 			{typeof(ZalvoLio.Cupid.Protocol.SearchTagRsp), 168},
 			{typeof(ZalvoLio.Cupid.Protocol.ModifyShowTagReq), 169},
@@ -213,8 +213,8 @@ namespace ZalvoLio.Cupid.Protocol
 			{typeof(ZalvoLio.Cupid.Protocol.HeadOpType), 187},
 			{typeof(ZalvoLio.Cupid.Protocol.GetReceivedGiftActivityReq), 188},
 			{typeof(ZalvoLio.Cupid.Protocol.GetReceivedGiftActivityRsp), 189},
-			{typeof(ZalvoLio.Cupid.Protocol.ReceiveGiftActivityReq), 190},
-			{typeof(ZalvoLio.Cupid.Protocol.ReceiveGiftActivityRsp), 191},
+			{typeof(ZalvoLio.Protocol.Venus.ReceiveGiftActivityReq), 190},
+			{typeof(ZalvoLio.Protocol.Venus.ReceiveGiftActivityRsp), 191},
 			{typeof(ZalvoLio.Cupid.Protocol.GiftActivityList), 192},
 			{typeof(ZalvoLio.Cupid.Protocol.GiftActivity), 193},
 			{typeof(ZalvoLio.Cupid.Protocol.MarketingActivity), 194},
@@ -258,7 +258,7 @@ namespace ZalvoLio.Cupid.Protocol
 		/// in knownTypes.
 		/// </summary>
 		static void Write(ZalvoLio.Cupid.Protocol.MessageRecord obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.RichMessage obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.RichMessage obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.RegisterReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.RegisterRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.CheckRegisterStatusReq obj, ProtoWriter writer) {}
@@ -286,13 +286,13 @@ namespace ZalvoLio.Cupid.Protocol
 		static void Write(ZalvoLio.Cupid.Protocol.GetArticleDetailReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetArticleDetailRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.PublishArticleReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PublishArticleRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PublishArticleRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.DeleteArticleReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.DeleteArticleRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetArticleCommentReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetArticleCommentRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PublishCommentReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PublishCommentRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PublishCommentReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PublishCommentRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.DeleteCommentReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.DeleteCommentRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.DoLikeReq obj, ProtoWriter writer) {}
@@ -319,12 +319,12 @@ namespace ZalvoLio.Cupid.Protocol
 		static void Write(ZalvoLio.Cupid.Protocol.GetCharacterTestAgainRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.PushCmd obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.PushInfo obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PushLoginReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PushLoginRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PushLogoutReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PushLogoutRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PushMessageReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PushMessageRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PushLoginReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PushLoginRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PushLogoutReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PushLogoutRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PushMessageReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PushMessageRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.BaseUserInfo obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.BatchGetUserInfoReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.BatchGetUserInfoRsp obj, ProtoWriter writer) {}
@@ -350,16 +350,16 @@ namespace ZalvoLio.Cupid.Protocol
 		static void Write(ZalvoLio.Cupid.Protocol.GetUserSendDiamondInfoRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetArticleReceiveDiamondInfoReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetArticleReceiveDiamondInfoRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.ReportUserReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.ReportUserRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.ReportUserReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.ReportUserRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.RefuseNearbyFriendReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.RefuseNearbyFriendRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetGroupDetailReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetGroupDetailRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.Option obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.Question obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.QuestionGroupBase obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.QuestionGroup obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.Question obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.QuestionGroupBase obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.QuestionGroup obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetLocationDetailReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetLocationDetailRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetOtherQuestionListReq obj, ProtoWriter writer) {}
@@ -398,10 +398,10 @@ namespace ZalvoLio.Cupid.Protocol
 		static void Write(ZalvoLio.Cupid.Protocol.GetGoodListReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetGoodListRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GoodList obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PurchaseReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.PurchaseRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.RecvNewMessageReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.RecvNewMessageRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PurchaseReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.PurchaseRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.RecvNewMessageReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.RecvNewMessageRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.SendMessageReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.SendMessageRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.DeviceType obj, ProtoWriter writer) {}
@@ -431,7 +431,7 @@ namespace ZalvoLio.Cupid.Protocol
 		static void Write(ZalvoLio.Cupid.Protocol.GetOtherProfileTagRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetOwnerProfileTagReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetOwnerProfileTagRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.SearchTagReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.SearchTagReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.SelectCond obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.SearchTagRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.ModifyShowTagReq obj, ProtoWriter writer) {}
@@ -455,8 +455,8 @@ namespace ZalvoLio.Cupid.Protocol
 		static void Write(ZalvoLio.Cupid.Protocol.HeadOpType obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetReceivedGiftActivityReq obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GetReceivedGiftActivityRsp obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.ReceiveGiftActivityReq obj, ProtoWriter writer) {}
-		static void Write(ZalvoLio.Cupid.Protocol.ReceiveGiftActivityRsp obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.ReceiveGiftActivityReq obj, ProtoWriter writer) {}
+		static void Write(ZalvoLio.Protocol.Venus.ReceiveGiftActivityRsp obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GiftActivityList obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.GiftActivity obj, ProtoWriter writer) {}
 		static void Write(ZalvoLio.Cupid.Protocol.MarketingActivity obj, ProtoWriter writer) {}
@@ -496,12 +496,257 @@ namespace ZalvoLio.Cupid.Protocol
         /// integers from knownTypes, and value is the object to be written for that key. Because
         /// the key is a plain int, the key and the value's runtime type must agree: a key that
         /// belongs to another type, or one outside 0 to 224, does not match any entry in the table.
-        /// The override is protected internal, so it is reached through the library's own serialize
+        /// The override is protected, so it is reached through the library's own serialize
         /// calls and not called directly by app code.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter writer)
+        protected override void Serialize(int key, object value, ProtoWriter writer)
         {
+			switch (key)
+			{
+				case 0: Write((ZalvoLio.Cupid.Protocol.MessageRecord)value, writer); break;
+				case 1: Write((ZalvoLio.Protocol.Venus.RichMessage)value, writer); break;
+				case 2: Write((ZalvoLio.Cupid.Protocol.RegisterReq)value, writer); break;
+				case 3: Write((ZalvoLio.Cupid.Protocol.RegisterRsp)value, writer); break;
+				case 4: Write((ZalvoLio.Cupid.Protocol.CheckRegisterStatusReq)value, writer); break;
+				case 5: Write((ZalvoLio.Cupid.Protocol.CheckRegisterStatusRsp)value, writer); break;
+				case 6: Write((ZalvoLio.Cupid.Protocol.LoginReq)value, writer); break;
+				case 7: Write((ZalvoLio.Cupid.Protocol.LoginRsp)value, writer); break;
+				case 8: Write((ZalvoLio.Cupid.Protocol.NewRegisterReq)value, writer); break;
+				case 9: Write((ZalvoLio.Cupid.Protocol.NewRegisterRsp)value, writer); break;
+				case 10: Write((ZalvoLio.Cupid.Protocol.UploadLBSInfoReq)value, writer); break;
+				case 11: Write((ZalvoLio.Cupid.Protocol.UploadLBSInfoRsp)value, writer); break;
+				case 12: Write((ZalvoLio.Cupid.Protocol.GetDrawRandomWordsReq)value, writer); break;
+				case 13: Write((ZalvoLio.Cupid.Protocol.GetDrawRandomWordsRsp)value, writer); break;
+				case 14: Write((ZalvoLio.Cupid.Protocol.SubmitDrawAnswerReq)value, writer); break;
+				case 15: Write((ZalvoLio.Cupid.Protocol.SubmitDrawAnswerRsp)value, writer); break;
+				case 16: Write((ZalvoLio.Cupid.Protocol.GetDrawAnswerCorrectListReq)value, writer); break;
+				case 17: Write((ZalvoLio.Cupid.Protocol.GetDrawAnswerCorrectListRsp)value, writer); break;
+				case 18: Write((ZalvoLio.Cupid.Protocol.GetDrawArticleListReq)value, writer); break;
+				case 19: Write((ZalvoLio.Cupid.Protocol.GetDrawArticleListRsp)value, writer); break;
+				case 20: Write((ZalvoLio.Cupid.Protocol.GetArticleListReq)value, writer); break;
+				case 21: Write((ZalvoLio.Cupid.Protocol.ListNumInfo)value, writer); break;
+				case 22: Write((ZalvoLio.Cupid.Protocol.GetArticleListRsp)value, writer); break;
+				case 23: Write((ZalvoLio.Cupid.Protocol.FeedsInfo)value, writer); break;
+				case 24: Write((ZalvoLio.Cupid.Protocol.GetNearbyArticleReq)value, writer); break;
+				case 25: Write((ZalvoLio.Cupid.Protocol.GetNearbyArticleRsp)value, writer); break;
+				case 26: Write((ZalvoLio.Cupid.Protocol.GetArticleDetailReq)value, writer); break;
+				case 27: Write((ZalvoLio.Cupid.Protocol.GetArticleDetailRsp)value, writer); break;
+				case 28: Write((ZalvoLio.Cupid.Protocol.PublishArticleReq)value, writer); break;
+				case 29: Write((ZalvoLio.Protocol.Venus.PublishArticleRsp)value, writer); break;
+				case 30: Write((ZalvoLio.Cupid.Protocol.DeleteArticleReq)value, writer); break;
+				case 31: Write((ZalvoLio.Cupid.Protocol.DeleteArticleRsp)value, writer); break;
+				case 32: Write((ZalvoLio.Cupid.Protocol.GetArticleCommentReq)value, writer); break;
+				case 33: Write((ZalvoLio.Cupid.Protocol.GetArticleCommentRsp)value, writer); break;
+				case 34: Write((ZalvoLio.Protocol.Venus.PublishCommentReq)value, writer); break;
+				case 35: Write((ZalvoLio.Protocol.Venus.PublishCommentRsp)value, writer); break;
+				case 36: Write((ZalvoLio.Cupid.Protocol.DeleteCommentReq)value, writer); break;
+				case 37: Write((ZalvoLio.Cupid.Protocol.DeleteCommentRsp)value, writer); break;
+				case 38: Write((ZalvoLio.Cupid.Protocol.DoLikeReq)value, writer); break;
+				case 39: Write((ZalvoLio.Cupid.Protocol.DoLikeRsp)value, writer); break;
+				case 40: Write((ZalvoLio.Cupid.Protocol.UndoLikeReq)value, writer); break;
+				case 41: Write((ZalvoLio.Cupid.Protocol.UndoLikeRsp)value, writer); break;
+				case 42: Write((ZalvoLio.Cupid.Protocol.GetArticleLikeInfoReq)value, writer); break;
+				case 43: Write((ZalvoLio.Cupid.Protocol.GetArticleLikeInfoRsp)value, writer); break;
+				case 44: Write((ZalvoLio.Cupid.Protocol.GetHotArticleReq)value, writer); break;
+				case 45: Write((ZalvoLio.Cupid.Protocol.GetHotArticleRsp)value, writer); break;
+				case 46: Write((ZalvoLio.Cupid.Protocol.TimelineNearbyArticleReq)value, writer); break;
+				case 47: Write((ZalvoLio.Cupid.Protocol.TimelineNearbyArticleRsp)value, writer); break;
+				case 48: Write((ZalvoLio.Cupid.Protocol.GetMoreRecommendReq)value, writer); break;
+				case 49: Write((ZalvoLio.Cupid.Protocol.GetMoreRecommendRsp)value, writer); break;
+				case 50: Write((ZalvoLio.Cupid.Protocol.BatchGetArticleInfoReq)value, writer); break;
+				case 51: Write((ZalvoLio.Cupid.Protocol.BatchGetArticleInfoRsp)value, writer); break;
+				case 52: Write((ZalvoLio.Cupid.Protocol.BatchGetArticleListReq)value, writer); break;
+				case 53: Write((ZalvoLio.Cupid.Protocol.BatchGetArticleListRsp)value, writer); break;
+				case 54: Write((ZalvoLio.Cupid.Protocol.GetRandomQuestionReq)value, writer); break;
+				case 55: Write((ZalvoLio.Cupid.Protocol.GetRandomQuestionRsp)value, writer); break;
+				case 56: Write((ZalvoLio.Cupid.Protocol.GetCharacterTestQuestionReq)value, writer); break;
+				case 57: Write((ZalvoLio.Cupid.Protocol.GetCharacterTestQuestionRsp)value, writer); break;
+				case 58: Write((ZalvoLio.Cupid.Protocol.GetCharacterTestAgainReq)value, writer); break;
+				case 59: Write((ZalvoLio.Cupid.Protocol.GetCharacterTestAgainRsp)value, writer); break;
+				case 60: Write((ZalvoLio.Cupid.Protocol.PushCmd)value, writer); break;
+				case 61: Write((ZalvoLio.Cupid.Protocol.PushInfo)value, writer); break;
+				case 62: Write((ZalvoLio.Protocol.Venus.PushLoginReq)value, writer); break;
+				case 63: Write((ZalvoLio.Protocol.Venus.PushLoginRsp)value, writer); break;
+				case 64: Write((ZalvoLio.Protocol.Venus.PushLogoutReq)value, writer); break;
+				case 65: Write((ZalvoLio.Protocol.Venus.PushLogoutRsp)value, writer); break;
+				case 66: Write((ZalvoLio.Protocol.Venus.PushMessageReq)value, writer); break;
+				case 67: Write((ZalvoLio.Protocol.Venus.PushMessageRsp)value, writer); break;
+				case 68: Write((ZalvoLio.Cupid.Protocol.BaseUserInfo)value, writer); break;
+				case 69: Write((ZalvoLio.Cupid.Protocol.BatchGetUserInfoReq)value, writer); break;
+				case 70: Write((ZalvoLio.Cupid.Protocol.BatchGetUserInfoRsp)value, writer); break;
+				case 71: Write((ZalvoLio.Cupid.Protocol.GetUserInfoReq)value, writer); break;
+				case 72: Write((ZalvoLio.Cupid.Protocol.GetUserInfoRsp)value, writer); break;
+				case 73: Write((ZalvoLio.Cupid.Protocol.GetFriendListReq)value, writer); break;
+				case 74: Write((ZalvoLio.Cupid.Protocol.ExtraUserInfo)value, writer); break;
+				case 75: Write((ZalvoLio.Cupid.Protocol.FriendInfo)value, writer); break;
+				case 76: Write((ZalvoLio.Cupid.Protocol.GetFriendListRsp)value, writer); break;
+				case 77: Write((ZalvoLio.Cupid.Protocol.AllUserInfo)value, writer); break;
+				case 78: Write((ZalvoLio.Cupid.Protocol.RemoveFriendReq)value, writer); break;
+				case 79: Write((ZalvoLio.Cupid.Protocol.RemoveFriendRsp)value, writer); break;
+				case 80: Write((ZalvoLio.Cupid.Protocol.ModifyUserInfoReq)value, writer); break;
+				case 81: Write((ZalvoLio.Cupid.Protocol.ModifyUserInfoRsp)value, writer); break;
+				case 82: Write((ZalvoLio.Cupid.Protocol.GetLBSInfoReq)value, writer); break;
+				case 83: Write((ZalvoLio.Cupid.Protocol.GetLBSInfoRsp)value, writer); break;
+				case 84: Write((ZalvoLio.Cupid.Protocol.VindicateFriendReq)value, writer); break;
+				case 85: Write((ZalvoLio.Cupid.Protocol.VindicateFriendRsp)value, writer); break;
+				case 86: Write((ZalvoLio.Cupid.Protocol.GetUserReceiveDiamondInfoReq)value, writer); break;
+				case 87: Write((ZalvoLio.Cupid.Protocol.DiamondInfo)value, writer); break;
+				case 88: Write((ZalvoLio.Cupid.Protocol.GetUserReceiveDiamondInfoRsp)value, writer); break;
+				case 89: Write((ZalvoLio.Cupid.Protocol.GetUserSendDiamondInfoReq)value, writer); break;
+				case 90: Write((ZalvoLio.Cupid.Protocol.GetUserSendDiamondInfoRsp)value, writer); break;
+				case 91: Write((ZalvoLio.Cupid.Protocol.GetArticleReceiveDiamondInfoReq)value, writer); break;
+				case 92: Write((ZalvoLio.Cupid.Protocol.GetArticleReceiveDiamondInfoRsp)value, writer); break;
+				case 93: Write((ZalvoLio.Protocol.Venus.ReportUserReq)value, writer); break;
+				case 94: Write((ZalvoLio.Protocol.Venus.ReportUserRsp)value, writer); break;
+				case 95: Write((ZalvoLio.Cupid.Protocol.RefuseNearbyFriendReq)value, writer); break;
+				case 96: Write((ZalvoLio.Cupid.Protocol.RefuseNearbyFriendRsp)value, writer); break;
+				case 97: Write((ZalvoLio.Cupid.Protocol.GetGroupDetailReq)value, writer); break;
+				case 98: Write((ZalvoLio.Cupid.Protocol.GetGroupDetailRsp)value, writer); break;
+				case 99: Write((ZalvoLio.Cupid.Protocol.Option)value, writer); break;
+				case 100: Write((ZalvoLio.Protocol.Venus.Question)value, writer); break;
+				case 101: Write((ZalvoLio.Protocol.Venus.QuestionGroupBase)value, writer); break;
+				case 102: Write((ZalvoLio.Protocol.Venus.QuestionGroup)value, writer); break;
+				case 103: Write((ZalvoLio.Cupid.Protocol.GetLocationDetailReq)value, writer); break;
+				case 104: Write((ZalvoLio.Cupid.Protocol.GetLocationDetailRsp)value, writer); break;
+				case 105: Write((ZalvoLio.Cupid.Protocol.GetOtherQuestionListReq)value, writer); break;
+				case 106: Write((ZalvoLio.Cupid.Protocol.GetOtherQuestionListRsp)value, writer); break;
+				case 107: Write((ZalvoLio.Cupid.Protocol.GetOwnerQuestionListReq)value, writer); break;
+				case 108: Write((ZalvoLio.Cupid.Protocol.GetOwnerQuestionListRsp)value, writer); break;
+				case 109: Write((ZalvoLio.Cupid.Protocol.ShareGiveReq)value, writer); break;
+				case 110: Write((ZalvoLio.Cupid.Protocol.ShareGiveRsp)value, writer); break;
+				case 111: Write((ZalvoLio.Cupid.Protocol.ArticleType)value, writer); break;
+				case 112: Write((ZalvoLio.Cupid.Protocol.AuthorArticle)value, writer); break;
+				case 113: Write((ZalvoLio.Cupid.Protocol.Constellation)value, writer); break;
+				case 114: Write((ZalvoLio.Cupid.Protocol.ChangeFriendStatusReq)value, writer); break;
+				case 115: Write((ZalvoLio.Cupid.Protocol.ChangeFriendStatusRsp)value, writer); break;
+				case 116: Write((ZalvoLio.Cupid.Protocol.GetCityIdReq)value, writer); break;
+				case 117: Write((ZalvoLio.Cupid.Protocol.GetCityIdRsp)value, writer); break;
+				case 118: Write((ZalvoLio.Cupid.Protocol.SendDiamondReq)value, writer); break;
+				case 119: Write((ZalvoLio.Cupid.Protocol.SendDiamondRsp)value, writer); break;
+				case 120: Write((ZalvoLio.Cupid.Protocol.ChannelTag)value, writer); break;
+				case 121: Write((ZalvoLio.Cupid.Protocol.GetChannelTagsReq)value, writer); break;
+				case 122: Write((ZalvoLio.Cupid.Protocol.GetChannelTagsRsp)value, writer); break;
+				case 123: Write((ZalvoLio.Cupid.Protocol.GetFeedsReq)value, writer); break;
+				case 124: Write((ZalvoLio.Cupid.Protocol.GetFeedsRsp)value, writer); break;
+				case 125: Write((ZalvoLio.Cupid.Protocol.ClearFeedsReq)value, writer); break;
+				case 126: Write((ZalvoLio.Cupid.Protocol.ClearFeedsRsp)value, writer); break;
+				case 127: Write((ZalvoLio.Cupid.Protocol.GetCurrentNewVersionReq)value, writer); break;
+				case 128: Write((ZalvoLio.Cupid.Protocol.GetCurrentNewVersionRsp)value, writer); break;
+				case 129: Write((ZalvoLio.Cupid.Protocol.LikeInfo)value, writer); break;
+				case 130: Write((ZalvoLio.Cupid.Protocol.Answer)value, writer); break;
+				case 131: Write((ZalvoLio.Cupid.Protocol.ModifyProfileTagV2Req)value, writer); break;
+				case 132: Write((ZalvoLio.Cupid.Protocol.ModifyProfileTagV2Rsp)value, writer); break;
+				case 133: Write((ZalvoLio.Cupid.Protocol.ArticlePicture)value, writer); break;
+				case 134: Write((ZalvoLio.Cupid.Protocol.PictureTag)value, writer); break;
+				case 135: Write((ZalvoLio.Cupid.Protocol.Tag)value, writer); break;
+				case 136: Write((ZalvoLio.Cupid.Protocol.TagStatus)value, writer); break;
+				case 137: Write((ZalvoLio.Cupid.Protocol.PictureTagType)value, writer); break;
+				case 138: Write((ZalvoLio.Cupid.Protocol.GetGoodListReq)value, writer); break;
+				case 139: Write((ZalvoLio.Cupid.Protocol.GetGoodListRsp)value, writer); break;
+				case 140: Write((ZalvoLio.Cupid.Protocol.GoodList)value, writer); break;
+				case 141: Write((ZalvoLio.Protocol.Venus.PurchaseReq)value, writer); break;
+				case 142: Write((ZalvoLio.Protocol.Venus.PurchaseRsp)value, writer); break;
+				case 143: Write((ZalvoLio.Protocol.Venus.RecvNewMessageReq)value, writer); break;
+				case 144: Write((ZalvoLio.Protocol.Venus.RecvNewMessageRsp)value, writer); break;
+				case 145: Write((ZalvoLio.Cupid.Protocol.SendMessageReq)value, writer); break;
+				case 146: Write((ZalvoLio.Cupid.Protocol.SendMessageRsp)value, writer); break;
+				case 147: Write((ZalvoLio.Cupid.Protocol.DeviceType)value, writer); break;
+				case 148: Write((ZalvoLio.Cupid.Protocol.NetWorkType)value, writer); break;
+				case 149: Write((ZalvoLio.Cupid.Protocol.RegisterType)value, writer); break;
+				case 150: Write((ZalvoLio.Cupid.Protocol.ReqReservedBase)value, writer); break;
+				case 151: Write((ZalvoLio.Cupid.Protocol.RspReservedBase)value, writer); break;
+				case 152: Write((ZalvoLio.Cupid.Protocol.GetTagSmartboxReq)value, writer); break;
+				case 153: Write((ZalvoLio.Cupid.Protocol.GetTagSmartboxRsp)value, writer); break;
+				case 154: Write((ZalvoLio.Cupid.Protocol.GetTagSmartboxRsp.ResultHeader)value, writer); break;
+				case 155: Write((ZalvoLio.Cupid.Protocol.GetTagSmartboxRsp.ResultItem)value, writer); break;
+				case 156: Write((ZalvoLio.Cupid.Protocol.CacheItem)value, writer); break;
+				case 157: Write((ZalvoLio.Cupid.Protocol.FriendVersion)value, writer); break;
+				case 158: Write((ZalvoLio.Cupid.Protocol.SubmitAtOtherReq)value, writer); break;
+				case 159: Write((ZalvoLio.Cupid.Protocol.SubmitAtOtherRsp)value, writer); break;
+				case 160: Write((ZalvoLio.Cupid.Protocol.SubmitAtOwnerReq)value, writer); break;
+				case 161: Write((ZalvoLio.Cupid.Protocol.SubmitAtOwnerRsp)value, writer); break;
+				case 162: Write((ZalvoLio.Cupid.Protocol.GetOtherProfileTagReq)value, writer); break;
+				case 163: Write((ZalvoLio.Cupid.Protocol.GetOtherProfileTagRsp)value, writer); break;
+				case 164: Write((ZalvoLio.Cupid.Protocol.GetOwnerProfileTagReq)value, writer); break;
+				case 165: Write((ZalvoLio.Cupid.Protocol.GetOwnerProfileTagRsp)value, writer); break;
+				case 166: Write((ZalvoLio.Protocol.Venus.SearchTagReq)value, writer); break;
+				case 167: Write((ZalvoLio.Cupid.Protocol.SelectCond)value, writer); break;
+				case 168: Write((ZalvoLio.Cupid.Protocol.SearchTagRsp)value, writer); break;
+				case 169: Write((ZalvoLio.Cupid.Protocol.ModifyShowTagReq)value, writer); break;
+				case 170: Write((ZalvoLio.Cupid.Protocol.ModifyShowTagRsp)value, writer); break;
+				case 171: Write((ZalvoLio.Cupid.Protocol.GetRecommendListReq)value, writer); break;
+				case 172: Write((ZalvoLio.Cupid.Protocol.GetRecommendListRsp)value, writer); break;
+				case 173: Write((ZalvoLio.Cupid.Protocol.VipInfo)value, writer); break;
+				case 174: Write((ZalvoLio.Cupid.Protocol.BuyVipReq)value, writer); break;
+				case 175: Write((ZalvoLio.Cupid.Protocol.BuyVipRsp)value, writer); break;
+				case 176: Write((ZalvoLio.Cupid.Protocol.VipPrice)value, writer); break;
+				case 177: Write((ZalvoLio.Cupid.Protocol.NearbyArticle)value, writer); break;
+				case 178: Write((ZalvoLio.Cupid.Protocol.FriendIdInfo)value, writer); break;
+				case 179: Write((ZalvoLio.Cupid.Protocol.AuthorInfo)value, writer); break;
+				case 180: Write((ZalvoLio.Cupid.Protocol.NormalArticle)value, writer); break;
+				case 181: Write((ZalvoLio.Cupid.Protocol.LBSInfo)value, writer); break;
+				case 182: Write((ZalvoLio.Cupid.Protocol.HeadUrlInfo)value, writer); break;
+				case 183: Write((ZalvoLio.Cupid.Protocol.UserVersion)value, writer); break;
+				case 184: Write((ZalvoLio.Cupid.Protocol.FriendType)value, writer); break;
+				case 185: Write((ZalvoLio.Cupid.Protocol.SplashInfo)value, writer); break;
+				case 186: Write((ZalvoLio.Cupid.Protocol.FriendOperator)value, writer); break;
+				case 187: Write((ZalvoLio.Cupid.Protocol.HeadOpType)value, writer); break;
+				case 188: Write((ZalvoLio.Cupid.Protocol.GetReceivedGiftActivityReq)value, writer); break;
+				case 189: Write((ZalvoLio.Cupid.Protocol.GetReceivedGiftActivityRsp)value, writer); break;
+				case 190: Write((ZalvoLio.Protocol.Venus.ReceiveGiftActivityReq)value, writer); break;
+				case 191: Write((ZalvoLio.Protocol.Venus.ReceiveGiftActivityRsp)value, writer); break;
+				case 192: Write((ZalvoLio.Cupid.Protocol.GiftActivityList)value, writer); break;
+				case 193: Write((ZalvoLio.Cupid.Protocol.GiftActivity)value, writer); break;
+				case 194: Write((ZalvoLio.Cupid.Protocol.MarketingActivity)value, writer); break;
+				case 195: Write((ZalvoLio.Cupid.Protocol.GetMarketingActivitiesReq)value, writer); break;
+				case 196: Write((ZalvoLio.Cupid.Protocol.GetMarketingActivitiesRsp)value, writer); break;
+				case 197: Write((ZalvoLio.Cupid.Protocol.Article)value, writer); break;
+				case 198: Write((ZalvoLio.Cupid.Protocol.BuyStarReq)value, writer); break;
+				case 199: Write((ZalvoLio.Cupid.Protocol.BuyStarRsp)value, writer); break;
+				case 200: Write((ZalvoLio.Cupid.Protocol.Comment)value, writer); break;
+				case 201: Write((ZalvoLio.Cupid.Protocol.GetGiftActivityReq)value, writer); break;
+				case 202: Write((ZalvoLio.Cupid.Protocol.GetGiftActivityRsp)value, writer); break;
+				case 203: Write((ZalvoLio.Cupid.Protocol.GetNearbyArticleListReq)value, writer); break;
+				case 204: Write((ZalvoLio.Cupid.Protocol.GetNearbyArticleListRsp)value, writer); break;
+				case 205: Write((ZalvoLio.Cupid.Protocol.GetOtherGroupAnswerReq)value, writer); break;
+				case 206: Write((ZalvoLio.Cupid.Protocol.GetOtherGroupAnswerRsp)value, writer); break;
+				case 207: Write((ZalvoLio.Cupid.Protocol.GetOtherProfileTagV2Req)value, writer); break;
+				case 208: Write((ZalvoLio.Cupid.Protocol.GetOtherProfileTagV2Rsp)value, writer); break;
+				case 209: Write((ZalvoLio.Cupid.Protocol.GetOwnerAllTagReq)value, writer); break;
+				case 210: Write((ZalvoLio.Cupid.Protocol.GetOwnerAllTagRsp)value, writer); break;
+				case 211: Write((ZalvoLio.Cupid.Protocol.GetOwnerGroupAnswerReq)value, writer); break;
+				case 212: Write((ZalvoLio.Cupid.Protocol.GetOwnerGroupAnswerRsp)value, writer); break;
+				case 213: Write((ZalvoLio.Cupid.Protocol.GetOwnerProfileTagV2Req)value, writer); break;
+				case 214: Write((ZalvoLio.Cupid.Protocol.GetOwnerProfileTagV2Rsp)value, writer); break;
+				case 215: Write((ZalvoLio.Cupid.Protocol.GetRecommendTagV2Req)value, writer); break;
+				case 216: Write((ZalvoLio.Cupid.Protocol.GetRecommendTagV2Rsp)value, writer); break;
+				case 217: Write((ZalvoLio.Cupid.Protocol.GetUserDiamondInfoReq)value, writer); break;
+				case 218: Write((ZalvoLio.Cupid.Protocol.GetUserDiamondInfoRsp)value, writer); break;
+				case 219: Write((ZalvoLio.Cupid.Protocol.GiftContent)value, writer); break;
+				case 220: Write((ZalvoLio.Cupid.Protocol.LoginInfo)value, writer); break;
+				case 221: Write((ZalvoLio.Cupid.Protocol.MessageType)value, writer); break;
+				case 222: Write((ZalvoLio.Cupid.Protocol.ShareGiveType)value, writer); break;
+				case 223: Write((ZalvoLio.Cupid.Protocol.UnLockFaceDelStarReq)value, writer); break;
+				case 224: Write((ZalvoLio.Cupid.Protocol.UnLockFaceDelStarRsp)value, writer); break;
+			}
         }
+
+		/// <summary>
+		/// The key of a listed type, -1 for any other.
+		/// </summary>
+		protected override int GetKeyImpl(Type key)
+		{
+			int value;
+			return knownTypes.TryGetValue(key, out value) ? value : -1;
+		}
+
+		/// <summary>
+		/// Nothing reads through this model, so reading hands the value back untouched.
+		/// </summary>
+		protected override object Deserialize(int key, object value, ProtoReader source)
+		{
+			return value;
+		}
 
 		/// <summary>
 		/// The static constructor runs once per application domain before the first use of the

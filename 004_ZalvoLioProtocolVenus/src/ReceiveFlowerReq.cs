@@ -20,6 +20,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -33,9 +34,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         /// <summary>
@@ -45,6 +45,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired=false, Name="tid", DataFormat=DataFormat.TwosComplement)]
         public ulong tid
         {
+            get { return this._tid ?? default(ulong); }
             set
             {
                 this._tid = value;
@@ -54,9 +55,10 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool tidSpecified
         {
-            set
-            {
-            }
+            get { return this._tid != null; }
+            set { if (value == (this._tid == null)) this._tid = value ? this.tid : (ulong?)null; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

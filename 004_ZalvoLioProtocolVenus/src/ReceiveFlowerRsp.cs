@@ -22,6 +22,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -31,14 +32,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="coin_num", DataFormat=DataFormat.TwosComplement)]
         public int coin_num
         {
+            get { return this._coin_num ?? default(int); }
             set
             {
                 this._coin_num = value;
@@ -48,9 +49,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool coin_numSpecified
         {
-            set
-            {
-            }
+            get { return this._coin_num != null; }
+            set { if (value == (this._coin_num == null)) this._coin_num = value ? this.coin_num : (int?)null; }
         }
 
         /// <summary>
@@ -60,6 +60,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="send_inner_id", DataFormat=DataFormat.TwosComplement)]
         public ulong send_inner_id
         {
+            get { return this._send_inner_id ?? default(ulong); }
             set
             {
                 this._send_inner_id = value;
@@ -69,9 +70,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool send_inner_idSpecified
         {
-            set
-            {
-            }
+            get { return this._send_inner_id != null; }
+            set { if (value == (this._send_inner_id == null)) this._send_inner_id = value ? this.send_inner_id : (ulong?)null; }
         }
 
         /// <summary>
@@ -81,9 +81,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool coin_rateSpecified
         {
-            set
-            {
-            }
+            get { return this._coin_rate != null; }
+            set { if (value == (this._coin_rate == null)) this._coin_rate = value ? this.coin_rate : (int?)null; }
         }
 
         /// <summary>
@@ -93,10 +92,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired=false, Name="coin_rate", DataFormat=DataFormat.TwosComplement)]
         public int coin_rate
         {
+            get { return this._coin_rate ?? default(int); }
             set
             {
                 this._coin_rate = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -19,6 +19,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -28,9 +29,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         /// <summary>
@@ -40,6 +40,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired=false, Name="cdkey", DataFormat=DataFormat.Default)]
         public string cdkey
         {
+            get { return this._cdkey; }
             set
             {
                 this._cdkey = value;
@@ -49,9 +50,10 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool cdkeySpecified
         {
-            set
-            {
-            }
+            get { return this._cdkey != null; }
+            set { if (value == (this._cdkey == null)) this._cdkey = value ? this.cdkey : (string)null; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,6 +21,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -30,9 +31,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         /// <summary>
@@ -42,14 +42,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool article_idSpecified
         {
-            set
-            {
-            }
+            get { return this._article_id != null; }
+            set { if (value == (this._article_id == null)) this._article_id = value ? this.article_id : (ulong?)null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="article_id", DataFormat=DataFormat.TwosComplement)]
         public ulong article_id
         {
+            get { return this._article_id ?? default(ulong); }
             set
             {
                 this._article_id = value;
@@ -59,9 +59,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool author_inner_idSpecified
         {
-            set
-            {
-            }
+            get { return this._author_inner_id != null; }
+            set { if (value == (this._author_inner_id == null)) this._author_inner_id = value ? this.author_inner_id : (ulong?)null; }
         }
 
         /// <summary>
@@ -71,10 +70,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="author_inner_id", DataFormat=DataFormat.TwosComplement)]
         public ulong author_inner_id
         {
+            get { return this._author_inner_id ?? default(ulong); }
             set
             {
                 this._author_inner_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -20,6 +20,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -29,9 +30,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         /// <summary>
@@ -41,6 +41,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="client_max_id", DataFormat=DataFormat.TwosComplement)]
         public ulong client_max_id
         {
+            get { return this._client_max_id ?? default(ulong); }
             set
             {
                 this._client_max_id = value;
@@ -50,9 +51,10 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool client_max_idSpecified
         {
-            set
-            {
-            }
+            get { return this._client_max_id != null; }
+            set { if (value == (this._client_max_id == null)) this._client_max_id = value ? this.client_max_id : (ulong?)null; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

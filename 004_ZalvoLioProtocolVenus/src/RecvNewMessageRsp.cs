@@ -26,6 +26,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -35,9 +36,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         /// <summary>
@@ -56,9 +56,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool server_max_idSpecified
         {
-            set
-            {
-            }
+            get { return this._server_max_id != null; }
+            set { if (value == (this._server_max_id == null)) this._server_max_id = value ? this.server_max_id : (ulong?)null; }
         }
 
         /// <summary>
@@ -67,10 +66,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="server_max_id", DataFormat=DataFormat.TwosComplement)]
         public ulong server_max_id
         {
+            get { return this._server_max_id ?? default(ulong); }
             set
             {
                 this._server_max_id = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -22,14 +22,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool login_idSpecified
         {
-            set
-            {
-            }
+            get { return this._login_id != null; }
+            set { if (value == (this._login_id == null)) this._login_id = value ? this.login_id : (string)null; }
         }
 
         [ProtoMember(1, IsRequired=false, Name="login_id", DataFormat=DataFormat.Default)]
         public string login_id
         {
+            get { return this._login_id; }
             set
             {
                 this._login_id = value;
@@ -39,17 +39,15 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool md5_passwdSpecified
         {
-            set
-            {
-            }
+            get { return this._md5_passwd != null; }
+            set { if (value == (this._md5_passwd == null)) this._md5_passwd = value ? this.md5_passwd : (string)null; }
         }
 
         [XmlIgnore, Browsable(false)]
         public bool verify_codeSpecified
         {
-            set
-            {
-            }
+            get { return this._verify_code != null; }
+            set { if (value == (this._verify_code == null)) this._verify_code = value ? this.verify_code : (string)null; }
         }
 
         /// <summary>
@@ -58,6 +56,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired=false, Name="md5_passwd", DataFormat=DataFormat.Default)]
         public string md5_passwd
         {
+            get { return this._md5_passwd; }
             set
             {
                 this._md5_passwd = value;
@@ -67,6 +66,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="verify_code", DataFormat=DataFormat.Default)]
         public string verify_code
         {
+            get { return this._verify_code; }
             set
             {
                 this._verify_code = value;
@@ -76,9 +76,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool oper_typeSpecified
         {
-            set
-            {
-            }
+            get { return this._oper_type != null; }
+            set { if (value == (this._oper_type == null)) this._oper_type = value ? this.oper_type : (int?)null; }
         }
 
         /// <summary>
@@ -87,10 +86,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired=false, Name="oper_type", DataFormat=DataFormat.TwosComplement)]
         public int oper_type
         {
+            get { return this._oper_type ?? default(int); }
             set
             {
                 this._oper_type = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -19,14 +19,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="friend_id", DataFormat=DataFormat.TwosComplement)]
         public ulong friend_id
         {
+            get { return this._friend_id ?? default(ulong); }
             set
             {
                 this._friend_id = value;
@@ -36,9 +36,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool friend_idSpecified
         {
-            set
-            {
-            }
+            get { return this._friend_id != null; }
+            set { if (value == (this._friend_id == null)) this._friend_id = value ? this.friend_id : (ulong?)null; }
         }
 
         /// <summary>
@@ -48,10 +47,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -22,14 +22,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -39,14 +39,14 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool author_inner_idSpecified
         {
-            set
-            {
-            }
+            get { return this._author_inner_id != null; }
+            set { if (value == (this._author_inner_id == null)) this._author_inner_id = value ? this.author_inner_id : (ulong?)null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="author_inner_id", DataFormat=DataFormat.TwosComplement)]
         public ulong author_inner_id
         {
+            get { return this._author_inner_id ?? default(ulong); }
             set
             {
                 this._author_inner_id = value;
@@ -56,9 +56,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool article_idSpecified
         {
-            set
-            {
-            }
+            get { return this._article_id != null; }
+            set { if (value == (this._article_id == null)) this._article_id = value ? this.article_id : (ulong?)null; }
         }
 
         /// <summary>
@@ -67,6 +66,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="article_id", DataFormat=DataFormat.TwosComplement)]
         public ulong article_id
         {
+            get { return this._article_id ?? default(ulong); }
             set
             {
                 this._article_id = value;
@@ -76,9 +76,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reasonSpecified
         {
-            set
-            {
-            }
+            get { return this._reason != null; }
+            set { if (value == (this._reason == null)) this._reason = value ? this.reason : (int?)null; }
         }
 
         /// <summary>
@@ -87,10 +86,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired=false, Name="reason", DataFormat=DataFormat.TwosComplement)]
         public int reason
         {
+            get { return this._reason ?? default(int); }
             set
             {
                 this._reason = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,14 +21,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="inner_id", DataFormat=DataFormat.TwosComplement)]
         public ulong inner_id
         {
+            get { return this._inner_id ?? default(ulong); }
             set
             {
                 this._inner_id = value;
@@ -38,22 +38,21 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool inner_idSpecified
         {
-            set
-            {
-            }
+            get { return this._inner_id != null; }
+            set { if (value == (this._inner_id == null)) this._inner_id = value ? this.inner_id : (ulong?)null; }
         }
 
         [XmlIgnore, Browsable(false)]
         public bool reasonSpecified
         {
-            set
-            {
-            }
+            get { return this._reason != null; }
+            set { if (value == (this._reason == null)) this._reason = value ? this.reason : (int?)null; }
         }
 
         [ProtoMember(3, IsRequired=false, Name="reason", DataFormat=DataFormat.TwosComplement)]
         public int reason
         {
+            get { return this._reason ?? default(int); }
             set
             {
                 this._reason = value;
@@ -66,10 +65,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

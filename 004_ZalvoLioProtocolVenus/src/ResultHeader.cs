@@ -19,14 +19,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool smartnumSpecified
         {
-            set
-            {
-            }
+            get { return this._smartnum != null; }
+            set { if (value == (this._smartnum == null)) this._smartnum = value ? this.smartnum : (int?)null; }
         }
 
         [ProtoMember(1, IsRequired=false, Name="smartnum", DataFormat=DataFormat.TwosComplement)]
         public int smartnum
         {
+            get { return this._smartnum ?? default(int); }
             set
             {
                 this._smartnum = value;
@@ -36,9 +36,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool statusSpecified
         {
-            set
-            {
-            }
+            get { return this._status != null; }
+            set { if (value == (this._status == null)) this._status = value ? this.status : (int?)null; }
         }
 
         /// <summary>
@@ -47,10 +46,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired=false, Name="status", DataFormat=DataFormat.TwosComplement)]
         public int status
         {
+            get { return this._status ?? default(int); }
             set
             {
                 this._status = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

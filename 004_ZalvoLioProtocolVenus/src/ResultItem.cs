@@ -19,9 +19,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool wordsSpecified
         {
-            set
-            {
-            }
+            get { return this._words != null; }
+            set { if (value == (this._words == null)) this._words = value ? this.words : (byte[])null; }
         }
 
         /// <summary>
@@ -30,6 +29,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="words", DataFormat=DataFormat.Default)]
         public byte[] words
         {
+            get { return this._words; }
             set
             {
                 this._words = value;
@@ -39,6 +39,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired=false, Name="num", DataFormat=DataFormat.TwosComplement)]
         public int num
         {
+            get { return this._num ?? default(int); }
             set
             {
                 this._num = value;
@@ -48,9 +49,10 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool numSpecified
         {
-            set
-            {
-            }
+            get { return this._num != null; }
+            set { if (value == (this._num == null)) this._num = value ? this.num : (int?)null; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -24,6 +24,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="title", DataFormat=DataFormat.Default)]
         public string title
         {
+            get { return this._title; }
             set
             {
                 this._title = value;
@@ -33,9 +34,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool titleSpecified
         {
-            set
-            {
-            }
+            get { return this._title != null; }
+            set { if (value == (this._title == null)) this._title = value ? this.title : (string)null; }
         }
 
         /// <summary>
@@ -45,33 +45,29 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool s_imageSpecified
         {
-            set
-            {
-            }
+            get { return this._s_image != null; }
+            set { if (value == (this._s_image == null)) this._s_image = value ? this.s_image : (string)null; }
         }
 
         [XmlIgnore, Browsable(false)]
         public bool textSpecified
         {
-            set
-            {
-            }
+            get { return this._text != null; }
+            set { if (value == (this._text == null)) this._text = value ? this.text : (string)null; }
         }
 
         [Browsable(false), XmlIgnore]
         public bool urlSpecified
         {
-            set
-            {
-            }
+            get { return this._url != null; }
+            set { if (value == (this._url == null)) this._url = value ? this.url : (string)null; }
         }
 
         [XmlIgnore, Browsable(false)]
         public bool imageSpecified
         {
-            set
-            {
-            }
+            get { return this._image != null; }
+            set { if (value == (this._image == null)) this._image = value ? this.image : (string)null; }
         }
 
         /// <summary>
@@ -81,6 +77,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired=false, Name="image", DataFormat=DataFormat.Default)]
         public string image
         {
+            get { return this._image; }
             set
             {
                 this._image = value;
@@ -90,6 +87,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired=false, Name="text", DataFormat=DataFormat.Default)]
         public string text
         {
+            get { return this._text; }
             set
             {
                 this._text = value;
@@ -99,6 +97,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="url", DataFormat=DataFormat.Default)]
         public string url
         {
+            get { return this._url; }
             set
             {
                 this._url = value;
@@ -108,14 +107,14 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool s_textSpecified
         {
-            set
-            {
-            }
+            get { return this._s_text != null; }
+            set { if (value == (this._s_text == null)) this._s_text = value ? this.s_text : (string)null; }
         }
 
         [ProtoMember(5, IsRequired=false, Name="s_text", DataFormat=DataFormat.Default)]
         public string s_text
         {
+            get { return this._s_text; }
             set
             {
                 this._s_text = value;
@@ -128,10 +127,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(6, IsRequired=false, Name="s_image", DataFormat=DataFormat.Default)]
         public string s_image
         {
+            get { return this._s_image; }
             set
             {
                 this._s_image = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -24,6 +24,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -33,22 +34,21 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         [Browsable(false), XmlIgnore]
         public bool tag_nameSpecified
         {
-            set
-            {
-            }
+            get { return this._tag_name != null; }
+            set { if (value == (this._tag_name == null)) this._tag_name = value ? this.tag_name : (string)null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="tag_name", DataFormat=DataFormat.Default)]
         public string tag_name
         {
+            get { return this._tag_name; }
             set
             {
                 this._tag_name = value;
@@ -58,9 +58,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool begin_idxSpecified
         {
-            set
-            {
-            }
+            get { return this._begin_idx != null; }
+            set { if (value == (this._begin_idx == null)) this._begin_idx = value ? this.begin_idx : (int?)null; }
         }
 
         /// <summary>
@@ -71,6 +70,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="begin_idx", DataFormat=DataFormat.TwosComplement)]
         public int begin_idx
         {
+            get { return this._begin_idx ?? default(int); }
             set
             {
                 this._begin_idx = value;
@@ -80,14 +80,14 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool numSpecified
         {
-            set
-            {
-            }
+            get { return this._num != null; }
+            set { if (value == (this._num == null)) this._num = value ? this.num : (int?)null; }
         }
 
         [ProtoMember(4, IsRequired=false, Name="num", DataFormat=DataFormat.TwosComplement)]
         public int num
         {
+            get { return this._num ?? default(int); }
             set
             {
                 this._num = value;
@@ -97,9 +97,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool sort_typeSpecified
         {
-            set
-            {
-            }
+            get { return this._sort_type != null; }
+            set { if (value == (this._sort_type == null)) this._sort_type = value ? this.sort_type : (int?)null; }
         }
 
         /// <summary>
@@ -108,6 +107,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(5, IsRequired=false, Name="sort_type", DataFormat=DataFormat.TwosComplement)]
         public int sort_type
         {
+            get { return this._sort_type ?? default(int); }
             set
             {
                 this._sort_type = value;
@@ -117,18 +117,20 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool sex_filterSpecified
         {
-            set
-            {
-            }
+            get { return this._sex_filter != null; }
+            set { if (value == (this._sex_filter == null)) this._sex_filter = value ? this.sex_filter : (int?)null; }
         }
 
         [ProtoMember(6, IsRequired=false, Name="sex_filter", DataFormat=DataFormat.TwosComplement)]
         public int sex_filter
         {
+            get { return this._sex_filter ?? default(int); }
             set
             {
                 this._sex_filter = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

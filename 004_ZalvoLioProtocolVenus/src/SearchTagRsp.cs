@@ -27,14 +27,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool reserved_bufSpecified
         {
-            set
-            {
-            }
+            get { return this._reserved_buf != null; }
+            set { if (value == (this._reserved_buf == null)) this._reserved_buf = value ? this.reserved_buf : (byte[])null; }
         }
 
         [ProtoMember(1, IsRequired=false, Name="reserved_buf", DataFormat=DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return this._reserved_buf; }
             set
             {
                 this._reserved_buf = value;
@@ -44,22 +44,21 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool total_numSpecified
         {
-            set
-            {
-            }
+            get { return this._total_num != null; }
+            set { if (value == (this._total_num == null)) this._total_num = value ? this.total_num : (int?)null; }
         }
 
         [XmlIgnore, Browsable(false)]
         public bool cur_begin_idxSpecified
         {
-            set
-            {
-            }
+            get { return this._cur_begin_idx != null; }
+            set { if (value == (this._cur_begin_idx == null)) this._cur_begin_idx = value ? this.cur_begin_idx : (int?)null; }
         }
 
         [ProtoMember(2, IsRequired=false, Name="total_num", DataFormat=DataFormat.TwosComplement)]
         public int total_num
         {
+            get { return this._total_num ?? default(int); }
             set
             {
                 this._total_num = value;
@@ -73,6 +72,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired=false, Name="cur_begin_idx", DataFormat=DataFormat.TwosComplement)]
         public int cur_begin_idx
         {
+            get { return this._cur_begin_idx ?? default(int); }
             set
             {
                 this._cur_begin_idx = value;
@@ -87,5 +87,7 @@ namespace ZalvoLio.Protocol.Venus
                 return this._article_picture_list;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -21,6 +21,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired=false, Name="flower_num", DataFormat=DataFormat.TwosComplement)]
         public int flower_num
         {
+            get { return this._flower_num ?? default(int); }
             set
             {
                 this._flower_num = value;
@@ -30,9 +31,8 @@ namespace ZalvoLio.Protocol.Venus
         [XmlIgnore, Browsable(false)]
         public bool flower_numSpecified
         {
-            set
-            {
-            }
+            get { return this._flower_num != null; }
+            set { if (value == (this._flower_num == null)) this._flower_num = value ? this.flower_num : (int?)null; }
         }
 
         /// <summary>
@@ -42,6 +42,7 @@ namespace ZalvoLio.Protocol.Venus
         [DefaultValue((string) null), ProtoMember(2, IsRequired=false, Name="from_user", DataFormat=DataFormat.Default)]
         public AuthorInfo from_user
         {
+            get { return this._from_user; }
             set
             {
                 this._from_user = value;
@@ -51,14 +52,14 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool rankSpecified
         {
-            set
-            {
-            }
+            get { return this._rank != null; }
+            set { if (value == (this._rank == null)) this._rank = value ? this.rank : (uint?)null; }
         }
 
         [ProtoMember(3, IsRequired=false, Name="rank", DataFormat=DataFormat.TwosComplement)]
         public uint rank
         {
+            get { return this._rank ?? default(uint); }
             set
             {
                 this._rank = value;
@@ -68,9 +69,8 @@ namespace ZalvoLio.Protocol.Venus
         [Browsable(false), XmlIgnore]
         public bool timeSpecified
         {
-            set
-            {
-            }
+            get { return this._time != null; }
+            set { if (value == (this._time == null)) this._time = value ? this.time : (uint?)null; }
         }
 
         /// <summary>
@@ -79,10 +79,13 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired=false, Name="time", DataFormat=DataFormat.TwosComplement)]
         public uint time
         {
+            get { return this._time ?? default(uint); }
             set
             {
                 this._time = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

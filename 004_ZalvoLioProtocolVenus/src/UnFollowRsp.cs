@@ -7,11 +7,13 @@ namespace ZalvoLio.Protocol.Venus {
     private byte[] _reserved_buf;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public byte[] reserved_buf {
+      get { return _reserved_buf; }
       set { this._reserved_buf = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_bufSpecified {
+      get { return _reserved_buf != null; }
       set { if(value == (null == _reserved_buf)) _reserved_buf = value ? _reserved_buf : (byte[])null; }
     }
     
@@ -20,5 +22,7 @@ namespace ZalvoLio.Protocol.Venus {
     /// again.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -21,6 +21,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         /// <summary>
@@ -32,6 +33,7 @@ namespace ZalvoLio.Protocol.Venus
         {
             // Setting true does nothing here, because there is no default buffer to create. A null
             // buffer stays absent until reserved_buf itself is assigned.
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -60,6 +62,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"latest_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong latest_version
         {
+            get { return _latest_version ?? default(ulong); }
             set { _latest_version = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
@@ -69,6 +72,7 @@ namespace ZalvoLio.Protocol.Venus
             // Only two transitions change state. Setting true while unset stores 0; setting false
             // while set clears it. Any other call keeps the current value, so a non-zero value set
             // earlier survives being re-marked as specified.
+            get { return _latest_version != null; }
             set { if (value == (_latest_version == null)) _latest_version = value ? default(ulong) : (ulong?)null; }
         }
 
@@ -76,6 +80,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired = false, Name = @"total_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint total_num
         {
+            get { return _total_num ?? default(uint); }
             set { _total_num = value; }
         }
         [XmlIgnore]
@@ -84,6 +89,7 @@ namespace ZalvoLio.Protocol.Venus
         {
             // Same rule as latest_versionSpecified. Marking a set total_num as specified again
             // keeps its value rather than resetting it to 0.
+            get { return _total_num != null; }
             set { if (value == (_total_num == null)) _total_num = value ? default(uint) : (uint?)null; }
         }
 
@@ -114,12 +120,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -130,6 +138,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"time_filter", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int time_filter
         {
+            get { return _time_filter ?? default(int); }
             set { _time_filter = value; }
         }
         [XmlIgnore]
@@ -138,6 +147,7 @@ namespace ZalvoLio.Protocol.Venus
         {
             // Follows the presence rule above: true on an unset field stores 0, and false clears
             // it.
+            get { return _time_filter != null; }
             set { if (value == (_time_filter == null)) _time_filter = value ? default(int) : (int?)null; }
         }
 
@@ -145,12 +155,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"activity_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activity_id
         {
+            get { return _activity_id ?? default(int); }
             set { _activity_id = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool activity_idSpecified
         {
+            get { return _activity_id != null; }
             set { if (value == (_activity_id == null)) _activity_id = value ? default(int) : (int?)null; }
         }
 
@@ -169,12 +181,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
         /// <summary>
@@ -206,12 +220,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -219,6 +235,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong version
         {
+            get { return _version ?? default(ulong); }
             set { _version = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
@@ -227,6 +244,7 @@ namespace ZalvoLio.Protocol.Venus
         {
             // Marking specified on an unset version sends 0, which is a value distinct from
             // omitting the field.
+            get { return _version != null; }
             set { if (value == (_version == null)) _version = value ? default(ulong) : (ulong?)null; }
         }
 
@@ -246,12 +264,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
         /// <summary>
@@ -262,6 +282,7 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public GiftList list
         {
+            get { return _list; }
             set { _list = value; }
         }
 
@@ -269,12 +290,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong version
         {
+            get { return _version ?? default(ulong); }
             set { _version = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool versionSpecified
         {
+            get { return _version != null; }
             set { if (value == (_version == null)) _version = value ? default(ulong) : (ulong?)null; }
         }
         private IExtension extensionObject;
@@ -296,12 +319,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -309,12 +334,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"greet_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint greet_type
         {
+            get { return _greet_type ?? default(uint); }
             set { _greet_type = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool greet_typeSpecified
         {
+            get { return _greet_type != null; }
             set { if (value == (_greet_type == null)) _greet_type = value ? default(uint) : (uint?)null; }
         }
 
@@ -325,12 +352,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"timestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long timestamp
         {
+            get { return _timestamp ?? default(long); }
             set { _timestamp = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool timestampSpecified
         {
+            get { return _timestamp != null; }
             set { if (value == (_timestamp == null)) _timestamp = value ? default(long) : (long?)null; }
         }
 
@@ -338,12 +367,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired = false, Name = @"list_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint list_num
         {
+            get { return _list_num ?? default(uint); }
             set { _list_num = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool list_numSpecified
         {
+            get { return _list_num != null; }
             set { if (value == (_list_num == null)) _list_num = value ? default(uint) : (uint?)null; }
         }
 
@@ -364,12 +395,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -387,12 +420,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"total_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint total_num
         {
+            get { return _total_num ?? default(uint); }
             set { _total_num = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool total_numSpecified
         {
+            get { return _total_num != null; }
             set { if (value == (_total_num == null)) _total_num = value ? default(uint) : (uint?)null; }
         }
         private IExtension extensionObject;
@@ -414,12 +449,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -427,12 +464,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"group_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint group_id
         {
+            get { return _group_id ?? default(uint); }
             set { _group_id = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool group_idSpecified
         {
+            get { return _group_id != null; }
             set { if (value == (_group_id == null)) _group_id = value ? default(uint) : (uint?)null; }
         }
 
@@ -450,12 +489,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -465,7 +506,7 @@ namespace ZalvoLio.Protocol.Venus
         private QuestionGroup _group;
         [ProtoMember(2, IsRequired = false, Name = @"group", DataFormat = global::ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public QuestionGroup group
-        { set { this._group = value; } }
+        { get { return _group; } set { this._group = value; } }
 
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -485,12 +526,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -501,12 +544,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"begin_idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int begin_idx
         {
+            get { return _begin_idx ?? default(int); }
             set { _begin_idx = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool begin_idxSpecified
         {
+            get { return _begin_idx != null; }
             set { if (value == (_begin_idx == null)) _begin_idx = value ? default(int) : (int?)null; }
         }
 
@@ -514,12 +559,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num ?? default(int); }
             set { _num = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool numSpecified
         {
+            get { return _num != null; }
             set { if (value == (_num == null)) _num = value ? default(int) : (int?)null; }
         }
 
@@ -527,12 +574,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired = false, Name = @"sex_filter", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int sex_filter
         {
+            get { return _sex_filter ?? default(int); }
             set { _sex_filter = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool sex_filterSpecified
         {
+            get { return _sex_filter != null; }
             set { if (value == (_sex_filter == null)) _sex_filter = value ? default(int) : (int?)null; }
         }
 
@@ -540,12 +589,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(5, IsRequired = false, Name = @"req_flower_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int req_flower_num
         {
+            get { return _req_flower_num ?? default(int); }
             set { _req_flower_num = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool req_flower_numSpecified
         {
+            get { return _req_flower_num != null; }
             set { if (value == (_req_flower_num == null)) _req_flower_num = value ? default(int) : (int?)null; }
         }
 
@@ -553,12 +604,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(6, IsRequired = false, Name = @"req_comment_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int req_comment_num
         {
+            get { return _req_comment_num ?? default(int); }
             set { _req_comment_num = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool req_comment_numSpecified
         {
+            get { return _req_comment_num != null; }
             set { if (value == (_req_comment_num == null)) _req_comment_num = value ? default(int) : (int?)null; }
         }
 
@@ -578,12 +631,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
         /// <summary>
@@ -601,12 +656,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"total_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int total_num
         {
+            get { return _total_num ?? default(int); }
             set { _total_num = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool total_numSpecified
         {
+            get { return _total_num != null; }
             set { if (value == (_total_num == null)) _total_num = value ? default(int) : (int?)null; }
         }
 
@@ -614,12 +671,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = @"cur_begin_idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int cur_begin_idx
         {
+            get { return _cur_begin_idx ?? default(int); }
             set { _cur_begin_idx = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool cur_begin_idxSpecified
         {
+            get { return _cur_begin_idx != null; }
             set { if (value == (_cur_begin_idx == null)) _cur_begin_idx = value ? default(int) : (int?)null; }
         }
         private IExtension extensionObject;
@@ -641,12 +700,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -654,12 +715,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"begin_idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int begin_idx
         {
+            get { return _begin_idx ?? default(int); }
             set { _begin_idx = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool begin_idxSpecified
         {
+            get { return _begin_idx != null; }
             set { if (value == (_begin_idx == null)) _begin_idx = value ? default(int) : (int?)null; }
         }
 
@@ -667,12 +730,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int num
         {
+            get { return _num ?? default(int); }
             set { _num = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool numSpecified
         {
+            get { return _num != null; }
             set { if (value == (_num == null)) _num = value ? default(int) : (int?)null; }
         }
         private IExtension extensionObject;
@@ -690,12 +755,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
         /// <summary>
@@ -713,12 +780,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"total_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int total_num
         {
+            get { return _total_num ?? default(int); }
             set { _total_num = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool total_numSpecified
         {
+            get { return _total_num != null; }
             set { if (value == (_total_num == null)) _total_num = value ? default(int) : (int?)null; }
         }
         private IExtension extensionObject;
@@ -739,12 +808,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [global::System.ComponentModel.Browsable(false)]
         [XmlIgnore]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -773,12 +844,14 @@ namespace ZalvoLio.Protocol.Venus
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
         /// <summary>
@@ -810,12 +883,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -827,6 +902,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"latitude", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public double latitude
         {
+            get { return _latitude ?? default(double); }
             set { _latitude = value; }
         }
         [XmlIgnore]
@@ -835,6 +911,7 @@ namespace ZalvoLio.Protocol.Venus
         {
             // Marking an unset latitude as specified sends 0.0, which is a real coordinate and not
             // "absent".
+            get { return _latitude != null; }
             set { if (value == (_latitude == null)) _latitude = value ? default(double) : (double?)null; }
         }
 
@@ -846,12 +923,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"longitude", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public double longitude
         {
+            get { return _longitude ?? default(double); }
             set { _longitude = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool longitudeSpecified
         {
+            get { return _longitude != null; }
             set { if (value == (_longitude == null)) _longitude = value ? default(double) : (double?)null; }
         }
         private IExtension extensionObject;
@@ -869,12 +948,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -885,6 +966,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string name
         {
+            get { return _name; }
             set { _name = value; }
         }
         [XmlIgnore]
@@ -894,6 +976,7 @@ namespace ZalvoLio.Protocol.Venus
             // Marking an unset name as specified stores an empty string, not null. The field then
             // counts as present with zero length. Setting false on a set value clears it back to
             // null.
+            get { return _name != null; }
             set { if (value == (_name == null)) _name = value ? "" : null; }
         }
 
@@ -901,12 +984,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"code", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string code
         {
+            get { return _code; }
             set { _code = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool codeSpecified
         {
+            get { return _code != null; }
             set { if (value == (_code == null)) _code = value ? "" : null; }
         }
 
@@ -914,12 +999,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired = false, Name = @"nation", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string nation
         {
+            get { return _nation; }
             set { _nation = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool nationSpecified
         {
+            get { return _nation != null; }
             set { if (value == (_nation == null)) _nation = value ? "" : null; }
         }
 
@@ -927,12 +1014,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(5, IsRequired = false, Name = @"province", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string province
         {
+            get { return _province; }
             set { _province = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool provinceSpecified
         {
+            get { return _province != null; }
             set { if (value == (_province == null)) _province = value ? "" : null; }
         }
 
@@ -940,12 +1029,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(6, IsRequired = false, Name = @"city", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string city
         {
+            get { return _city; }
             set { _city = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool citySpecified
         {
+            get { return _city != null; }
             set { if (value == (_city == null)) _city = value ? "" : null; }
         }
 
@@ -953,12 +1044,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(7, IsRequired = false, Name = @"district", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string district
         {
+            get { return _district; }
             set { _district = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool districtSpecified
         {
+            get { return _district != null; }
             set { if (value == (_district == null)) _district = value ? "" : null; }
         }
 
@@ -966,12 +1059,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(8, IsRequired = false, Name = @"town", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string town
         {
+            get { return _town; }
             set { _town = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool townSpecified
         {
+            get { return _town != null; }
             set { if (value == (_town == null)) _town = value ? "" : null; }
         }
 
@@ -979,12 +1074,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(9, IsRequired = false, Name = @"village", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string village
         {
+            get { return _village; }
             set { _village = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool villageSpecified
         {
+            get { return _village != null; }
             set { if (value == (_village == null)) _village = value ? "" : null; }
         }
 
@@ -992,12 +1089,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(10, IsRequired = false, Name = @"street", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string street
         {
+            get { return _street; }
             set { _street = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool streetSpecified
         {
+            get { return _street != null; }
             set { if (value == (_street == null)) _street = value ? "" : null; }
         }
 
@@ -1005,12 +1104,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(11, IsRequired = false, Name = @"street_no", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string street_no
         {
+            get { return _street_no; }
             set { _street_no = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool street_noSpecified
         {
+            get { return _street_no != null; }
             set { if (value == (_street_no == null)) _street_no = value ? "" : null; }
         }
         private IExtension extensionObject;
@@ -1030,12 +1131,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
 
@@ -1047,6 +1150,7 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(2, IsRequired = false, Name = @"latitude", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float latitude
         {
+            get { return _latitude ?? default(float); }
             set { _latitude = value; }
         }
         [XmlIgnore]
@@ -1054,6 +1158,7 @@ namespace ZalvoLio.Protocol.Venus
         public bool latitudeSpecified
         {
             // Specifying an unset coordinate sends 0.0 as a real value.
+            get { return _latitude != null; }
             set { if (value == (_latitude == null)) _latitude = value ? default(float) : (float?)null; }
         }
 
@@ -1065,12 +1170,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"longitude", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float longitude
         {
+            get { return _longitude ?? default(float); }
             set { _longitude = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool longitudeSpecified
         {
+            get { return _longitude != null; }
             set { if (value == (_longitude == null)) _longitude = value ? default(float) : (float?)null; }
         }
 
@@ -1078,12 +1185,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(4, IsRequired = false, Name = @"sex_filter", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int sex_filter
         {
+            get { return _sex_filter ?? default(int); }
             set { _sex_filter = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool sex_filterSpecified
         {
+            get { return _sex_filter != null; }
             set { if (value == (_sex_filter == null)) _sex_filter = value ? default(int) : (int?)null; }
         }
 
@@ -1094,12 +1203,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(5, IsRequired = false, Name = @"nearby_serial_no", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long nearby_serial_no
         {
+            get { return _nearby_serial_no ?? default(long); }
             set { _nearby_serial_no = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool nearby_serial_noSpecified
         {
+            get { return _nearby_serial_no != null; }
             set { if (value == (_nearby_serial_no == null)) _nearby_serial_no = value ? default(long) : (long?)null; }
         }
 
@@ -1107,12 +1218,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(6, IsRequired = false, Name = @"article_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int article_num
         {
+            get { return _article_num ?? default(int); }
             set { _article_num = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool article_numSpecified
         {
+            get { return _article_num != null; }
             set { if (value == (_article_num == null)) _article_num = value ? default(int) : (int?)null; }
         }
 
@@ -1131,12 +1244,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(1, IsRequired = false, Name = @"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] reserved_buf
         {
+            get { return _reserved_buf; }
             set { _reserved_buf = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool reserved_bufSpecified
         {
+            get { return _reserved_buf != null; }
             set { if (!value) _reserved_buf = null; }
         }
         /// <summary>
@@ -1157,12 +1272,14 @@ namespace ZalvoLio.Protocol.Venus
         [ProtoMember(3, IsRequired = false, Name = @"has_more", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int has_more
         {
+            get { return _has_more ?? default(int); }
             set { _has_more = value; }
         }
         [XmlIgnore]
         [global::System.ComponentModel.Browsable(false)]
         public bool has_moreSpecified
         {
+            get { return _has_more != null; }
             set { if (value == (_has_more == null)) _has_more = value ? default(int) : (int?)null; }
         }
         private IExtension extensionObject;

@@ -235,38 +235,46 @@ namespace ZalvoLio.Protocol.Venus {
       private uint? _base_version;
       [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"base_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint base_version {
+        get { return _base_version ?? default(uint); }
         set { this._base_version = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool base_versionSpecified {
         // True on an unset value stores version 0. False clears it so the version is not sent.
+        get { return _base_version != null; }
         set { if(value == (null == _base_version)) _base_version = value ? _base_version.GetValueOrDefault() : (uint?)null; }
       }
       
       private uint? _extra_version;
       [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"extra_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint extra_version {
+        get { return _extra_version ?? default(uint); }
         set { this._extra_version = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool extra_versionSpecified {
+        get { return _extra_version != null; }
         set { if(value == (null == _extra_version)) _extra_version = value ? _extra_version.GetValueOrDefault() : (uint?)null; }
       }
       
       private uint? _pic_version;
       [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pic_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint pic_version {
+        get { return _pic_version ?? default(uint); }
         set { this._pic_version = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool pic_versionSpecified {
+        get { return _pic_version != null; }
         set { if(value == (null == _pic_version)) _pic_version = value ? _pic_version.GetValueOrDefault() : (uint?)null; }
       }
       
       private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"VisitorInfo")]
@@ -277,11 +285,13 @@ namespace ZalvoLio.Protocol.Venus {
       private ulong? _inner_id;
       [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public ulong inner_id {
+        get { return _inner_id ?? default(ulong); }
         set { this._inner_id = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool inner_idSpecified {
+        get { return _inner_id != null; }
         set { if(value == (null == _inner_id)) _inner_id = value ? _inner_id.GetValueOrDefault() : (ulong?)null; }
       }
       
@@ -291,15 +301,19 @@ namespace ZalvoLio.Protocol.Venus {
       private uint? _time;
       [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint time {
+        get { return _time ?? default(uint); }
         set { this._time = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool timeSpecified {
+        get { return _time != null; }
         set { if(value == (null == _time)) _time = value ? _time.GetValueOrDefault() : (uint?)null; }
       }
       
       private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"UserTask")]
@@ -311,28 +325,33 @@ namespace ZalvoLio.Protocol.Venus {
       private uint? _id;
       [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint id {
+        get { return _id ?? default(uint); }
         set { this._id = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool idSpecified {
+        get { return _id != null; }
         set { if(value == (null == _id)) _id = value ? _id.GetValueOrDefault() : (uint?)null; }
       }
       
       private uint? _type;
       [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint type {
+        get { return _type ?? default(uint); }
         set { this._type = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool typeSpecified {
+        get { return _type != null; }
         set { if(value == (null == _type)) _type = value ? _type.GetValueOrDefault() : (uint?)null; }
       }
       
       private string _name;
       [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string name {
+        get { return _name; }
         set { this._name = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
@@ -340,40 +359,47 @@ namespace ZalvoLio.Protocol.Venus {
       public bool nameSpecified {
         // For strings, true on an unset value stores the empty string, so the field is sent with
         // zero length rather than left out.
+        get { return _name != null; }
         set { if(value == (null == _name)) _name = value ? (_name ?? "") : (string)null; }
       }
       
       private string _desc;
       [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string desc {
+        get { return _desc; }
         set { this._desc = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool descSpecified {
         // Same rule for desc: false clears it to null and true fills in "" when it was absent.
+        get { return _desc != null; }
         set { if(value == (null == _desc)) _desc = value ? (_desc ?? "") : (string)null; }
       }
       
       private uint? _status;
       [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint status {
+        get { return _status ?? default(uint); }
         set { this._status = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool statusSpecified {
+        get { return _status != null; }
         set { if(value == (null == _status)) _status = value ? _status.GetValueOrDefault() : (uint?)null; }
       }
       
       private uint? _progress;
       [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"progress", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint progress {
+        get { return _progress ?? default(uint); }
         set { this._progress = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool progressSpecified {
+        get { return _progress != null; }
         set { if(value == (null == _progress)) _progress = value ? _progress.GetValueOrDefault() : (uint?)null; }
       }
       
@@ -384,28 +410,33 @@ namespace ZalvoLio.Protocol.Venus {
       private uint? _total;
       [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"total", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint total {
+        get { return _total ?? default(uint); }
         set { this._total = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool totalSpecified {
+        get { return _total != null; }
         set { if(value == (null == _total)) _total = value ? _total.GetValueOrDefault() : (uint?)null; }
       }
       
       private uint? _gold_num;
       [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"gold_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public uint gold_num {
+        get { return _gold_num ?? default(uint); }
         set { this._gold_num = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
       [global::System.ComponentModel.Browsable(false)]
       public bool gold_numSpecified {
+        get { return _gold_num != null; }
         set { if(value == (null == _gold_num)) _gold_num = value ? _gold_num.GetValueOrDefault() : (uint?)null; }
       }
       
       private string _go_url;
       [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"go_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string go_url {
+        get { return _go_url; }
         set { this._go_url = value; }
       }
       [global::System.Xml.Serialization.XmlIgnore]
@@ -413,9 +444,12 @@ namespace ZalvoLio.Protocol.Venus {
       public bool go_urlSpecified {
         // Same string rule for go_url: true on an absent value stores "", and false removes the
         // field.
+        get { return _go_url != null; }
         set { if(value == (null == _go_url)) _go_url = value ? (_go_url ?? "") : (string)null; }
       }
       
       private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   }

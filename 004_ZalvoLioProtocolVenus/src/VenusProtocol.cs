@@ -21,6 +21,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"feeds_type", DataFormat = DataFormat.TwosComplement)]
     public int feeds_type
     {
+      get { return _feeds_type ?? default(int); }
       set { this._feeds_type = value; }
     }
     /// <summary>
@@ -34,6 +35,7 @@ namespace ZalvoLio.Protocol.Venus
       // Assigning false clears a stored value. Assigning true never creates one: when the field is
       // null, `value == (field == null)` is true, so the field is set to null again. Only
       // assigning feeds_type marks the field present.
+      get { return _feeds_type != null; }
       set { if(value == (_feeds_type==null)) _feeds_type = null; }
     }
 
@@ -44,6 +46,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"picture_url", DataFormat = DataFormat.Default)]
     public string picture_url
     {
+      get { return _picture_url; }
       set { _picture_url = value; }
     }
     [Browsable(false)]
@@ -52,6 +55,7 @@ namespace ZalvoLio.Protocol.Venus
     {
       // A reference type needs no nullable wrapper, because null already means absent. The same
       // clear-only rule applies: false drops the string, and true leaves it untouched.
+      get { return _picture_url != null; }
       set { if(value == (_picture_url == null)) _picture_url = null; }
     }
 
@@ -63,12 +67,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"article_id", DataFormat = DataFormat.TwosComplement)]
     public ulong article_id
     {
+      get { return _article_id ?? default(ulong); }
       set { this._article_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool article_idSpecified
     {
+      get { return _article_id != null; }
       set { if(value == (_article_id==null)) _article_id = null; }
     }
 
@@ -81,6 +87,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"like_info", DataFormat = DataFormat.Default)]
     public LikeInfo like_info
     {
+      get { return _like_info; }
       set { _like_info = value; }
     }
 
@@ -89,6 +96,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"comment", DataFormat = DataFormat.Default)]
     public Comment comment
     {
+      get { return _comment; }
       set { _comment = value; }
     }
 
@@ -100,12 +108,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(6, IsRequired = false, Name=@"feeds_id", DataFormat = DataFormat.TwosComplement)]
     public ulong feeds_id
     {
+      get { return _feeds_id ?? default(ulong); }
       set { this._feeds_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool feeds_idSpecified
     {
+      get { return _feeds_id != null; }
       set { if(value == (_feeds_id==null)) _feeds_id = null; }
     }
 
@@ -118,6 +128,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(7, IsRequired = false, Name=@"answer_info", DataFormat = DataFormat.Default)]
     public AuthorInfo answer_info
     {
+      get { return _answer_info; }
       set { _answer_info = value; }
     }
 
@@ -130,6 +141,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(8, IsRequired = false, Name=@"flower_info", DataFormat = DataFormat.Default)]
     public SendFlowerInfo flower_info
     {
+      get { return _flower_info; }
       set { _flower_info = value; }
     }
 
@@ -138,6 +150,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(9, IsRequired = false, Name=@"author_info", DataFormat = DataFormat.Default)]
     public AuthorInfo author_info
     {
+      get { return _author_info; }
       set { _author_info = value; }
     }
 
@@ -146,6 +159,8 @@ namespace ZalvoLio.Protocol.Venus
     /// declared members.
     /// </summary>
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"FlowerStatus")]
@@ -158,12 +173,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"tid", DataFormat = DataFormat.TwosComplement)]
     public ulong tid
     {
+      get { return this._tid ?? default(ulong); }
       set { this._tid = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool tidSpecified
     {
+      get { return this._tid != null; }
       set { if(value == (_tid==null)) _tid = null; }
     }
 
@@ -175,12 +192,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"coin_num", DataFormat = DataFormat.TwosComplement)]
     public int coin_num
     {
+      get { return this._coin_num ?? default(int); }
       set { this._coin_num = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool coin_numSpecified
     {
+      get { return this._coin_num != null; }
       set { if(value == (_coin_num==null)) _coin_num = null; }
     }
 
@@ -192,12 +211,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
     public int status
     {
+      get { return this._status ?? default(int); }
       set { this._status = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool statusSpecified
     {
+      get { return this._status != null; }
       set { if(value == (_status==null)) _status = null; }
     }
 
@@ -205,16 +226,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"coin_rate", DataFormat = DataFormat.TwosComplement)]
     public int coin_rate
     {
+      get { return this._coin_rate ?? default(int); }
       set { this._coin_rate = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool coin_rateSpecified
     {
+      get { return this._coin_rate != null; }
       set { if(value == (_coin_rate==null)) _coin_rate = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"FollowReq")]
@@ -229,12 +254,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return _reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return _reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -245,16 +272,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"follow_inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong follow_inner_id
     {
+      get { return _follow_inner_id ?? default(ulong); }
       set { this._follow_inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool follow_inner_idSpecified
     {
+      get { return _follow_inner_id != null; }
       set { if(value == (_follow_inner_id==null)) _follow_inner_id = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"FollowRsp")]
@@ -264,16 +295,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return _reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return _reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"FriendIdInfo")]
@@ -283,12 +318,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong inner_id
     {
+      get { return this._inner_id ?? default(ulong); }
       set { this._inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool inner_idSpecified
     {
+      get { return this._inner_id != null; }
       set { if(value == (_inner_id==null)) _inner_id = null; }
     }
 
@@ -300,16 +337,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"base_version", DataFormat = DataFormat.TwosComplement)]
     public uint base_version
     {
+      get { return this._base_version ?? default(uint); }
       set { this._base_version = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool base_versionSpecified
     {
+      get { return this._base_version != null; }
       set { if(value == (_base_version==null)) _base_version = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"FriendInfo")]
@@ -319,12 +360,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong inner_id
     {
+      get { return _inner_id ?? default(ulong); }
       set { this._inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool inner_idSpecified
     {
+      get { return _inner_id != null; }
       set { if(value == (_inner_id==null)) _inner_id = null; }
     }
 
@@ -332,12 +375,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type ?? default(int); }
       set { this._type = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool typeSpecified
     {
+      get { return _type != null; }
       set { if(value == (_type==null)) _type = null; }
     }
 
@@ -348,12 +393,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"timestamp", DataFormat = DataFormat.TwosComplement)]
     public long timestamp
     {
+      get { return _timestamp ?? default(long); }
       set { this._timestamp = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool timestampSpecified
     {
+      get { return _timestamp != null; }
       set { if(value == (_timestamp==null)) _timestamp = null; }
     }
 
@@ -365,16 +412,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"nick_name", DataFormat = DataFormat.Default)]
     public byte[] nick_name
     {
+      get { return _nick_name; }
       set { _nick_name = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool nick_nameSpecified
     {
+      get { return _nick_name != null; }
       set { if(value == (_nick_name == null)) _nick_name = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleCommentReq")]
@@ -384,12 +435,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return this._reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return this._reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -397,12 +450,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"author_inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong author_inner_id
     {
+      get { return this._author_inner_id ?? default(ulong); }
       set { this._author_inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool author_inner_idSpecified
     {
+      get { return this._author_inner_id != null; }
       set { if(value == (_author_inner_id==null)) _author_inner_id = null; }
     }
 
@@ -410,12 +465,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"article_id", DataFormat = DataFormat.TwosComplement)]
     public ulong article_id
     {
+      get { return this._article_id ?? default(ulong); }
       set { this._article_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool article_idSpecified
     {
+      get { return this._article_id != null; }
       set { if(value == (_article_id==null)) _article_id = null; }
     }
 
@@ -427,12 +484,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int begin_idx
     {
+      get { return this._begin_idx ?? default(int); }
       set { this._begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool begin_idxSpecified
     {
+      get { return this._begin_idx != null; }
       set { if(value == (_begin_idx==null)) _begin_idx = null; }
     }
 
@@ -440,16 +499,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
     public int num
     {
+      get { return this._num ?? default(int); }
       set { this._num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool numSpecified
     {
+      get { return this._num != null; }
       set { if(value == (_num==null)) _num = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleCommentRsp")]
@@ -459,12 +522,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return _reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return _reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -476,12 +541,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
     public int total_num
     {
+      get { return _total_num ?? default(int); }
       set { this._total_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool total_numSpecified
     {
+      get { return _total_num != null; }
       set { if(value == (_total_num==null)) _total_num = null; }
     }
 
@@ -493,12 +560,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int cur_begin_idx
     {
+      get { return _cur_begin_idx ?? default(int); }
       set { this._cur_begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool cur_begin_idxSpecified
     {
+      get { return _cur_begin_idx != null; }
       set { if(value == (_cur_begin_idx==null)) _cur_begin_idx = null; }
     }
 
@@ -519,6 +588,8 @@ namespace ZalvoLio.Protocol.Venus
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleDetailReq")]
@@ -528,12 +599,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return this._reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return this._reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -541,12 +614,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"author_inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong author_inner_id
     {
+      get { return this._author_inner_id ?? default(ulong); }
       set { this._author_inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool author_inner_idSpecified
     {
+      get { return this._author_inner_id != null; }
       set { if(value == (_author_inner_id==null)) _author_inner_id = null; }
     }
 
@@ -554,12 +629,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"article_id", DataFormat = DataFormat.TwosComplement)]
     public ulong article_id
     {
+      get { return this._article_id ?? default(ulong); }
       set { this._article_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool article_idSpecified
     {
+      get { return this._article_id != null; }
       set { if(value == (_article_id==null)) _article_id = null; }
     }
 
@@ -571,12 +648,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"req_comment_num", DataFormat = DataFormat.TwosComplement)]
     public int req_comment_num
     {
+      get { return this._req_comment_num ?? default(int); }
       set { this._req_comment_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool req_comment_numSpecified
     {
+      get { return this._req_comment_num != null; }
       set { if(value == (_req_comment_num==null)) _req_comment_num = null; }
     }
 
@@ -584,12 +663,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"req_like_num", DataFormat = DataFormat.TwosComplement)]
     public int req_like_num
     {
+      get { return this._req_like_num ?? default(int); }
       set { this._req_like_num = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool req_like_numSpecified
     {
+      get { return this._req_like_num != null; }
       set { if(value == (_req_like_num==null)) _req_like_num = null; }
     }
 
@@ -597,16 +678,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(6, IsRequired = false, Name=@"req_send_flower_num", DataFormat = DataFormat.TwosComplement)]
     public int req_send_flower_num
     {
+      get { return this._req_send_flower_num ?? default(int); }
       set { this._req_send_flower_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool req_send_flower_numSpecified
     {
+      get { return this._req_send_flower_num != null; }
       set { if(value == (_req_send_flower_num==null)) _req_send_flower_num = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleDetailRsp")]
@@ -616,12 +701,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return _reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return _reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -630,6 +717,7 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"article", DataFormat = DataFormat.Default)]
     public Article article
     {
+      get { return _article; }
       set { _article = value; }
     }
 
@@ -656,10 +744,13 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"author_info", DataFormat = DataFormat.Default)]
     public AuthorInfo author_info
     {
+      get { return _author_info; }
       set { _author_info = value; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleFlowerListReq")]
@@ -669,12 +760,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return this._reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return this._reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -686,12 +779,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"article_id", DataFormat = DataFormat.TwosComplement)]
     public ulong article_id
     {
+      get { return this._article_id ?? default(ulong); }
       set { this._article_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool article_idSpecified
     {
+      get { return this._article_id != null; }
       set { if(value == (_article_id==null)) _article_id = null; }
     }
 
@@ -699,12 +794,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"author_inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong author_inner_id
     {
+      get { return this._author_inner_id ?? default(ulong); }
       set { this._author_inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool author_inner_idSpecified
     {
+      get { return this._author_inner_id != null; }
       set { if(value == (_author_inner_id==null)) _author_inner_id = null; }
     }
 
@@ -712,12 +809,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int begin_idx
     {
+      get { return this._begin_idx ?? default(int); }
       set { this._begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool begin_idxSpecified
     {
+      get { return this._begin_idx != null; }
       set { if(value == (_begin_idx==null)) _begin_idx = null; }
     }
 
@@ -725,16 +824,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
     public int num
     {
+      get { return this._num ?? default(int); }
       set { this._num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool numSpecified
     {
+      get { return this._num != null; }
       set { if(value == (_num==null)) _num = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleFlowerListRsp")]
@@ -744,12 +847,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return _reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return _reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -768,12 +873,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int cur_begin_idx
     {
+      get { return _cur_begin_idx ?? default(int); }
       set { this._cur_begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool cur_begin_idxSpecified
     {
+      get { return _cur_begin_idx != null; }
       set { if(value == (_cur_begin_idx==null)) _cur_begin_idx = null; }
     }
 
@@ -781,12 +888,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
     public int total_num
     {
+      get { return _total_num ?? default(int); }
       set { this._total_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool total_numSpecified
     {
+      get { return _total_num != null; }
       set { if(value == (_total_num==null)) _total_num = null; }
     }
 
@@ -797,16 +906,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"total_flower_num", DataFormat = DataFormat.TwosComplement)]
     public int total_flower_num
     {
+      get { return _total_flower_num ?? default(int); }
       set { this._total_flower_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool total_flower_numSpecified
     {
+      get { return _total_flower_num != null; }
       set { if(value == (_total_flower_num==null)) _total_flower_num = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleLikeInfoReq")]
@@ -816,12 +929,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return this._reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return this._reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -829,12 +944,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"author_inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong author_inner_id
     {
+      get { return this._author_inner_id ?? default(ulong); }
       set { this._author_inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool author_inner_idSpecified
     {
+      get { return this._author_inner_id != null; }
       set { if(value == (_author_inner_id==null)) _author_inner_id = null; }
     }
 
@@ -842,12 +959,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"article_id", DataFormat = DataFormat.TwosComplement)]
     public ulong article_id
     {
+      get { return this._article_id ?? default(ulong); }
       set { this._article_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool article_idSpecified
     {
+      get { return this._article_id != null; }
       set { if(value == (_article_id==null)) _article_id = null; }
     }
 
@@ -855,12 +974,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int begin_idx
     {
+      get { return this._begin_idx ?? default(int); }
       set { this._begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool begin_idxSpecified
     {
+      get { return this._begin_idx != null; }
       set { if(value == (_begin_idx==null)) _begin_idx = null; }
     }
 
@@ -868,16 +989,20 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
     public int num
     {
+      get { return this._num ?? default(int); }
       set { this._num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool numSpecified
     {
+      get { return this._num != null; }
       set { if(value == (_num==null)) _num = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleLikeInfoRsp")]
@@ -887,12 +1012,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return _reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return _reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -900,12 +1027,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
     public int total_num
     {
+      get { return _total_num ?? default(int); }
       set { this._total_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool total_numSpecified
     {
+      get { return _total_num != null; }
       set { if(value == (_total_num==null)) _total_num = null; }
     }
 
@@ -913,12 +1042,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int cur_begin_idx
     {
+      get { return _cur_begin_idx ?? default(int); }
       set { this._cur_begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool cur_begin_idxSpecified
     {
+      get { return _cur_begin_idx != null; }
       set { if(value == (_cur_begin_idx==null)) _cur_begin_idx = null; }
     }
 
@@ -933,6 +1064,8 @@ namespace ZalvoLio.Protocol.Venus
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [Serializable, ProtoContract(Name=@"GetArticleListReq")]
@@ -942,12 +1075,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
     public byte[] reserved_buf
     {
+      get { return this._reserved_buf; }
       set { _reserved_buf = value; }
     }
     [Browsable(false)]
     [XmlIgnore]
     public bool reserved_bufSpecified
     {
+      get { return this._reserved_buf != null; }
       set { if(value == (_reserved_buf == null)) _reserved_buf = null; }
     }
 
@@ -958,12 +1093,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(2, IsRequired = false, Name=@"inner_id", DataFormat = DataFormat.TwosComplement)]
     public ulong inner_id
     {
+      get { return this._inner_id ?? default(ulong); }
       set { this._inner_id = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool inner_idSpecified
     {
+      get { return this._inner_id != null; }
       set { if(value == (_inner_id==null)) _inner_id = null; }
     }
 
@@ -971,12 +1108,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(3, IsRequired = false, Name=@"begin_idx", DataFormat = DataFormat.TwosComplement)]
     public int begin_idx
     {
+      get { return this._begin_idx ?? default(int); }
       set { this._begin_idx = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool begin_idxSpecified
     {
+      get { return this._begin_idx != null; }
       set { if(value == (_begin_idx==null)) _begin_idx = null; }
     }
 
@@ -984,12 +1123,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(4, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
     public int num
     {
+      get { return this._num ?? default(int); }
       set { this._num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool numSpecified
     {
+      get { return this._num != null; }
       set { if(value == (_num==null)) _num = null; }
     }
 
@@ -1001,12 +1142,14 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(5, IsRequired = false, Name=@"req_send_flower_num", DataFormat = DataFormat.TwosComplement)]
     public int req_send_flower_num
     {
+      get { return this._req_send_flower_num ?? default(int); }
       set { this._req_send_flower_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool req_send_flower_numSpecified
     {
+      get { return this._req_send_flower_num != null; }
       set { if(value == (_req_send_flower_num==null)) _req_send_flower_num = null; }
     }
 
@@ -1014,15 +1157,19 @@ namespace ZalvoLio.Protocol.Venus
     [ProtoMember(6, IsRequired = false, Name=@"req_comment_num", DataFormat = DataFormat.TwosComplement)]
     public int req_comment_num
     {
+      get { return this._req_comment_num ?? default(int); }
       set { this._req_comment_num = value; }
     }
     [XmlIgnore]
     [Browsable(false)]
     public bool req_comment_numSpecified
     {
+      get { return this._req_comment_num != null; }
       set { if(value == (_req_comment_num==null)) _req_comment_num = null; }
     }
 
     private IExtension extensionObject;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

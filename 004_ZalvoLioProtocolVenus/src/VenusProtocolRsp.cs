@@ -21,7 +21,8 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		/// <summary>
@@ -33,7 +34,8 @@ namespace ZalvoLio.Protocol.Venus
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -46,7 +48,8 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"author_info", DataFormat = DataFormat.Default), DefaultValue(null)]
 		public AuthorInfo author_info
 		{
-			set { }
+			get { return _author_info; }
+			set { _author_info = value; }
 		}
 
 		/// <summary>
@@ -61,14 +64,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
 		public int total_num
 		{
-			set { }
+			get { return _total_num ?? default(int); }
+			set { _total_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool total_numSpecified
 		{
-			set { }
+			get { return _total_num != null; }
+			set { if (value == (_total_num == null)) _total_num = value ? this.total_num : (int?)null; }
 		}
 
 		private int? _cur_begin_idx;
@@ -76,14 +81,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
 		public int cur_begin_idx
 		{
-			set { }
+			get { return _cur_begin_idx ?? default(int); }
+			set { _cur_begin_idx = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool cur_begin_idxSpecified
 		{
-			set { }
+			get { return _cur_begin_idx != null; }
+			set { if (value == (_cur_begin_idx == null)) _cur_begin_idx = value ? this.cur_begin_idx : (int?)null; }
 		}
 
 		/// <summary>
@@ -106,7 +113,9 @@ namespace ZalvoLio.Protocol.Venus
 		/// newer peer is not silently lost when the message is handled.
 		/// </summary>
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetChannelTagsReq")]
     public partial class GetChannelTagsReq : IExtensible
@@ -116,14 +125,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -135,18 +146,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"sex", DataFormat = DataFormat.TwosComplement)]
 		public int sex
 		{
-			set { }
+			get { return _sex ?? default(int); }
+			set { _sex = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool sexSpecified
 		{
-			set { }
+			get { return _sex != null; }
+			set { if (value == (_sex == null)) _sex = value ? this.sex : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetChannelTagsRsp")]
     public partial class GetChannelTagsRsp : IExtensible
@@ -156,14 +171,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -175,7 +192,9 @@ namespace ZalvoLio.Protocol.Venus
 		public List<ChannelTag> tags { get { return _tags; } }
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetCharacterTestAgainReq")]
     public partial class GetCharacterTestAgainReq : IExtensible
@@ -185,18 +204,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 
 	[Serializable, ProtoContract(Name=@"GetCharacterTestAgainRsp")]
     public partial class GetCharacterTestAgainRsp : IExtensible
@@ -206,14 +229,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -225,14 +250,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"group_id", DataFormat = DataFormat.TwosComplement)]
 		public uint group_id
 		{
-			set { }
+			get { return _group_id ?? default(uint); }
+			set { _group_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool group_idSpecified
 		{
-			set { }
+			get { return _group_id != null; }
+			set { if (value == (_group_id == null)) _group_id = value ? this.group_id : (uint?)null; }
 		}
 
 		private int? _property;
@@ -240,14 +267,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"property", DataFormat = DataFormat.TwosComplement)]
 		public int property
 		{
-			set { }
+			get { return _property ?? default(int); }
+			set { _property = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool propertySpecified
 		{
-			set { }
+			get { return _property != null; }
+			set { if (value == (_property == null)) _property = value ? this.property : (int?)null; }
 		}
 
 		/// <summary>
@@ -259,18 +288,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"new_del", DataFormat = DataFormat.TwosComplement)]
 		public int new_del
 		{
-			set { }
+			get { return _new_del ?? default(int); }
+			set { _new_del = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool new_delSpecified
 		{
-			set { }
+			get { return _new_del != null; }
+			set { if (value == (_new_del == null)) _new_del = value ? this.new_del : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetCharacterTestQuestionReq")]
     public partial class GetCharacterTestQuestionReq : IExtensible
@@ -280,18 +313,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 
 	[Serializable, ProtoContract(Name=@"GetCharacterTestQuestionRsp")]
     public partial class GetCharacterTestQuestionRsp : IExtensible
@@ -301,14 +338,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private uint? _group_id;
@@ -316,14 +355,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"group_id", DataFormat = DataFormat.TwosComplement)]
 		public uint group_id
 		{
-			set { }
+			get { return _group_id ?? default(uint); }
+			set { _group_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool group_idSpecified
 		{
-			set { }
+			get { return _group_id != null; }
+			set { if (value == (_group_id == null)) _group_id = value ? this.group_id : (uint?)null; }
 		}
 
 		/// <summary>
@@ -335,18 +376,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"is_answer", DataFormat = DataFormat.TwosComplement)]
 		public int is_answer
 		{
-			set { }
+			get { return _is_answer ?? default(int); }
+			set { _is_answer = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool is_answerSpecified
 		{
-			set { }
+			get { return _is_answer != null; }
+			set { if (value == (_is_answer == null)) _is_answer = value ? this.is_answer : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 
 	[Serializable, ProtoContract(Name=@"GetCityIdReq")]
     public partial class GetCityIdReq : IExtensible
@@ -356,14 +401,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -375,14 +422,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"latitude", DataFormat = DataFormat.TwosComplement)]
 		public double latitude
 		{
-			set { }
+			get { return _latitude ?? default(double); }
+			set { _latitude = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool latitudeSpecified
 		{
-			set { }
+			get { return _latitude != null; }
+			set { if (value == (_latitude == null)) _latitude = value ? this.latitude : (double?)null; }
 		}
 
 		private double? _longitude;
@@ -390,18 +439,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"longitude", DataFormat = DataFormat.TwosComplement)]
 		public double longitude
 		{
-			set { }
+			get { return _longitude ?? default(double); }
+			set { _longitude = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool longitudeSpecified
 		{
-			set { }
+			get { return _longitude != null; }
+			set { if (value == (_longitude == null)) _longitude = value ? this.longitude : (double?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 
 	[Serializable, ProtoContract(Name=@"GetCityIdRsp")]
     public partial class GetCityIdRsp : IExtensible
@@ -411,14 +464,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -430,14 +485,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"city_id", DataFormat = DataFormat.TwosComplement)]
 		public uint city_id
 		{
-			set { }
+			get { return _city_id ?? default(uint); }
+			set { _city_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool city_idSpecified
 		{
-			set { }
+			get { return _city_id != null; }
+			set { if (value == (_city_id == null)) _city_id = value ? this.city_id : (uint?)null; }
 		}
 
 		private uint? _province_id;
@@ -445,18 +502,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"province_id", DataFormat = DataFormat.TwosComplement)]
 		public uint province_id
 		{
-			set { }
+			get { return _province_id ?? default(uint); }
+			set { _province_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool province_idSpecified
 		{
-			set { }
+			get { return _province_id != null; }
+			set { if (value == (_province_id == null)) _province_id = value ? this.province_id : (uint?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetCurrentNewVersionReq")]
     public partial class GetCurrentNewVersionReq : IExtensible
@@ -466,18 +527,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 
 	[Serializable, ProtoContract(Name=@"GetCurrentNewVersionRsp")]
     public partial class GetCurrentNewVersionRsp : IExtensible
@@ -487,14 +552,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -506,18 +573,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"version", DataFormat = DataFormat.Default)]
 		public string version
 		{
-			set { }
+			get { return _version; }
+			set { _version = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool versionSpecified
 		{
-			set { }
+			get { return _version != null; }
+			set { if (value == (_version == null)) _version = value ? this.version : (string)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetDrawAnswerCorrectListReq")]
     public partial class GetDrawAnswerCorrectListReq : IExtensible
@@ -527,14 +598,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -546,14 +619,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"article_id", DataFormat = DataFormat.TwosComplement)]
 		public ulong article_id
 		{
-			set { }
+			get { return _article_id ?? default(ulong); }
+			set { _article_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool article_idSpecified
 		{
-			set { }
+			get { return _article_id != null; }
+			set { if (value == (_article_id == null)) _article_id = value ? this.article_id : (ulong?)null; }
 		}
 
 		private ulong? _author_inner_id;
@@ -561,14 +636,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"author_inner_id", DataFormat = DataFormat.TwosComplement)]
 		public ulong author_inner_id
 		{
-			set { }
+			get { return _author_inner_id ?? default(ulong); }
+			set { _author_inner_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool author_inner_idSpecified
 		{
-			set { }
+			get { return _author_inner_id != null; }
+			set { if (value == (_author_inner_id == null)) _author_inner_id = value ? this.author_inner_id : (ulong?)null; }
 		}
 
 		/// <summary>
@@ -580,14 +657,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"begin_idx", DataFormat = DataFormat.TwosComplement)]
 		public int begin_idx
 		{
-			set { }
+			get { return _begin_idx ?? default(int); }
+			set { _begin_idx = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool begin_idxSpecified
 		{
-			set { }
+			get { return _begin_idx != null; }
+			set { if (value == (_begin_idx == null)) _begin_idx = value ? this.begin_idx : (int?)null; }
 		}
 
 		private int? _num;
@@ -595,18 +674,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(5, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
 		public int num
 		{
-			set { }
+			get { return _num ?? default(int); }
+			set { _num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool numSpecified
 		{
-			set { }
+			get { return _num != null; }
+			set { if (value == (_num == null)) _num = value ? this.num : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetDrawAnswerCorrectListRsp")]
     public partial class GetDrawAnswerCorrectListRsp : IExtensible
@@ -616,14 +699,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -636,14 +721,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
 		public int total_num
 		{
-			set { }
+			get { return _total_num ?? default(int); }
+			set { _total_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool total_numSpecified
 		{
-			set { }
+			get { return _total_num != null; }
+			set { if (value == (_total_num == null)) _total_num = value ? this.total_num : (int?)null; }
 		}
 
 		private int? _cur_begin_idx;
@@ -651,14 +738,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
 		public int cur_begin_idx
 		{
-			set { }
+			get { return _cur_begin_idx ?? default(int); }
+			set { _cur_begin_idx = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool cur_begin_idxSpecified
 		{
-			set { }
+			get { return _cur_begin_idx != null; }
+			set { if (value == (_cur_begin_idx == null)) _cur_begin_idx = value ? this.cur_begin_idx : (int?)null; }
 		}
 
 		/// <summary>
@@ -670,7 +759,9 @@ namespace ZalvoLio.Protocol.Venus
 		public List<AuthorInfo> user_list { get { return _user_list; } }
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetDrawArticleListReq")]
     public partial class GetDrawArticleListReq : IExtensible
@@ -680,14 +771,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private int? _begin_idx;
@@ -695,14 +788,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"begin_idx", DataFormat = DataFormat.TwosComplement)]
 		public int begin_idx
 		{
-			set { }
+			get { return _begin_idx ?? default(int); }
+			set { _begin_idx = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool begin_idxSpecified
 		{
-			set { }
+			get { return _begin_idx != null; }
+			set { if (value == (_begin_idx == null)) _begin_idx = value ? this.begin_idx : (int?)null; }
 		}
 
 		private int? _num;
@@ -710,14 +805,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
 		public int num
 		{
-			set { }
+			get { return _num ?? default(int); }
+			set { _num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool numSpecified
 		{
-			set { }
+			get { return _num != null; }
+			set { if (value == (_num == null)) _num = value ? this.num : (int?)null; }
 		}
 
 		/// <summary>
@@ -729,14 +826,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"sort_type", DataFormat = DataFormat.TwosComplement)]
 		public int sort_type
 		{
-			set { }
+			get { return _sort_type ?? default(int); }
+			set { _sort_type = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool sort_typeSpecified
 		{
-			set { }
+			get { return _sort_type != null; }
+			set { if (value == (_sort_type == null)) _sort_type = value ? this.sort_type : (int?)null; }
 		}
 
 		private int? _sex_filter;
@@ -744,18 +843,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(5, IsRequired = false, Name=@"sex_filter", DataFormat = DataFormat.TwosComplement)]
 		public int sex_filter
 		{
-			set { }
+			get { return _sex_filter ?? default(int); }
+			set { _sex_filter = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool sex_filterSpecified
 		{
-			set { }
+			get { return _sex_filter != null; }
+			set { if (value == (_sex_filter == null)) _sex_filter = value ? this.sex_filter : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetDrawArticleListRsp")]
     public partial class GetDrawArticleListRsp : IExtensible
@@ -765,14 +868,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private int? _total_num;
@@ -780,14 +885,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
 		public int total_num
 		{
-			set { }
+			get { return _total_num ?? default(int); }
+			set { _total_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool total_numSpecified
 		{
-			set { }
+			get { return _total_num != null; }
+			set { if (value == (_total_num == null)) _total_num = value ? this.total_num : (int?)null; }
 		}
 
 		private int? _cur_begin_idx;
@@ -795,14 +902,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"cur_begin_idx", DataFormat = DataFormat.TwosComplement)]
 		public int cur_begin_idx
 		{
-			set { }
+			get { return _cur_begin_idx ?? default(int); }
+			set { _cur_begin_idx = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool cur_begin_idxSpecified
 		{
-			set { }
+			get { return _cur_begin_idx != null; }
+			set { if (value == (_cur_begin_idx == null)) _cur_begin_idx = value ? this.cur_begin_idx : (int?)null; }
 		}
 
 		/// <summary>
@@ -815,7 +924,9 @@ namespace ZalvoLio.Protocol.Venus
 		public List<ArticlePicture> article_picture_list { get { return _article_picture_list; } }
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetDrawRandomWordsReq")]
     public partial class GetDrawRandomWordsReq : IExtensible
@@ -825,14 +936,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -843,18 +956,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"req_num", DataFormat = DataFormat.TwosComplement)]
 		public int req_num
 		{
-			set { }
+			get { return _req_num ?? default(int); }
+			set { _req_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool req_numSpecified
 		{
-			set { }
+			get { return _req_num != null; }
+			set { if (value == (_req_num == null)) _req_num = value ? this.req_num : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetDrawRandomWordsRsp")]
     public partial class GetDrawRandomWordsRsp : IExtensible
@@ -864,14 +981,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -883,7 +1002,9 @@ namespace ZalvoLio.Protocol.Venus
 		public List<string> words { get { return _words; } }
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetFeedsReq")]
     public partial class GetFeedsReq : IExtensible
@@ -893,14 +1014,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -912,14 +1035,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"begin_feeds_id", DataFormat = DataFormat.TwosComplement)]
 		public ulong begin_feeds_id
 		{
-			set { }
+			get { return _begin_feeds_id ?? default(ulong); }
+			set { _begin_feeds_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool begin_feeds_idSpecified
 		{
-			set { }
+			get { return _begin_feeds_id != null; }
+			set { if (value == (_begin_feeds_id == null)) _begin_feeds_id = value ? this.begin_feeds_id : (ulong?)null; }
 		}
 
 		private int? _num;
@@ -927,14 +1052,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"num", DataFormat = DataFormat.TwosComplement)]
 		public int num
 		{
-			set { }
+			get { return _num ?? default(int); }
+			set { _num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool numSpecified
 		{
-			set { }
+			get { return _num != null; }
+			set { if (value == (_num == null)) _num = value ? this.num : (int?)null; }
 		}
 
 		/// <summary>
@@ -946,18 +1073,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"fetch_all", DataFormat = DataFormat.TwosComplement)]
 		public int fetch_all
 		{
-			set { }
+			get { return _fetch_all ?? default(int); }
+			set { _fetch_all = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool fetch_allSpecified
 		{
-			set { }
+			get { return _fetch_all != null; }
+			set { if (value == (_fetch_all == null)) _fetch_all = value ? this.fetch_all : (int?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetFeedsRsp")]
     public partial class GetFeedsRsp : IExtensible
@@ -967,14 +1098,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		/// <summary>
@@ -991,14 +1124,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"total_num", DataFormat = DataFormat.TwosComplement)]
 		public int total_num
 		{
-			set { }
+			get { return _total_num ?? default(int); }
+			set { _total_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool total_numSpecified
 		{
-			set { }
+			get { return _total_num != null; }
+			set { if (value == (_total_num == null)) _total_num = value ? this.total_num : (int?)null; }
 		}
 
 		/// <summary>
@@ -1010,14 +1145,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"all_total_num", DataFormat = DataFormat.TwosComplement)]
 		public int all_total_num
 		{
-			set { }
+			get { return _all_total_num ?? default(int); }
+			set { _all_total_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool all_total_numSpecified
 		{
-			set { }
+			get { return _all_total_num != null; }
+			set { if (value == (_all_total_num == null)) _all_total_num = value ? this.all_total_num : (int?)null; }
 		}
 
 		/// <summary>
@@ -1029,18 +1166,22 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(5, IsRequired = false, Name=@"readed_feeds_id", DataFormat = DataFormat.TwosComplement)]
 		public ulong readed_feeds_id
 		{
-			set { }
+			get { return _readed_feeds_id ?? default(ulong); }
+			set { _readed_feeds_id = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool readed_feeds_idSpecified
 		{
-			set { }
+			get { return _readed_feeds_id != null; }
+			set { if (value == (_readed_feeds_id == null)) _readed_feeds_id = value ? this.readed_feeds_id : (ulong?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 	
     [Serializable, ProtoContract(Name=@"GetFriendListReq")]
     public partial class GetFriendListReq : IExtensible
@@ -1050,14 +1191,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = DataFormat.Default)]
 		public byte[] reserved_buf
 		{
-			set { }
+			get { return _reserved_buf; }
+			set { _reserved_buf = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool reserved_bufSpecified
 		{
-			set { }
+			get { return _reserved_buf != null; }
+			set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
 		}
 
 		private int? _friend_type;
@@ -1065,14 +1208,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(2, IsRequired = false, Name=@"friend_type", DataFormat = DataFormat.TwosComplement)]
 		public int friend_type
 		{
-			set { }
+			get { return _friend_type ?? default(int); }
+			set { _friend_type = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool friend_typeSpecified
 		{
-			set { }
+			get { return _friend_type != null; }
+			set { if (value == (_friend_type == null)) _friend_type = value ? this.friend_type : (int?)null; }
 		}
 
 		/// <summary>
@@ -1084,14 +1229,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(3, IsRequired = false, Name=@"version", DataFormat = DataFormat.TwosComplement)]
 		public ulong version
 		{
-			set { }
+			get { return _version ?? default(ulong); }
+			set { _version = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool versionSpecified
 		{
-			set { }
+			get { return _version != null; }
+			set { if (value == (_version == null)) _version = value ? this.version : (ulong?)null; }
 		}
 
 		private int? _get_type;
@@ -1099,14 +1246,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(4, IsRequired = false, Name=@"get_type", DataFormat = DataFormat.TwosComplement)]
 		public int get_type
 		{
-			set { }
+			get { return _get_type ?? default(int); }
+			set { _get_type = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool get_typeSpecified
 		{
-			set { }
+			get { return _get_type != null; }
+			set { if (value == (_get_type == null)) _get_type = value ? this.get_type : (int?)null; }
 		}
 
 		private long? _timestamp;
@@ -1118,14 +1267,16 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(5, IsRequired = false, Name=@"timestamp", DataFormat = DataFormat.TwosComplement)]
 		public long timestamp
 		{
-			set { }
+			get { return _timestamp ?? default(long); }
+			set { _timestamp = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool timestampSpecified
 		{
-			set { }
+			get { return _timestamp != null; }
+			set { if (value == (_timestamp == null)) _timestamp = value ? this.timestamp : (long?)null; }
 		}
 
 		/// <summary>
@@ -1137,16 +1288,20 @@ namespace ZalvoLio.Protocol.Venus
 		[ProtoMember(6, IsRequired = false, Name=@"list_num", DataFormat = DataFormat.TwosComplement)]
 		public uint list_num
 		{
-			set { }
+			get { return _list_num ?? default(uint); }
+			set { _list_num = value; }
 		}
 
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Xml.Serialization.XmlIgnore]
 		public bool list_numSpecified
 		{
-			set { }
+			get { return _list_num != null; }
+			set { if (value == (_list_num == null)) _list_num = value ? this.list_num : (uint?)null; }
 		}
 
 		private IExtension extensionObject;
-	}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

@@ -17,7 +17,8 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public byte[] reserved_buf
     {
-    set{}
+        get { return _reserved_buf; }
+        set { _reserved_buf = value; }
     }
     /// <summary>
     /// protobuf-net treats a bool property named &lt;member&gt;Specified as the presence flag for
@@ -28,7 +29,8 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_bufSpecified
     {
-    set{}
+        get { return _reserved_buf != null; }
+        set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
     }
     /// <summary>
     /// A nullable ulong is used so that zero can be sent explicitly and still be told apart from
@@ -43,13 +45,15 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"black_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong black_inner_id
     {
-    set{}
+        get { return _black_inner_id ?? default(ulong); }
+        set { _black_inner_id = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool black_inner_idSpecified
     {
-    set{}
+        get { return _black_inner_id != null; }
+        set { if (value == (_black_inner_id == null)) _black_inner_id = value ? this.black_inner_id : (ulong?)null; }
     }
     /// <summary>
     /// An IExtensible message keeps fields it does not recognise in this extension object. This
@@ -57,6 +61,8 @@ namespace ZalvoLio.Protocol.Venus
     /// them.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AddBlackListRsp")]
@@ -70,15 +76,19 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public byte[] reserved_buf
     {
-    set{}
+        get { return _reserved_buf; }
+        set { _reserved_buf = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_bufSpecified
     {
-    set{}
+        get { return _reserved_buf != null; }
+        set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AllUserInfo")]
@@ -93,13 +103,15 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong inner_id
     {
-    set{}
+        get { return _inner_id ?? default(ulong); }
+        set { _inner_id = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool inner_idSpecified
     {
-    set{}
+        get { return _inner_id != null; }
+        set { if (value == (_inner_id == null)) _inner_id = value ? this.inner_id : (ulong?)null; }
     }
     private ZalvoLio.Protocol.Venus.BaseUserInfo _base_user_info;
     /// <summary>
@@ -111,14 +123,16 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.BaseUserInfo))]
     public ZalvoLio.Protocol.Venus.BaseUserInfo base_user_info
     {
-    set{}
+        get { return _base_user_info; }
+        set { _base_user_info = value; }
     }
     private ZalvoLio.Protocol.Venus.ExtraUserInfo _extra_user_info;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"extra_user_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.ExtraUserInfo))]
     public ZalvoLio.Protocol.Venus.ExtraUserInfo extra_user_info
     {
-    set{}
+        get { return _extra_user_info; }
+        set { _extra_user_info = value; }
     }
     /// <summary>
     /// Repeated fields are readonly lists exposed through a getter only. When decoding,
@@ -141,7 +155,8 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.UserVersion))]
     public ZalvoLio.Protocol.Venus.UserVersion user_version
     {
-    set{}
+        get { return _user_version; }
+        set { _user_version = value; }
     }
     /// <summary>
     /// Signed ints with TwosComplement encode any negative value as a full ten-byte varint. For
@@ -151,73 +166,85 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"vip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int vip_level
     {
-    set{}
+        get { return _vip_level ?? default(int); }
+        set { _vip_level = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool vip_levelSpecified
     {
-    set{}
+        get { return _vip_level != null; }
+        set { if (value == (_vip_level == null)) _vip_level = value ? this.vip_level : (int?)null; }
     }
     private int? _user_right;
     [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"user_right", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int user_right
     {
-    set{}
+        get { return _user_right ?? default(int); }
+        set { _user_right = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool user_rightSpecified
     {
-    set{}
+        get { return _user_right != null; }
+        set { if (value == (_user_right == null)) _user_right = value ? this.user_right : (int?)null; }
     }
     private int? _flower_num;
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"flower_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int flower_num
     {
-    set{}
+        get { return _flower_num ?? default(int); }
+        set { _flower_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool flower_numSpecified
     {
-    set{}
+        get { return _flower_num != null; }
+        set { if (value == (_flower_num == null)) _flower_num = value ? this.flower_num : (int?)null; }
     }
     private int? _coin_num;
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"coin_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int coin_num
     {
-    set{}
+        get { return _coin_num ?? default(int); }
+        set { _coin_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool coin_numSpecified
     {
-    set{}
+        get { return _coin_num != null; }
+        set { if (value == (_coin_num == null)) _coin_num = value ? this.coin_num : (int?)null; }
     }
     private int? _common_tag;
     [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, Name=@"common_tag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int common_tag
     {
-    set{}
+        get { return _common_tag ?? default(int); }
+        set { _common_tag = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool common_tagSpecified
     {
-    set{}
+        get { return _common_tag != null; }
+        set { if (value == (_common_tag == null)) _common_tag = value ? this.common_tag : (int?)null; }
     }
     private int? _friend_type;
     [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"friend_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int friend_type
     {
-    set{}
+        get { return _friend_type ?? default(int); }
+        set { _friend_type = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool friend_typeSpecified
     {
-    set{}
+        get { return _friend_type != null; }
+        set { if (value == (_friend_type == null)) _friend_type = value ? this.friend_type : (int?)null; }
     }
     /// <summary>
     /// The share times are uint varints. A 32-bit value takes at most five bytes, and values from
@@ -227,49 +254,57 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(12, IsRequired = false, Name=@"last_weixin_share_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_weixin_share_time
     {
-    set{}
+        get { return _last_weixin_share_time ?? default(uint); }
+        set { _last_weixin_share_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool last_weixin_share_timeSpecified
     {
-    set{}
+        get { return _last_weixin_share_time != null; }
+        set { if (value == (_last_weixin_share_time == null)) _last_weixin_share_time = value ? this.last_weixin_share_time : (uint?)null; }
     }
     private uint? _last_qq_share_time;
     [global::ProtoBuf.ProtoMemberAttribute(13, IsRequired = false, Name=@"last_qq_share_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_qq_share_time
     {
-    set{}
+        get { return _last_qq_share_time ?? default(uint); }
+        set { _last_qq_share_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool last_qq_share_timeSpecified
     {
-    set{}
+        get { return _last_qq_share_time != null; }
+        set { if (value == (_last_qq_share_time == null)) _last_qq_share_time = value ? this.last_qq_share_time : (uint?)null; }
     }
     private uint? _last_friend_share_time;
     [global::ProtoBuf.ProtoMemberAttribute(14, IsRequired = false, Name=@"last_friend_share_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_friend_share_time
     {
-    set{}
+        get { return _last_friend_share_time ?? default(uint); }
+        set { _last_friend_share_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool last_friend_share_timeSpecified
     {
-    set{}
+        get { return _last_friend_share_time != null; }
+        set { if (value == (_last_friend_share_time == null)) _last_friend_share_time = value ? this.last_friend_share_time : (uint?)null; }
     }
     private uint? _last_review_time;
     [global::ProtoBuf.ProtoMemberAttribute(15, IsRequired = false, Name=@"last_review_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_review_time
     {
-    set{}
+        get { return _last_review_time ?? default(uint); }
+        set { _last_review_time = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool last_review_timeSpecified
     {
-    set{}
+        get { return _last_review_time != null; }
+        set { if (value == (_last_review_time == null)) _last_review_time = value ? this.last_review_time : (uint?)null; }
     }
     /// <summary>
     /// The tag-name list is repeated strings. Each entry is a separate length-delimited field with
@@ -286,25 +321,29 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(17, IsRequired = false, Name=@"last_take_lottery_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_take_lottery_time
     {
-    set{}
+        get { return _last_take_lottery_time ?? default(uint); }
+        set { _last_take_lottery_time = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool last_take_lottery_timeSpecified
     {
-    set{}
+        get { return _last_take_lottery_time != null; }
+        set { if (value == (_last_take_lottery_time == null)) _last_take_lottery_time = value ? this.last_take_lottery_time : (uint?)null; }
     }
     private uint? _last_shared_take_lottery_time;
     [global::ProtoBuf.ProtoMemberAttribute(18, IsRequired = false, Name=@"last_shared_take_lottery_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint last_shared_take_lottery_time
     {
-    set{}
+        get { return _last_shared_take_lottery_time ?? default(uint); }
+        set { _last_shared_take_lottery_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool last_shared_take_lottery_timeSpecified
     {
-    set{}
+        get { return _last_shared_take_lottery_time != null; }
+        set { if (value == (_last_shared_take_lottery_time == null)) _last_shared_take_lottery_time = value ? this.last_shared_take_lottery_time : (uint?)null; }
     }
     /// <summary>
     /// The daily and weekly gold and coin increments (tags 19 to 22) are unsigned. A negative
@@ -314,51 +353,61 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(19, IsRequired = false, Name=@"incr_daily_gold_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint incr_daily_gold_num
     {
-    set{}
+        get { return _incr_daily_gold_num ?? default(uint); }
+        set { _incr_daily_gold_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool incr_daily_gold_numSpecified
     {
-    set{}
+        get { return _incr_daily_gold_num != null; }
+        set { if (value == (_incr_daily_gold_num == null)) _incr_daily_gold_num = value ? this.incr_daily_gold_num : (uint?)null; }
     }
     private uint? _incr_daily_coin_num;
     [global::ProtoBuf.ProtoMemberAttribute(20, IsRequired = false, Name=@"incr_daily_coin_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint incr_daily_coin_num
     {
-    set{}
+        get { return _incr_daily_coin_num ?? default(uint); }
+        set { _incr_daily_coin_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool incr_daily_coin_numSpecified
     {
-    set{}
+        get { return _incr_daily_coin_num != null; }
+        set { if (value == (_incr_daily_coin_num == null)) _incr_daily_coin_num = value ? this.incr_daily_coin_num : (uint?)null; }
     }
     private uint? _incr_week_gold_num;
     [global::ProtoBuf.ProtoMemberAttribute(21, IsRequired = false, Name=@"incr_week_gold_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint incr_week_gold_num
     {
-    set{}
+        get { return _incr_week_gold_num ?? default(uint); }
+        set { _incr_week_gold_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool incr_week_gold_numSpecified
     {
-    set{}
+        get { return _incr_week_gold_num != null; }
+        set { if (value == (_incr_week_gold_num == null)) _incr_week_gold_num = value ? this.incr_week_gold_num : (uint?)null; }
     }
     private uint? _incr_week_coin_num;
     [global::ProtoBuf.ProtoMemberAttribute(22, IsRequired = false, Name=@"incr_week_coin_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint incr_week_coin_num
     {
-    set{}
+        get { return _incr_week_coin_num ?? default(uint); }
+        set { _incr_week_coin_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool incr_week_coin_numSpecified
     {
-    set{}
+        get { return _incr_week_coin_num != null; }
+        set { if (value == (_incr_week_coin_num == null)) _incr_week_coin_num = value ? this.incr_week_coin_num : (uint?)null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Answer")]
@@ -401,27 +450,33 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"clock_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int clock_value
     {
-    set{}
+        get { return _clock_value ?? default(int); }
+        set { _clock_value = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool clock_valueSpecified
     {
-    set{}
+        get { return _clock_value != null; }
+        set { if (value == (_clock_value == null)) _clock_value = value ? this.clock_value : (int?)null; }
     }
     private int? _character_quad;
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"character_quad", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int character_quad
     {
-    set{}
+        get { return _character_quad ?? default(int); }
+        set { _character_quad = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool character_quadSpecified
     {
-    set{}
+        get { return _character_quad != null; }
+        set { if (value == (_character_quad == null)) _character_quad = value ? this.character_quad : (int?)null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Article")]
@@ -435,13 +490,15 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong article_id
     {
-    set{}
+        get { return _article_id ?? default(ulong); }
+        set { _article_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool article_idSpecified
     {
-    set{}
+        get { return _article_id != null; }
+        set { if (value == (_article_id == null)) _article_id = value ? this.article_id : (ulong?)null; }
     }
     /// <summary>
     /// The article type is carried as a raw int. Its values are not constrained by this class, so
@@ -451,37 +508,43 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
-    set{}
+        get { return _type ?? default(int); }
+        set { _type = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool typeSpecified
     {
-    set{}
+        get { return _type != null; }
+        set { if (value == (_type == null)) _type = value ? this.type : (int?)null; }
     }
     private uint? _publish_time;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"publish_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint publish_time
     {
-    set{}
+        get { return _publish_time ?? default(uint); }
+        set { _publish_time = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool publish_timeSpecified
     {
-    set{}
+        get { return _publish_time != null; }
+        set { if (value == (_publish_time == null)) _publish_time = value ? this.publish_time : (uint?)null; }
     }
     private ulong? _inner_id;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong inner_id
     {
-    set{}
+        get { return _inner_id ?? default(ulong); }
+        set { _inner_id = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool inner_idSpecified
     {
-    set{}
+        get { return _inner_id != null; }
+        set { if (value == (_inner_id == null)) _inner_id = value ? this.inner_id : (ulong?)null; }
     }
     /// <summary>
     /// This nested article body is sent length-delimited. While it is null it is omitted because of
@@ -492,55 +555,64 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.NormalArticle))]
     public ZalvoLio.Protocol.Venus.NormalArticle normal_article
     {
-    set{}
+        get { return _normal_article; }
+        set { _normal_article = value; }
     }
     private int? _comment_num;
     [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, Name=@"comment_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int comment_num
     {
-    set{}
+        get { return _comment_num ?? default(int); }
+        set { _comment_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool comment_numSpecified
     {
-    set{}
+        get { return _comment_num != null; }
+        set { if (value == (_comment_num == null)) _comment_num = value ? this.comment_num : (int?)null; }
     }
     private int? _like_num;
     [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, Name=@"like_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int like_num
     {
-    set{}
+        get { return _like_num ?? default(int); }
+        set { _like_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool like_numSpecified
     {
-    set{}
+        get { return _like_num != null; }
+        set { if (value == (_like_num == null)) _like_num = value ? this.like_num : (int?)null; }
     }
     private int? _like_status;
     [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false, Name=@"like_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int like_status
     {
-    set{}
+        get { return _like_status ?? default(int); }
+        set { _like_status = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool like_statusSpecified
     {
-    set{}
+        get { return _like_status != null; }
+        set { if (value == (_like_status == null)) _like_status = value ? this.like_status : (int?)null; }
     }
     private ulong? _like_id;
     [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false, Name=@"like_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong like_id
     {
-    set{}
+        get { return _like_id ?? default(ulong); }
+        set { _like_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool like_idSpecified
     {
-    set{}
+        get { return _like_id != null; }
+        set { if (value == (_like_id == null)) _like_id = value ? this.like_id : (ulong?)null; }
     }
     /// <summary>
     /// guard_user reuses the AuthorInfo message type. Any change to AuthorInfo changes how both
@@ -551,43 +623,50 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.AuthorInfo))]
     public ZalvoLio.Protocol.Venus.AuthorInfo guard_user
     {
-    set{}
+        get { return _guard_user; }
+        set { _guard_user = value; }
     }
     private int? _lock_head_pic_status;
     [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, Name=@"lock_head_pic_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int lock_head_pic_status
     {
-    set{}
+        get { return _lock_head_pic_status ?? default(int); }
+        set { _lock_head_pic_status = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool lock_head_pic_statusSpecified
     {
-    set{}
+        get { return _lock_head_pic_status != null; }
+        set { if (value == (_lock_head_pic_status == null)) _lock_head_pic_status = value ? this.lock_head_pic_status : (int?)null; }
     }
     private int? _anonymous_publish_status;
     [global::ProtoBuf.ProtoMemberAttribute(12, IsRequired = false, Name=@"anonymous_publish_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int anonymous_publish_status
     {
-    set{}
+        get { return _anonymous_publish_status ?? default(int); }
+        set { _anonymous_publish_status = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool anonymous_publish_statusSpecified
     {
-    set{}
+        get { return _anonymous_publish_status != null; }
+        set { if (value == (_anonymous_publish_status == null)) _anonymous_publish_status = value ? this.anonymous_publish_status : (int?)null; }
     }
     private int? _one_day_expired_status;
     [global::ProtoBuf.ProtoMemberAttribute(13, IsRequired = false, Name=@"one_day_expired_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int one_day_expired_status
     {
-    set{}
+        get { return _one_day_expired_status ?? default(int); }
+        set { _one_day_expired_status = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool one_day_expired_statusSpecified
     {
-    set{}
+        get { return _one_day_expired_status != null; }
+        set { if (value == (_one_day_expired_status == null)) _one_day_expired_status = value ? this.one_day_expired_status : (int?)null; }
     }
     /// <summary>
     /// reserved_1 to reserved_3 occupy tags 14 to 16. New fields must take other tag numbers so
@@ -597,73 +676,85 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(14, IsRequired = false, Name=@"reserved_1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int reserved_1
     {
-    set{}
+        get { return _reserved_1 ?? default(int); }
+        set { _reserved_1 = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_1Specified
     {
-    set{}
+        get { return _reserved_1 != null; }
+        set { if (value == (_reserved_1 == null)) _reserved_1 = value ? this.reserved_1 : (int?)null; }
     }
     private int? _reserved_2;
     [global::ProtoBuf.ProtoMemberAttribute(15, IsRequired = false, Name=@"reserved_2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int reserved_2
     {
-    set{}
+        get { return _reserved_2 ?? default(int); }
+        set { _reserved_2 = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_2Specified
     {
-    set{}
+        get { return _reserved_2 != null; }
+        set { if (value == (_reserved_2 == null)) _reserved_2 = value ? this.reserved_2 : (int?)null; }
     }
     private int? _reserved_3;
     [global::ProtoBuf.ProtoMemberAttribute(16, IsRequired = false, Name=@"reserved_3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int reserved_3
     {
-    set{}
+        get { return _reserved_3 ?? default(int); }
+        set { _reserved_3 = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_3Specified
     {
-    set{}
+        get { return _reserved_3 != null; }
+        set { if (value == (_reserved_3 == null)) _reserved_3 = value ? this.reserved_3 : (int?)null; }
     }
     private int? _already_answer_num;
     [global::ProtoBuf.ProtoMemberAttribute(17, IsRequired = false, Name=@"already_answer_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int already_answer_num
     {
-    set{}
+        get { return _already_answer_num ?? default(int); }
+        set { _already_answer_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool already_answer_numSpecified
     {
-    set{}
+        get { return _already_answer_num != null; }
+        set { if (value == (_already_answer_num == null)) _already_answer_num = value ? this.already_answer_num : (int?)null; }
     }
     private int? _correct_answer_num;
     [global::ProtoBuf.ProtoMemberAttribute(18, IsRequired = false, Name=@"correct_answer_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int correct_answer_num
     {
-    set{}
+        get { return _correct_answer_num ?? default(int); }
+        set { _correct_answer_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool correct_answer_numSpecified
     {
-    set{}
+        get { return _correct_answer_num != null; }
+        set { if (value == (_correct_answer_num == null)) _correct_answer_num = value ? this.correct_answer_num : (int?)null; }
     }
     private int? _answer_status;
     [global::ProtoBuf.ProtoMemberAttribute(19, IsRequired = false, Name=@"answer_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int answer_status
     {
-    set{}
+        get { return _answer_status ?? default(int); }
+        set { _answer_status = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool answer_statusSpecified
     {
-    set{}
+        get { return _answer_status != null; }
+        set { if (value == (_answer_status == null)) _answer_status = value ? this.answer_status : (int?)null; }
     }
     /// <summary>
     /// The flower senders list is repeated, while total_flower_list_num (tag 21) is a separate
@@ -680,37 +771,43 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(21, IsRequired = false, Name=@"total_flower_list_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int total_flower_list_num
     {
-    set{}
+        get { return _total_flower_list_num ?? default(int); }
+        set { _total_flower_list_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool total_flower_list_numSpecified
     {
-    set{}
+        get { return _total_flower_list_num != null; }
+        set { if (value == (_total_flower_list_num == null)) _total_flower_list_num = value ? this.total_flower_list_num : (int?)null; }
     }
     private int? _flower_status;
     [global::ProtoBuf.ProtoMemberAttribute(22, IsRequired = false, Name=@"flower_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int flower_status
     {
-    set{}
+        get { return _flower_status ?? default(int); }
+        set { _flower_status = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool flower_statusSpecified
     {
-    set{}
+        get { return _flower_status != null; }
+        set { if (value == (_flower_status == null)) _flower_status = value ? this.flower_status : (int?)null; }
     }
     private int? _total_flower_num;
     [global::ProtoBuf.ProtoMemberAttribute(23, IsRequired = false, Name=@"total_flower_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int total_flower_num
     {
-    set{}
+        get { return _total_flower_num ?? default(int); }
+        set { _total_flower_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool total_flower_numSpecified
     {
-    set{}
+        get { return _total_flower_num != null; }
+        set { if (value == (_total_flower_num == null)) _total_flower_num = value ? this.total_flower_num : (int?)null; }
     }
     /// <summary>
     /// recommend_time is unsigned like publish_time and uses the same varint encoding.
@@ -719,13 +816,15 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(24, IsRequired = false, Name=@"recommend_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint recommend_time
     {
-    set{}
+        get { return _recommend_time ?? default(uint); }
+        set { _recommend_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool recommend_timeSpecified
     {
-    set{}
+        get { return _recommend_time != null; }
+        set { if (value == (_recommend_time == null)) _recommend_time = value ? this.recommend_time : (uint?)null; }
     }
     /// <summary>
     /// Article carries its own comments list at tag 25, and AuthorArticle carries another at tag 3.
@@ -739,6 +838,8 @@ namespace ZalvoLio.Protocol.Venus
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ArticlePicture")]
@@ -748,25 +849,29 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong inner_id
     {
-    set{}
+        get { return _inner_id ?? default(ulong); }
+        set { _inner_id = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool inner_idSpecified
     {
-    set{}
+        get { return _inner_id != null; }
+        set { if (value == (_inner_id == null)) _inner_id = value ? this.inner_id : (ulong?)null; }
     }
     private ulong? _article_id;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong article_id
     {
-    set{}
+        get { return _article_id ?? default(ulong); }
+        set { _article_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool article_idSpecified
     {
-    set{}
+        get { return _article_id != null; }
+        set { if (value == (_article_id == null)) _article_id = value ? this.article_id : (ulong?)null; }
     }
     /// <summary>
     /// A string field is length-delimited UTF-8. A null string is treated as absent, whereas an
@@ -776,13 +881,15 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"picture_url", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string picture_url
     {
-    set{}
+        get { return _picture_url; }
+        set { _picture_url = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool picture_urlSpecified
     {
-    set{}
+        get { return _picture_url != null; }
+        set { if (value == (_picture_url == null)) _picture_url = value ? this.picture_url : (string)null; }
     }
     /// <summary>
     /// article_type in this message is a separate field from Article.type. The two are not linked
@@ -792,15 +899,19 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"article_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int article_type
     {
-    set{}
+        get { return _article_type ?? default(int); }
+        set { _article_type = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool article_typeSpecified
     {
-    set{}
+        get { return _article_type != null; }
+        set { if (value == (_article_type == null)) _article_type = value ? this.article_type : (int?)null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ArticleSendFlowerReq")]
@@ -814,37 +925,43 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public byte[] reserved_buf
     {
-    set{}
+        get { return _reserved_buf; }
+        set { _reserved_buf = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_bufSpecified
     {
-    set{}
+        get { return _reserved_buf != null; }
+        set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
     }
     private ulong? _article_id;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"article_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong article_id
     {
-    set{}
+        get { return _article_id ?? default(ulong); }
+        set { _article_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool article_idSpecified
     {
-    set{}
+        get { return _article_id != null; }
+        set { if (value == (_article_id == null)) _article_id = value ? this.article_id : (ulong?)null; }
     }
     private ulong? _author_inner_id;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"author_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong author_inner_id
     {
-    set{}
+        get { return _author_inner_id ?? default(ulong); }
+        set { _author_inner_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool author_inner_idSpecified
     {
-    set{}
+        get { return _author_inner_id != null; }
+        set { if (value == (_author_inner_id == null)) _author_inner_id = value ? this.author_inner_id : (ulong?)null; }
     }
     /// <summary>
     /// The requested flower count is a signed int. A negative value is encodable, and in that case
@@ -854,15 +971,19 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"flower_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int flower_num
     {
-    set{}
+        get { return _flower_num ?? default(int); }
+        set { _flower_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool flower_numSpecified
     {
-    set{}
+        get { return _flower_num != null; }
+        set { if (value == (_flower_num == null)) _flower_num = value ? this.flower_num : (int?)null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ArticleSendFlowerRsp")]
@@ -872,13 +993,15 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"reserved_buf", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public byte[] reserved_buf
     {
-    set{}
+        get { return _reserved_buf; }
+        set { _reserved_buf = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool reserved_bufSpecified
     {
-    set{}
+        get { return _reserved_buf != null; }
+        set { if (value == (_reserved_buf == null)) _reserved_buf = value ? this.reserved_buf : (byte[])null; }
     }
     /// <summary>
     /// The coin_num, rank and flower_num fields in the response each have their own presence flags.
@@ -888,39 +1011,47 @@ namespace ZalvoLio.Protocol.Venus
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"coin_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int coin_num
     {
-    set{}
+        get { return _coin_num ?? default(int); }
+        set { _coin_num = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool coin_numSpecified
     {
-    set{}
+        get { return _coin_num != null; }
+        set { if (value == (_coin_num == null)) _coin_num = value ? this.coin_num : (int?)null; }
     }
     private int? _rank;
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank
     {
-    set{}
+        get { return _rank ?? default(int); }
+        set { _rank = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool rankSpecified
     {
-    set{}
+        get { return _rank != null; }
+        set { if (value == (_rank == null)) _rank = value ? this.rank : (int?)null; }
     }
     private int? _flower_num;
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"flower_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int flower_num
     {
-    set{}
+        get { return _flower_num ?? default(int); }
+        set { _flower_num = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
     [global::System.Xml.Serialization.XmlIgnore]
     public bool flower_numSpecified
     {
-    set{}
+        get { return _flower_num != null; }
+        set { if (value == (_flower_num == null)) _flower_num = value ? this.flower_num : (int?)null; }
     }
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AuthorArticle")]
@@ -935,7 +1066,8 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.AuthorInfo))]
     public ZalvoLio.Protocol.Venus.AuthorInfo author_info
     {
-    set{}
+        get { return _author_info; }
+        set { _author_info = value; }
     }
     /// <summary>
     /// The nested Article is written in full, including its own comments list. Comments at tag 3 of
@@ -946,7 +1078,8 @@ namespace ZalvoLio.Protocol.Venus
     [global::System.ComponentModel.DefaultValue(default(ZalvoLio.Protocol.Venus.Article))]
     public ZalvoLio.Protocol.Venus.Article article
     {
-    set{}
+        get { return _article; }
+        set { _article = value; }
     }
     private readonly global::System.Collections.Generic.List<ZalvoLio.Protocol.Venus.Comment> _comments = new global::System.Collections.Generic.List<ZalvoLio.Protocol.Venus.Comment>();
     [global::ProtoBuf.ProtoMemberAttribute(3, Name=@"comments", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -960,6 +1093,8 @@ namespace ZalvoLio.Protocol.Venus
     /// other messages.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 }
