@@ -2,7 +2,6 @@ using UnityEngine;
 using ZalvoLio;
 using UnityEngine;
 using ZalvoLio.Cupid;
-using ZalvoLio.Venus.Data;
 /// <summary>
 /// NGUI button wrapper that routes OnClick and OnDoubleClick messages to the assigned
 /// ButtonCallBack delegates.
@@ -31,6 +30,21 @@ public class ButtonBehaviour : MonoBehaviour
 
     //btn回调函数可能需要的参数
     protected object CallBackValue;
+
+    /// <summary>
+    /// The names callers give the click callback and its value: all of them are BtnCallBack and
+    /// CallBackValue.
+    /// </summary>
+    public ButtonCallBack onClick { get { return BtnCallBack; } set { BtnCallBack = value; } }
+    public ButtonCallBack onClickCallback { get { return BtnCallBack; } set { BtnCallBack = value; } }
+    public ButtonCallBack replied { get { return BtnCallBack; } set { BtnCallBack = value; } }
+    public event ButtonCallBack OnClickEvent { add { BtnCallBack += value; } remove { BtnCallBack -= value; } }
+    public object tags { get { return CallBackValue; } set { CallBackValue = value; } }
+    public void SetTag(object value) { CallBackValue = value; }
+    public ButtonBehaviour EventComponent { get { return this; } }
+    public void SetEventDelegate(MonoBehaviour target, string eventName, ButtonCallBack callBack) { BtnCallBack = callBack; }
+    public bool Enabled { set { SetEnabled(value); } }
+    public bool Activate { set { SetButtonIsActive(value); } }
 	
 	/// <summary>
 	/// Set only through the write-only BtnType property. Nothing shown reads it.
@@ -55,6 +69,8 @@ public class ButtonBehaviour : MonoBehaviour
 	/// <param name="btnCB">Button call back.</param>
     public void SetCallBackFuntion(ButtonCallBack btnCB, object callBackValue)
     {
+        BtnCallBack = btnCB;
+        CallBackValue = callBackValue;
     }
 
     /// <summary>
@@ -63,6 +79,7 @@ public class ButtonBehaviour : MonoBehaviour
     /// <param name="btnCB">Button call back.</param>
     public void SetCallBackFuntion(ButtonCallBack btnCB)
     {
+        BtnCallBack = btnCB;
     }
 
     /// <summary>
@@ -71,6 +88,7 @@ public class ButtonBehaviour : MonoBehaviour
     /// <param name="btnCB"></param>
     public void SetDoubleClickCallBackFuntion(ButtonCallBack btnCB)
     {
+        BtnDoubleClickCallBack = btnCB;
     }
 
     /// <summary>
@@ -78,6 +96,8 @@ public class ButtonBehaviour : MonoBehaviour
     /// </summary>
     void OnClick()
     {
+        if (BtnCallBack != null)
+            BtnCallBack(CallBackValue);
     }
 	
 	/// <summary>
@@ -85,6 +105,8 @@ public class ButtonBehaviour : MonoBehaviour
     /// </summary>
     void OnDoubleClick()
     {
+        if (BtnDoubleClickCallBack != null)
+            BtnDoubleClickCallBack(CallBackValue);
     }
 
     /// <summary>

@@ -2,22 +2,14 @@ using UnityEngine;
 using ZalvoLio;
 using ZalvoLio.Data;
 using System;
-using ZalvoLio.Venus.Data;
-using ZalvoLio.Cupid.Bundle;
 using System.Net.Sockets;
 using ZalvoLio.Protocol.Venus;
-using Ionic.Zip;
-using Galtedex.SimpleJson;
-using AOT;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.NeoSocketProcess;
-using ZalvoLio.OperationActivity;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Manager.SDK.Common;
 /// <summary>
-/// Startup component that listens for connection events from NetEventDispatcher.
+/// Startup component that listens for connection events from the EventManager.
 /// </summary>
 public class StartProcess : MonoBehaviour
 {
@@ -32,7 +24,8 @@ public class StartProcess : MonoBehaviour
 
 	void Awake()
 	{
-		
+		netEventHandler = this.OnNetEvent;
+		EventManager.GetInstance().netEventHandler += netEventHandler;
 	}
 	void Start()
 	{
@@ -52,8 +45,8 @@ public class StartProcess : MonoBehaviour
     {
 		// Removes the handler by building a new delegate. This works because .NET delegate
 		// equality compares the target and the method, so it matches a listener that was added as
-		// this.OnNetEvent. Without this line the dispatcher would keep calling a destroyed object.
-		NetEventDispatcher.Get().RemoveEventListener(ConnectNetEvent.EVENT_TYPE, new EventListenerDelegate(this.OnNetEvent));
+		// this.OnNetEvent. Without this line the EventManager would keep calling a destroyed object.
+		EventManager.GetInstance().netEventHandler -= new NetEventHandler(this.OnNetEvent);
     }
 	void initMta()
 	{

@@ -147,6 +147,14 @@ namespace ZalvoLio
 				transform.InsertChildBeforeAnchor(anchor, toInsert);
 		}
 
+		/// <summary>
+		/// The first T at or under this transform whose object is named name, inactive ones included.
+		/// </summary>
+		public static T FindComponentByName<T>(this Transform transform, string name) where T : Component
+		{
+			return transform.GetComponentsInChildren<T>(true).FirstOrDefault(c => c.name == name);
+		}
+
 		#endregion
 
 		#region GameObject Extension Methods

@@ -71,7 +71,7 @@ namespace ZalvoLio
         /// Every page change clears the first-enter flag. Entering the list page also keeps a
         /// reference to it and clears the input.
         /// </summary>
-        protected internal override void OnPageChanged(Page originalValue, Page newValue, object tag = null, ShiftMode shiftMode = ShiftMode.None)
+        protected internal override void OnPageChanged(Page originalValue, Page newValue, object tag = null, ShiftMode shiftMode = ShiftMode.Translatory)
         {
             base.OnPageChanged(originalValue, newValue, tag, shiftMode);
 

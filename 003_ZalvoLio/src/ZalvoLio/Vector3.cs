@@ -18,5 +18,13 @@ namespace ZalvoLio
 			this.y = y;
 			this.z = z;
 		}
+
+		/// <summary>
+		/// Moves a position by these components, each taken as a float.
+		/// </summary>
+		public static UnityEngine.Vector3 operator +(UnityEngine.Vector3 position, Vector3<T> offset)
+		{
+			return new UnityEngine.Vector3(position.x + System.Convert.ToSingle(offset.x), position.y + System.Convert.ToSingle(offset.y), position.z + System.Convert.ToSingle(offset.z));
+		}
 	}
 }

@@ -37,6 +37,10 @@ namespace ZalvoLio.Data {
         protected internal DataModel() {
         }
 
+        protected internal DataModel(ID id) {
+            SetId(id);
+        }
+
         public ID id {
             get { return m_id; }
             protected internal set { SetId(value); }

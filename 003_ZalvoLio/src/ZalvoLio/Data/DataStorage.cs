@@ -5,13 +5,13 @@ namespace ZalvoLio.Data {
         /// <summary>
         /// DataModel routes loads and commits by == against these three instances.
         /// </summary>
-        public static readonly Single Memory;
-        public static readonly Single Database;
-        public static readonly Single Server;
-        public static readonly DataStorage AnyLocal;
-        public static readonly DataStorage AllLocal;
-        public static readonly DataStorage Any;
-        public static readonly DataStorage All;
+        public static readonly Single Memory = new Single("Memory");
+        public static readonly Single Database = new Single("Database");
+        public static readonly Single Server = new Single("Server");
+        public static readonly DataStorage AnyLocal = new Serial("AnyLocal", Memory, Database);
+        public static readonly DataStorage AllLocal = new Parallel("AllLocal", Memory, Database);
+        public static readonly DataStorage Any = new Serial("Any", Memory, Database, Server);
+        public static readonly DataStorage All = new Parallel("All", Memory, Database, Server);
         public static readonly DataStorage LocalAndServer;
 
         private string m_name;
@@ -25,7 +25,16 @@ namespace ZalvoLio.Data {
             private set { m_name = value; }
         }
 
+        public partial class Single : DataStorage {
+            public Single(string name) : base(name) {
+            }
+        }
+
         public partial class Serial : DataStorage {
+            public Serial(string name, params DataStorage[] series) : base(name) {
+                this.series = new LinkedList<DataStorage>(series);
+            }
+
             /// <summary>
             /// Order matters: Load tries members from front to back.
             /// </summary>
@@ -38,6 +47,10 @@ namespace ZalvoLio.Data {
         }
 
         public partial class Parallel : DataStorage {
+            public Parallel(string name, params DataStorage[] parallels) : base(name) {
+                this.parallels = new HashSet<DataStorage>(parallels);
+            }
+
             /// <summary>
             /// A set, so duplicates collapse and iteration order is unspecified.
             /// </summary>

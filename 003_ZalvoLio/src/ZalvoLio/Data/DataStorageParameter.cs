@@ -1,5 +1,4 @@
 using ZalvoLio.Data;
-using ZalvoLio.UnityNetwork;
 
 namespace ZalvoLio.Data
 { 

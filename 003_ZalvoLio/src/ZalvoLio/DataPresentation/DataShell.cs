@@ -38,7 +38,7 @@ namespace ZalvoLio.DataPresentation {
         protected internal virtual void SyncWithDeployed(bool deployed) {
         }
 
-        protected internal virtual void SyncWithDataContext(object data) {
+        protected internal override void SyncWithDataContext(object data) {
         }
 
         protected internal virtual void Awake() {

@@ -25,5 +25,8 @@ namespace ZalvoLio.DataPresentation {
 
         protected internal virtual void SyncWithDataContext(T dataContext) {
         }
+
+        protected internal void Start() {
+        }
     }
 }

@@ -3,7 +3,6 @@ using System;
 using UnityEngine;
 
 using ZalvoLio;
-using ZalvoLio.UnityNetwork;
 using ZalvoLio.Data;
 
 namespace ZalvoLio.DataPresentation

@@ -79,6 +79,14 @@ namespace ZalvoLio.DataPresentation
             }
         }
 
+        public BoxModel boxModel
+        {
+            get
+            {
+                return this.m_boxModel;
+            }
+        }
+
         public float deviation
         {
             get
@@ -184,6 +192,36 @@ namespace ZalvoLio.DataPresentation
             {
                 this.listView.gravity = base.transform.localPosition.y / (((float) this.listView.scrollFrame.height) / 2f);
             }
+        }
+
+        /// <summary>
+        /// A copy of this item under parent, cast to the view type the caller wants.
+        /// </summary>
+        public TView Clone<TView>(Transform parent) where TView : Component
+        {
+            return UnityEngine.Object.Instantiate(this, parent) as TView;
+        }
+
+        /// <summary>
+        /// Back at the parent's origin, unrotated and unscaled. The flag and the padding are the
+        /// list layout's; nothing here lays items out.
+        /// </summary>
+        public void ResetTransform(bool animated, int[] padding = null)
+        {
+            base.transform.localPosition = Vector3.zero;
+            base.transform.localRotation = Quaternion.identity;
+            base.transform.localScale = Vector3.one;
+        }
+
+        /// <summary>
+        /// The list layout's relocator and cache; nothing here keeps either.
+        /// </summary>
+        public void ResetReLocator(bool animated)
+        {
+        }
+
+        public void ResetCache()
+        {
         }
 
         /// <summary>

@@ -154,6 +154,19 @@ namespace ZalvoLio.DataPresentation
             }
         }
 
+        /// <summary>
+        /// Where an item sits in the scroll frame: -1 at one edge, 0 in the middle, 1 at the other.
+        /// </summary>
+        public float gravity { get; set; }
+
+        public UIScrollView scrollView
+        {
+            get
+            {
+                return this.structure.scrollView;
+            }
+        }
+
         private BoxModel m_scrollFrame;
         public BoxModel scrollFrame
         {
@@ -242,6 +255,22 @@ namespace ZalvoLio.DataPresentation
             this.InsertListItemViewAtIndex(this.structure.items.Length, listItemView);
         }
 
+        /// <summary>
+        /// Makes the item view of one element with the factory, at the end of the container, and
+        /// hands it this list view and the element.
+        /// </summary>
+        private ListItemView InstantiateListItemView(BoxModel itemsContainer, object data, Func<object, int, ListItemView> createListItemView)
+        {
+            ListItemView listItemView = createListItemView(data, this.structure.items.Length);
+            if (listItemView != null)
+            {
+                listItemView.listView = this;
+                this.AppendListItemView(listItemView);
+                listItemView.dataContext = data;
+            }
+            return listItemView;
+        }
+
         protected internal override void OnDataContextChanged(ListViewModel originalValue, ListViewModel newValue, object tag = null)
         {
             // The old model is unbound before the new one is bound, so the view never listens to
@@ -304,7 +333,7 @@ namespace ZalvoLio.DataPresentation
         {
             // Items are created only in the Ready state. In any other state the data is treated as
             // absent.
-            if ((base.dataContext != null) && (base.dataContext.state != DataState.Ready))
+            if ((base.dataContext != null) && (base.dataContext.state != DataState.Loaded))
             {
                 newValue = null;
             }

@@ -13,7 +13,7 @@ namespace ZalvoLio.DataPresentation
 
         /// <summary>
         /// When set, a LoadMoreTrigger bound to this model requests more data at once, even if the
-        /// state is not Ready.
+        /// state is not Loaded.
         /// </summary>
         public bool triggerLoadMoreAnyway;
 
@@ -30,6 +30,7 @@ namespace ZalvoLio.DataPresentation
                 IEnumerable originalValue = this.m_items;
                 if (!Equals(originalValue, value))
                 {
+                    this.m_items = value;
                     this.TriggerDataChanged(originalValue, value);
                 }
             }

@@ -41,5 +41,21 @@ namespace ZalvoLio.DataPresentation
         /// </summary>
         [SerializeField]
         private BoxModel m_bottomAccessoriesContainer;
+
+        public ScrollView scrollView
+        {
+            get { return m_scrollView; }
+        }
+
+        public BoxModel itemsContainer
+        {
+            get { return m_itemsContainer; }
+        }
+
+        // The item views already in the items container; inactive ones are left out.
+        public ListItemView[] items
+        {
+            get { return m_itemsContainer.GetComponentsInChildren<ListItemView>(); }
+        }
     }
 }

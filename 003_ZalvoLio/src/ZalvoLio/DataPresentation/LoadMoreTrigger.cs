@@ -30,7 +30,7 @@ namespace ZalvoLio.DataPresentation
                 if (value != null)
                 {
                     this.m_stateManager = value;
-                    this.m_stateManager.stateChanged += delegate (StateManager sender, string oldState, string newState) {
+                    this.m_stateManager.stateChanged += delegate (string oldState, string newState, object tag) {
                         base.active = (StateNames.Inactive != newState) && (StateNames.Static != newState);
                     };
                 }
@@ -57,6 +57,11 @@ namespace ZalvoLio.DataPresentation
         [ContextMenu("Trigger LoadMore")]
         public void TriggerLoadMore()
         {
+            ListViewModel dataContext = base.dataContext as ListViewModel;
+            if (dataContext != null)
+            {
+                dataContext.LoadMore();
+            }
         }
 
         protected internal override void OnDataContextChanged(object originalValue, object newValue, object tag = null)
@@ -71,21 +76,21 @@ namespace ZalvoLio.DataPresentation
                 // moving to Gone. The InfinityLoadMore state is read before and after; if they
                 // differ, the box model returns to its initial async layout.
                 dataContext.noMoreDataReceived += () => {
-                    State loadMoreState = this.m_stateManager.GetState(StateNames.InfinityLoadMore);
+                    bool loadMoreState = (this.m_stateManager.state == StateNames.InfinityLoadMore);
                     if (!this.boxModel.enabled)
                     {
                         this.boxModel.enabled = true;
                         this.ResetTransform(false);
                     }
-                    this.m_stateManager.ChangeState(StateNames.Gone);
-                    if (!Equals(this.m_stateManager.GetState(StateNames.InfinityLoadMore), loadMoreState))
+                    this.m_stateManager.state = StateNames.Gone;
+                    if (!Equals(this.m_stateManager.state == StateNames.InfinityLoadMore, loadMoreState))
                     {
                         this.boxModel.ResetToAsyncInitialLayout();
                     }
                 };
                 // A model that is already Ready, or one flagged to load anyway, gets a request
                 // immediately.
-                if (dataContext.triggerLoadMoreAnyway || (dataContext.state == DataState.Ready))
+                if (dataContext.triggerLoadMoreAnyway || (dataContext.state == DataState.Loaded))
                 {
                     this.TriggerLoadMore();
                 }
@@ -115,7 +120,7 @@ namespace ZalvoLio.DataPresentation
         protected internal virtual void OnDataContextDataChanged(IEnumerable originalValue, IEnumerable newValue, object tag = null)
         {
             // Any data change, including a change to null, returns the trigger to Idle.
-            this.m_stateManager.ChangeState(StateNames.Idle);
+            this.m_stateManager.state = StateNames.Idle;
         }
 
         /// <summary>
@@ -127,15 +132,15 @@ namespace ZalvoLio.DataPresentation
             switch (newValue)
             {
                 case DataState.Loading:
-                    this.m_stateManager.ChangeState(StateNames.Visible);
+                    this.m_stateManager.state = StateNames.Visible;
                     break;
 
                 case DataState.Failed:
-                    this.m_stateManager.ChangeState(StateNames.Failed);
+                    this.m_stateManager.state = StateNames.Failed;
                     break;
 
                 default:
-                    this.m_stateManager.ChangeState(StateNames.Idle);
+                    this.m_stateManager.state = StateNames.Idle;
                     break;
             }
         }
@@ -159,7 +164,7 @@ namespace ZalvoLio.DataPresentation
             // m_stateManager is assigned only here. The state handlers and noMoreDataReceived
             // therefore need Start to have run first.
             this.stateManager = base.GetComponent<StateManager>();
-            this.m_stateManager.ChangeState(StateNames.Idle);
+            this.m_stateManager.state = StateNames.Idle;
         }
 
         protected internal void OnEnable()
@@ -170,6 +175,7 @@ namespace ZalvoLio.DataPresentation
 
         protected internal void OnDestroy()
         {
+            base.OnDestroy();
             ListViewModel dataContext = base.dataContext as ListViewModel;
             if (dataContext != null)
             {

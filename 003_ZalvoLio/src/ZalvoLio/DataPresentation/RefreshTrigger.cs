@@ -58,7 +58,7 @@ namespace ZalvoLio.DataPresentation
                 if (value != null)
                 {
                     this.m_stateManager = value;
-                    this.m_stateManager.stateChanged += delegate (StateManager sender, string oldState, string newState) {
+                    this.m_stateManager.stateChanged += delegate (string oldState, string newState, object tag) {
                         base.active = (StateNames.Inactive != newState) && (StateNames.Static != newState);
                     };
                 }
@@ -83,10 +83,15 @@ namespace ZalvoLio.DataPresentation
         [ContextMenu("Trigger Refresh")]
         public void TriggerRefresh()
         {
+            this.DoRefresh();
         }
 
         public void DoRefresh()
         {
+            if (this.m_dataContext != null)
+            {
+                this.m_dataContext.Load(ZalvoLio.Data.DataStorage.Server);
+            }
         }
 
         private void AutoRefreshWhenForeground()
@@ -94,6 +99,21 @@ namespace ZalvoLio.DataPresentation
             if (this.ShouldAutoRefresh())
             {
                 this.TriggerRefresh();
+            }
+        }
+
+        protected internal override void OnDataContextChanged(object originalValue, object newValue, object tag = null)
+        {
+            // A context that is not a ListViewModel is ignored.
+            this.dataContext = newValue as ListViewModel;
+        }
+
+        protected internal override void OnListViewChanged(ListView originalValue, ListView newValue, object tag)
+        {
+            base.OnListViewChanged(originalValue, newValue, tag);
+            if (newValue != null)
+            {
+                this.scrollView = newValue.scrollView as ScrollView;
             }
         }
 
@@ -111,23 +131,23 @@ namespace ZalvoLio.DataPresentation
         {
             switch (newValue)
             {
-                case DataState.Empty:
-                    this.m_stateManager.ChangeState(StateNames.ReadyForRefresh);
+                case DataState.Null:
+                    this.m_stateManager.state = StateNames.ReadyForRefresh;
                     break;
 
                 case DataState.Loading:
-                    this.m_stateManager.ChangeState(StateNames.LoadingNewData);
+                    this.m_stateManager.state = StateNames.LoadingNewData;
                     break;
 
                 case DataState.Failed:
-                    this.m_stateManager.ChangeState(StateNames.Failed);
+                    this.m_stateManager.state = StateNames.Failed;
                     break;
 
                 default:
                     // Ready and other settled states return to Idle but never leave Gone.
                     if (this.m_stateManager.state != StateNames.Gone)
                     {
-                        this.m_stateManager.ChangeState(StateNames.Idle);
+                        this.m_stateManager.state = StateNames.Idle;
                     }
                     break;
             }
@@ -146,21 +166,21 @@ namespace ZalvoLio.DataPresentation
             // cancels Refresh or Failed. Gone is left only when the offset returns exactly to 0.
             if ((this.deviation <= -this.boxModel.layout.height) && (this.m_dataContext.state != DataState.Loading))
             {
-                this.m_stateManager.ChangeState(StateNames.Refresh);
+                this.m_stateManager.state = StateNames.Refresh;
             }
             else if (this.deviation > -this.boxModel.layout.height)
             {
                 if (this.m_stateManager.state == StateNames.Refresh)
                 {
-                    this.m_stateManager.ChangeState(StateNames.Idle);
+                    this.m_stateManager.state = StateNames.Idle;
                 }
                 else if (this.m_stateManager.state == StateNames.Failed)
                 {
-                    this.m_stateManager.ChangeState(StateNames.Idle);
+                    this.m_stateManager.state = StateNames.Idle;
                 }
                 else if ((this.deviation == 0f) && (this.m_stateManager.state == StateNames.Gone))
                 {
-                    this.m_stateManager.ChangeState(StateNames.Idle);
+                    this.m_stateManager.state = StateNames.Idle;
                 }
             }
         }
@@ -172,7 +192,7 @@ namespace ZalvoLio.DataPresentation
             // -80, 0, 0}.
             this.ResetTransform(false, new int[] { 1, -((int) this.boxModel.layout.height), 0, 0 });
             this.stateManager = base.GetComponent<StateManager>();
-            this.m_stateManager.ChangeState(StateNames.Idle);
+            this.m_stateManager.state = StateNames.Idle;
             // Paired with the removal in OnDestroy, because the static event would otherwise keep
             // this component referenced.
             EventBus.applicationForwarded += new Action(this.AutoRefreshWhenForeground);
@@ -180,6 +200,7 @@ namespace ZalvoLio.DataPresentation
 
         protected internal void OnDestroy()
         {
+            base.OnDestroy();
             EventBus.applicationForwarded -= new Action(this.AutoRefreshWhenForeground);
             if (this.m_dataContext != null)
             {

@@ -76,7 +76,7 @@ namespace ZalvoLio.Interaction
         {
         }
 
-        protected internal override void PressUp()
+        protected override void PressUp()
         {
             if (base.centerOnChild != null)
             {

@@ -1,11 +1,7 @@
 using UnityEngine;
 namespace ZalvoLio.Layout
 {
-	[RequireComponent(typeof(UIWidget))]
-	[AddComponentMenu("ZalvoLioUi/Layout/BoxModel")]
-	[ExecuteInEditMode]
-
-	public class BoxModel : MonoBehaviour
+	public partial class BoxModel : MonoBehaviour
 	{
 		/// <summary>
 		/// Inside BoxModel, Rect names this struct and hides UnityEngine.Rect.
@@ -14,10 +10,19 @@ namespace ZalvoLio.Layout
 		{
 
 			public Rect(float x, float y, int width, int height)
-			{}
+			{
+				this.width = width;
+				this.height = height;
+			}
 
 			public Rect(Vector2 position, int width, int height)
-			{}
+			{
+				this.width = width;
+				this.height = height;
+			}
+
+			public int width { get; private set; }
+			public int height { get; private set; }
 
 			public float x{set{}}
 			public float y{set{}}

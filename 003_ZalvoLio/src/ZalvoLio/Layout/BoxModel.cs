@@ -8,7 +8,7 @@ namespace ZalvoLio.Layout {
     [RequireComponent(typeof(UIWidget))]
     [AddComponentMenu("ZalvoLioUi/Layout/BoxModel")]
     [ExecuteInEditMode]
-    public class BoxModel : MonoBehaviour {
+    public partial class BoxModel : MonoBehaviour {
         #region static members
         /// <summary>
         /// Never assigned, so it holds the enum default 0, which is LayoutSizeMode.Specified.
@@ -166,6 +166,10 @@ namespace ZalvoLio.Layout {
         public event PropertyChanged<BoxModel, int> WidthChanged;
         //! HeightChanged事件
         public event PropertyChanged<BoxModel, int> HeightChanged;
+
+        public event PropertyChanged<BoxModel, int> frameTransformChanged;
+
+        public event PropertyChanged<BoxModel, int> frameIdentifierChanged;
         //! WidthModeChanged事件
         public event PropertyChanged<LayoutSizeMode> WidthModeChanged;
         //! HeightModeChanged事件
@@ -374,10 +378,10 @@ namespace ZalvoLio.Layout {
         public void StartUp(bool forceStart = false) {
         }
         //! 释放属性对象
-        protected void Release() {
+        protected internal void Release() {
         }
         //! 初始化属性对象
-        protected void Initialize() {
+        protected internal void Initialize() {
         }
         //! 初始化属性对象
         protected void OnInitialized() {
@@ -498,21 +502,33 @@ namespace ZalvoLio.Layout {
         //! 设置margin属性的值
         public Border margin
         {
+            get {
+                return this.m_margin;
+            }
             set {
+                this.m_margin = value;
             }
         }
 
         //! 设置padding属性的值
         public Border padding
         {
+            get {
+                return this.m_padding;
+            }
             set {
+                this.m_padding = value;
             }
         }
 
         //! 设置position属性的值
         public Vector3 position
         {
+            get {
+                return transform.localPosition;
+            }
             set {
+                transform.localPosition = value;
             }
         }
         
@@ -539,6 +555,7 @@ namespace ZalvoLio.Layout {
         //! 设置宽度; 这个方法主要在编辑器下实现动态修改属性
         public int width
         {
+            get { return m_widget != null ? m_widget.width : 0; }
             set {
             }
         }
@@ -546,8 +563,20 @@ namespace ZalvoLio.Layout {
         //! 设置高度; 这个方法主要在编辑器下实现动态修改属性
         public int height
         {
+            get { return m_widget != null ? m_widget.height : 0; }
             set {
             }
+        }
+
+        //! 当前布局的位置和大小
+        public Rect layout
+        {
+            get { return new Rect(position.x, position.y, width, height); }
+        }
+
+        //! 在下一次异步布局时回到初始布局
+        public void ResetToAsyncInitialLayout() {
+            Layout(true);
         }
 
         //! 设置宽度测量方式; 这个方法主要在编辑器下实现动态修改属性
@@ -574,7 +603,11 @@ namespace ZalvoLio.Layout {
         //! 设置depthOffset属性的值; 这个方法主要在编辑器下实现动态修改属性
         public int depthOffset
         {
+            get {
+                return this.m_depthOffset;
+            }
             set {
+                this.m_depthOffset = value;
             }
         }
 
@@ -688,6 +721,15 @@ namespace ZalvoLio.Layout {
                 top = border.top;
             }
             static Border() {
+            }
+            /// <summary>
+            /// Side by side, rounded to whole units, so margins can be blended: a * (1 - t) + b * t.
+            /// </summary>
+            public static Border operator *(Border border, float factor) {
+                return new Border(Mathf.RoundToInt(border.left * factor), Mathf.RoundToInt(border.right * factor), Mathf.RoundToInt(border.bottom * factor), Mathf.RoundToInt(border.top * factor));
+            }
+            public static Border operator +(Border a, Border b) {
+                return new Border(a.left + b.left, a.right + b.right, a.bottom + b.bottom, a.top + b.top);
             }
         }
         //! 尺寸测量方式

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ZalvoLio.Entities;
 using BoxModel = ZalvoLio.Layout.BoxModel;
 
 namespace ZalvoLio.Layout {

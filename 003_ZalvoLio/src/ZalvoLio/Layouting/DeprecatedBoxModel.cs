@@ -405,7 +405,7 @@ namespace ZalvoLio.Layouting
 
         protected virtual void SetUpLinkagesWithParent_OnResized(Vector2<int> originalValue, Vector2<int> newValue, object tag = null)
         {
-            if (originalValue != newValue)
+            if (!originalValue.Equals(newValue))
             {
                 Layout();
             }
@@ -686,20 +686,19 @@ namespace ZalvoLio.Layouting
         }
 
         /// <summary>
-        /// The NGUI message handlers below wrap their argument in param1 and forward it through
-        /// BubbleEvent. Handlers without an argument send only the sender.
+        /// The NGUI message handlers below forward through BubbleEvent, with this object as the
+        /// trigger; each hands its argument on to the matching OnXBubbling handler.
         /// </summary>
         public void OnHover(bool isOver)
         {
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = isOver
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnHover(eventContext);
+                    eventHandler.OnHoverBubbling(isOver, eventContext);
                 });
         }
 
@@ -708,12 +707,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = isDown
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnPress(eventContext);
+                    eventHandler.OnPressBubbling(isDown, eventContext);
                 });
         }
 
@@ -722,11 +720,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnClick(eventContext);
+                    eventHandler.OnClickBubbling(eventContext);
                 });
         }
 
@@ -735,11 +733,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDoubleClick(eventContext);
+                    eventHandler.OnDoubleClickBubbling(eventContext);
                 });
         }
 
@@ -748,12 +746,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = selected
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnSelect(eventContext);
+                    eventHandler.OnSelectBubbling(selected, eventContext);
                 });
         }
 
@@ -762,11 +759,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDragStart(eventContext);
+                    eventHandler.OnDragStartBubbling(eventContext);
                 });
         }
 
@@ -775,12 +772,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = delta
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDrag(eventContext);
+                    eventHandler.OnDragBubbling(delta, eventContext);
                 });
         }
 
@@ -789,12 +785,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = draggedObject
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDragOver(eventContext);
+                    eventHandler.OnDragOverBubbling(draggedObject, eventContext);
                 });
         }
 
@@ -803,12 +798,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = draggedObject
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDragOut(eventContext);
+                    eventHandler.OnDragOutBubbling(draggedObject, eventContext);
                 });
         }
 
@@ -817,11 +811,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDragEnd(eventContext);
+                    eventHandler.OnDragEndBubbling(eventContext);
                 });
         }
 
@@ -830,12 +824,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = drag
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnDrop(eventContext);
+                    eventHandler.OnDropBubbling(drag, eventContext);
                 });
         }
 
@@ -844,12 +837,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = text
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnInput(eventContext);
+                    eventHandler.OnInputBubbling(text, eventContext);
                 });
         }
 
@@ -858,12 +850,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = show
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnTooltip(eventContext);
+                    eventHandler.OnTooltipBubbling(show, eventContext);
                 });
         }
 
@@ -872,12 +863,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = delta
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnScroll(eventContext);
+                    eventHandler.OnScrollBubbling(delta, eventContext);
                 });
         }
 
@@ -886,12 +876,11 @@ namespace ZalvoLio.Layouting
             BubbleEvent(
                 eventContext: new EventContext()
                 {
-                    sender = gameObject,
-                    param1 = key
+                    trigger = gameObject
                 },
                 triggerEvent: delegate (EventHandler eventHandler, EventContext eventContext)
                 {
-                    eventHandler.triggerOnKey(eventContext);
+                    eventHandler.OnKeyBubbling(key, eventContext);
                 });
         }
 
@@ -921,17 +910,30 @@ namespace ZalvoLio.Layouting
             }
         }
 
+        /// <summary>
+        /// The size is the box's own UIWidget, found in Start.
+        /// </summary>
         public int width
         {
+            get
+            {
+                return m_widget.width;
+            }
             set
             {
+                m_widget.width = value;
             }
         }
 
         public int height
         {
+            get
+            {
+                return m_widget.height;
+            }
             set
             {
+                m_widget.height = value;
             }
         }
 

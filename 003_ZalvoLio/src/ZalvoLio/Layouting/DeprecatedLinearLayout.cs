@@ -132,7 +132,7 @@ namespace ZalvoLio.Layouting
 
             int contentWidth = margin.left + padding.left + padding.right + margin.right;
 
-            int contentHeight = margin.left + padding.left + padding.right + margin.right;
+            int contentHeight = margin.top + padding.top + padding.bottom + margin.bottom;
 
             int longestWidth = 0;
             int longestHeight = 0;

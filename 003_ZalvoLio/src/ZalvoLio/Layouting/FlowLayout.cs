@@ -26,7 +26,7 @@ namespace ZalvoLio.Layouting
 
         public int maxLine = 0;
 
-        public FlowGravity gravity = FlowGravity.CENTER;
+        public FlowGravity gravity = FlowGravity.Center;
 
         //当前已经布局的最大宽度、高度信息
         [HideInInspector]
@@ -38,6 +38,12 @@ namespace ZalvoLio.Layouting
         //当前布局在第几行
         private int currentLine = 1;
 
+        //布局宽度，超出时换行；取自同一对象上的UIWidget
+        public int width
+        {
+            get { return GetComponent<UIWidget>().width; }
+        }
+
         [ContextMenu("Execute")]
         public void Reposition()
         {
@@ -47,7 +53,7 @@ namespace ZalvoLio.Layouting
             {
                 // This adds an empty handler on every call. Repeated calls to Reposition
                 // accumulate subscriptions.
-                boxModel.OnResized += delegate (Vector2<int> originalValue, Vector2<int> newValue, object tag)
+                boxModel.Resized += delegate (Vector2<int> originalValue, Vector2<int> newValue, object tag)
                 {
                 };
             }
@@ -166,7 +172,7 @@ namespace ZalvoLio.Layouting
                     }
 
                     // For the UPPER gravity, the per-line Layout step is skipped.
-                    if (gravity != FlowGravity.UPPER)
+                    if (gravity != FlowGravity.Top)
                     {
                         if (i + 1 == childList.Count)
                         {
@@ -189,22 +195,31 @@ namespace ZalvoLio.Layouting
         {
             switch (gravity)
             {
-                case FlowGravity.UPPER:
+                case FlowGravity.Top:
                     {
                         widgetTransform.localPosition = new Vector3(widgetTransform.localPosition.x, currentY + ((lineHeight - widgetHeight) / 2), 0);
                         break;
                     }
-                case FlowGravity.CENTER:
+                case FlowGravity.Center:
                     {
                         //无处理
                         break;
                     }
-                case FlowGravity.LOWER:
+                case FlowGravity.Bottom:
                     {
                         widgetTransform.localPosition = new Vector3(widgetTransform.localPosition.x, currentY + ((-lineHeight + widgetHeight) / 2), 0);
                         break;
                     }
             }
+        }
+
+        /// <summary>
+        /// The line laid out so far widens the content when it is the widest yet.
+        /// </summary>
+        private void Layout(float lineWidth, float lineHeight, float y)
+        {
+            if (lineWidth > contentWidth)
+                contentWidth = lineWidth;
         }
 
         /// <summary>

@@ -19,4 +19,12 @@ namespace ZalvoLio.Layouting
         Vertical,
         Unrestricted
     }
+
+    /// <summary>
+    /// A scroll view whose spring-back can be switched off.
+    /// </summary>
+    public interface IScrollView
+    {
+        void DisableSpring();
+    }
 }

@@ -31,6 +31,15 @@ namespace ZalvoLio.Layouting
         {
             set
             {
+                m_isActive = value;
+                if (value)
+                {
+                    Activate();
+                }
+                else
+                {
+                    Inactivate();
+                }
             }
         }
 

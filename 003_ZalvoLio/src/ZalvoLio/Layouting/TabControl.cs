@@ -41,6 +41,9 @@ namespace ZalvoLio.Layouting
         /// </summary>
         public void SetSelectIndex(int index)
         {
+            // The button at that place in the button container is clicked as if by the user.
+            activeTabButton = tabButtonContainer.transform.GetChild(index).GetComponent<TabButton>();
+            activeTabButton.SendMessage("OnClick");
         }
     }
 }

@@ -75,7 +75,7 @@ namespace ZalvoLio.Navigation
 			}
 		}
 
-        protected internal override void OnPageChanged(Page originalValue, Page newValue, object tag = null, ShiftMode shiftMode = ShiftMode.None)
+        protected internal override void OnPageChanged(Page originalValue, Page newValue, object tag = null, ShiftMode shiftMode = ShiftMode.Translatory)
 		{
 			// Unsubscribing stops the old page's title changes from reaching this bar. The
 			// alternate label is dropped along with it.
@@ -195,11 +195,11 @@ namespace ZalvoLio.Navigation
 				if (titleLabel)
 				{
 					// Shifts the title right. If the default back button sits in the left column,
-					// the shift is that button's minX margin; otherwise it is the layout width. A
+					// the shift is that button's left margin; otherwise it is the layout width. A
 					// margin of 12 moves the title 12 units right.
-					titleLabel.originalPosition += new ZalvoLio.Vector3<int>
+					titleLabel.position += new ZalvoLio.Vector3<int>
 					{
-						x = (m_backButtonDefault && m_leftColumn.FindChild(m_backButtonDefault.name)) ? m_backButtonDefault.GetComponent<BoxModel>().marginalSizes.minX : layout.width
+						x = (m_backButtonDefault && m_leftColumn.FindChild(m_backButtonDefault.name)) ? m_backButtonDefault.GetComponent<BoxModel>().margin.left : layout.width
 					};
 				}
 			}

@@ -28,4 +28,20 @@ namespace ZalvoLio.Navigation
         ToLeft,
         ToRight
     }
+
+    /// <summary>
+    /// The kinds of visit shift, passed as the tag of the shift progress.
+    /// </summary>
+    public static class ShiftType
+    {
+        public const string Goto = "Goto";
+        public const string Back = "Back";
+    }
+
+    /// <summary>
+    /// Marks page data that a visit keeps as JSON.
+    /// </summary>
+    public interface IJsonable
+    {
+    }
 }

@@ -239,7 +239,7 @@ namespace ZalvoLio.Navigation
                       );
 		}
 
-		public void Goto(string pagePath, object pageData = null, bool historyAffecting = true, string pageId = null, ShiftMode shiftMode = ShiftMode.None)
+		public void Goto(string pagePath, object pageData = null, bool historyAffecting = true, string pageId = null, ShiftMode shiftMode = ShiftMode.Translatory)
 		{
 			// Only the leaf of the path is compared with the prefab id. When pageId is given, the
 			// visit id must match too. On reuse, this call's pageData, historyAffecting and
@@ -269,16 +269,16 @@ namespace ZalvoLio.Navigation
 				throw new InvalidOperationException(pagePath + " is not a valid page target!");
 		}
 
-		public void Goto(Page pagePrefab, object pageData = null, bool historyAffecting = true, string pageId = null, ShiftMode shiftMode = ShiftMode.None)
+		public void Goto(Page pagePrefab, object pageData = null, bool historyAffecting = true, string pageId = null, ShiftMode shiftMode = ShiftMode.Translatory)
 		{
-			Visit toVisit = new Visit { navigator = this, historyAffecting = historyAffecting, pageData = pageData, pagePrefab = pagePrefab, shiftMode = shiftMode };
+			Visit toVisit = new Visit(pagePrefab, pageData, historyAffecting, null, shiftMode) { navigator = this };
 			// The visit keeps its own id unless a non-empty pageId is given.
 			if (!string.IsNullOrEmpty(pageId))
 				toVisit.id = pageId;
 			Goto(toVisit);
 		}
 
-        public void SetPageHeader(PageAccessory pageHeader, object tag = null, ShiftMode shiftMode = ShiftMode.None)
+        public void SetPageHeader(PageAccessory pageHeader, object tag = null, ShiftMode shiftMode = ShiftMode.Translatory)
 		{
 			PageAccessory from = m_pageHeader;
 			PageAccessory to = pageHeader;
@@ -295,7 +295,7 @@ namespace ZalvoLio.Navigation
 			PerformPageHeaderShift(from, to, tag);
 		}
 
-        public void SetPageFooter(PageAccessory pageFooter, object tag = null, ShiftMode shiftMode = ShiftMode.None)
+        public void SetPageFooter(PageAccessory pageFooter, object tag = null, ShiftMode shiftMode = ShiftMode.Translatory)
 		{
 			PageAccessory from = m_pageFooter;
 			PageAccessory to = pageFooter;
@@ -348,11 +348,11 @@ namespace ZalvoLio.Navigation
                     tweenShiftProgress = false
                 };
 
-			// In modal mode the incoming visit shifts in over the current one, which is paused,
+			// In fade-in-fade-out (modal) mode the incoming visit shifts in over the current one, which is paused,
 			// not shifted out. In every other mode the outgoing visit shifts out first.
 			switch (to.shiftMode)
 			{
-			case ShiftMode.Modal:
+			case ShiftMode.FadeInFadeOut:
                 to.TriggerShiftIn();
                 if (from != null)
                     from.TriggerPause();

@@ -197,7 +197,7 @@ namespace ZalvoLio.Navigation
                 BusinessCore.instance.logicCore.gameModuleCore.ccPointService.convertedCCPoint = new CCPointConvertedEventArgs();
 
                 var navigator = UIManager.Instance.uiRoot.GetComponentInChildren<Page>().GetComponentInParent<Navigator>();
-                navigator.Goto("hospital_login_view", null, true, null, ShiftMode.Standard);
+                navigator.Goto("hospital_login_view", null, true, null, ShiftMode.Translatory);
             }
             else
             {
@@ -205,7 +205,7 @@ namespace ZalvoLio.Navigation
                 BusinessCore.instance.logicCore.gameModuleCore.ccPointService.convertedCCPoint = new CCPointConvertedEventArgs();
 
                 var navigator = UIManager.Instance.uiRoot.GetComponentInChildren<Page>().GetComponentInParent<Navigator>();
-                navigator.Goto("login_view", null, true, null, ShiftMode.Standard);
+                navigator.Goto("login_view", null, true, null, ShiftMode.Translatory);
             }
 		}
 

@@ -24,7 +24,7 @@ namespace ZalvoLio.Navigation
         /// Setting the same page does nothing. The field changes before OnPageChanged runs, so
         /// overrides already see the new page as current.
         /// </summary>
-        public void SetPage(Page value, object tag = null, ShiftMode shiftMode = ShiftMode.None)
+        public void SetPage(Page value, object tag = null, ShiftMode shiftMode = ShiftMode.Translatory)
 		{
 			if (m_page == value)
 				return;
@@ -35,7 +35,7 @@ namespace ZalvoLio.Navigation
             this.OnPageChanged(from, value, tag, shiftMode);
 		}
 
-		protected internal virtual void OnPageChanged(Page originalValue, Page newValue, object tag=null, ShiftMode shiftMode = ShiftMode.None) { }
+		protected internal virtual void OnPageChanged(Page originalValue, Page newValue, object tag=null, ShiftMode shiftMode = ShiftMode.Translatory) { }
 
 		/// <summary>
 		/// Empty virtual Awake, so subclasses override it instead of declaring their own.

@@ -130,7 +130,7 @@ namespace ZalvoLio.Navigation
 			if (this.m_selectedItem != null)
 			{
 				this.m_selectedItem.Select();
-				this.destination = this.m_selectedItem.destination;
+				((Navigator)GetComponentInParent(typeof(Navigator))).Goto(this.m_selectedItem.destination);
 			}
 			if (this.selectedItemChanged != null)
 			{
@@ -277,7 +277,7 @@ namespace ZalvoLio.Navigation
 			base.Awake();
 			if (this.m_tabBar == null)
 			{
-				this.m_tabBar = ZalvoLio.Layout.BoxModelHelper.FirstParentWithSpecificModelInHierarchy<TabBar>(this.transform) as TabBar;
+				this.m_tabBar = this.GetComponentInParent(typeof(TabBar)) as TabBar;
 			}
 		}
 		protected internal void OnDestroy()

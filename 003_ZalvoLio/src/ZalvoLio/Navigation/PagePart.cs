@@ -50,8 +50,16 @@ namespace ZalvoLio.Navigation
 
 		/// <summary>
 		/// A page set in the Inspector wins over the lookup. Filling it here does not raise
-		/// OnPageChanged.
+		/// OnPageChanged. The part then hears that page's shifts, resumes and pauses.
 		/// </summary>
-		protected internal virtual void Awake() { if (m_page == null) m_page = GetComponentInParent(typeof(Page)) as Page; }
+		protected internal virtual void Awake()
+		{
+			if (m_page == null) m_page = GetComponentInParent(typeof(Page)) as Page;
+			if (m_page == null) return;
+			m_page.shiftedIn += OnPageShiftedIn;
+			m_page.shiftedOut += OnPageShiftedOut;
+			m_page.resumed += OnPageResumed;
+			m_page.paused += OnPagePaused;
+		}
 	}
 }

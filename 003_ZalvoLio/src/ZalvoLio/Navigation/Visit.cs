@@ -64,6 +64,12 @@ namespace ZalvoLio.Navigation
 
 		[NonSerialized]
 		private Page m_page;
+
+		[NonSerialized]
+		private Navigator m_navigator;
+
+		[NonSerialized]
+		private int m_displayIndex;
 		#endregion
 
 		#region Property
@@ -84,10 +90,85 @@ namespace ZalvoLio.Navigation
 				}
 			}
 		}
+
+		/// <summary>
+		/// The navigator whose children the visit's page joins when it has no parent yet.
+		/// </summary>
+		public Navigator navigator
+		{
+			set { m_navigator = value; }
+		}
+
+		public string id
+		{
+			get { return m_pageId; }
+			set { m_pageId = value; }
+		}
+
+		public Page pagePrefab
+		{
+			get { return m_pagePrefab; }
+		}
+
+		public ShiftMode shiftMode
+		{
+			get { return m_shiftMode; }
+		}
+
+		/// <summary>
+		/// The place in the navigator's history, counted from 1; 0 for a visit never pushed.
+		/// </summary>
+		public int displayIndex
+		{
+			get { return m_displayIndex; }
+			set { m_displayIndex = value; }
+		}
 		#endregion
 		#region Methods
+		/// <summary>
+		/// The page comes from the prefab (loaded from the path when no prefab is set): a page
+		/// recycled from it is taken back, a prefab that is live in the scene is shown itself, and
+		/// otherwise a copy is made. The visit's data goes to the page before it shifts in.
+		/// </summary>
+		public void TriggerShiftIn()
+		{
+			if (m_page == null)
+			{
+				if (m_pagePrefab == null)
+					m_pagePrefab = Resources.Load(m_pagePath, typeof(Page)) as Page;
+				if (s_recycledPages.TryGetValue(m_pagePrefab, out m_page))
+					s_recycledPages.Remove(m_pagePrefab);
+				else
+					m_page = m_pagePrefab.gameObject.activeInHierarchy ? m_pagePrefab : (Page)UnityEngine.Object.Instantiate(m_pagePrefab);
+				if (m_navigator != null && m_page.transform.parent == null)
+					m_navigator.AppendChild(m_page);
+			}
+			m_page.gameObject.SetActive(true);
+			if (m_pageData != null)
+				m_page.data = m_pageData;
+			m_page.TriggerShiftIn();
+		}
+
+		public void TriggerShiftOut()
+		{
+			m_page.TriggerShiftOut();
+			RecyclePage();
+		}
+
+		public void TriggerPause()
+		{
+			m_page.TriggerPause();
+		}
+
+		/// <summary>
+		/// The page is hidden rather than destroyed and kept for the next visit of the same
+		/// prefab; this visit takes it back from there when it shifts in again.
+		/// </summary>
 		public void RecyclePage()
 		{
+			m_page.gameObject.SetActive(false);
+			s_recycledPages[m_pagePrefab] = m_page;
+			m_page = null;
 		}
 		#endregion
 	}

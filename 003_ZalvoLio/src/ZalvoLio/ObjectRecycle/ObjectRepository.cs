@@ -128,5 +128,13 @@ namespace ZalvoLio.ObjectRecycle
 				}
 			}
 		}
+
+		/// <summary>
+		/// A plain copy of original under parent; it is not recorded in objects.
+		/// </summary>
+		public static Object InstantiateWithoutBatching(Object original, Transform parent)
+		{
+			return Object.Instantiate(original, parent);
+		}
 	}
 }

@@ -44,6 +44,17 @@ namespace ZalvoLio.ObjectRecycle
 		private List<GameObject> m_gameObjects;
 		private int m_instanceCount = 0;
 
+		/// <summary>
+		/// Makes the prefab's list ready to take an instance.
+		/// </summary>
+		private void _Recycle()
+		{
+			if (this.m_gameObjects == null)
+			{
+				this.m_gameObjects = new List<GameObject>();
+			}
+		}
+
 		protected internal void OnDestroy()
 		{
 			if (m_prefab != null)

@@ -14,6 +14,10 @@ namespace ZalvoLio.StateManagement
 		//Alias m_state
 		public string state
 		{
+			get
+			{
+				return this.m_state;
+			}
 			set
 			{
 				// Uses ordinal string equality, so assigning the same value raises nothing.
@@ -52,6 +56,11 @@ namespace ZalvoLio.StateManagement
 			if (stateChanged != null)
 			{
 				stateChanged(originalValue, newValue);
+			}
+			// The reactors on this object apply their settings for the new state.
+			foreach (StateReactor reactor in this.GetComponents<StateReactor>())
+			{
+				reactor.React(newValue);
 			}
 		}
 
@@ -194,44 +203,49 @@ namespace ZalvoLio.StateManagement
 					{
 						BoxModelStateDecription boxModelStateProperties = this.m_boxModelStateDecriptions[index];
 						BorderStateValue margin = boxModelStateProperties.margin;
+						// margin and padding are structs: the sides are written on copies that go back whole.
+						Layout.BoxModel.Border boxMargin = this.m_boxModel.margin;
 						// Only sides with hasValue set are written; the rest keep their current
 						// margin.
 						if (margin.left.hasValue)
 						{
-							this.m_boxModel.margin.left = margin.left.value;
+							boxMargin.left = margin.left.value;
 						}
 						if (margin.right.hasValue)
 						{
-							this.m_boxModel.margin.right = margin.right.value;
+							boxMargin.right = margin.right.value;
 						}
 						if (margin.bottom.hasValue)
 						{
-							this.m_boxModel.margin.bottom = margin.bottom.value;
+							boxMargin.bottom = margin.bottom.value;
 						}
 						if (margin.top.hasValue)
 						{
-							this.m_boxModel.margin.top = margin.top.value;
+							boxMargin.top = margin.top.value;
 						}
 						BorderStateValue padding = boxModelStateProperties.padding;
+						Layout.BoxModel.Border boxPadding = this.m_boxModel.padding;
 						if (padding.left.hasValue)
 						{
-							this.m_boxModel.padding.left = padding.left.value;
+							boxPadding.left = padding.left.value;
 						}
 						if (padding.right.hasValue)
 						{
-							this.m_boxModel.padding.right = padding.right.value;
+							boxPadding.right = padding.right.value;
 						}
 						if (padding.bottom.hasValue)
 						{
-							this.m_boxModel.padding.bottom = padding.bottom.value;
+							boxPadding.bottom = padding.bottom.value;
 						}
 						if (padding.top.hasValue)
 						{
-							this.m_boxModel.padding.top = padding.top.value;
+							boxPadding.top = padding.top.value;
 						}
-						// Dispose and Init run once, after all eight sides are written.
-						this.m_boxModel.Dispose();
-						this.m_boxModel.Init();
+						this.m_boxModel.margin = boxMargin;
+						this.m_boxModel.padding = boxPadding;
+						// Release and Initialize run once, after all eight sides are written.
+						this.m_boxModel.Release();
+						this.m_boxModel.Initialize();
 					}
 				}
 			}

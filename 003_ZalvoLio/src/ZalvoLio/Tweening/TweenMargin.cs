@@ -15,6 +15,12 @@ namespace ZalvoLio.Tweening
 
 		private ZalvoLio.Layout.BoxModel m_boxModel;
 
+		void Awake()
+		{
+			// The BoxModel that RequireComponent put on this object.
+			this.m_boxModel = this.GetComponent<ZalvoLio.Layout.BoxModel>();
+		}
+
 		public ZalvoLio.Layout.BoxModel.Border value
 		{
 			set

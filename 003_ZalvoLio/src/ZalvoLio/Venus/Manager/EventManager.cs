@@ -2,19 +2,11 @@ using System;
 using UnityEngine;
 
 
-using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Cupid.Client;
 
-using ZalvoLio.Cupid.ClientEvent;
 
-using ZalvoLio.Venus.Common;
-using ZalvoLio.Venus.Chat;
-using ZalvoLio.Venus.Client;
-using ZalvoLio.Venus.Media;
-using ZalvoLio.Venus.Map;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Manage;
 
@@ -24,10 +16,6 @@ using ZalvoLio.Protocol.Venus;
 
 namespace ZalvoLio.Venus.Manager
 {
-	using Venus.Common;
-	using Venus.Media;
-	using Venus.Client;
-	using Cupid.Client;
 	using ZalvoLio.Cupid.Common.Event;
 
 	/// <summary>
@@ -37,10 +25,16 @@ namespace ZalvoLio.Venus.Manager
 	public class EventManager
 	{
         /// <summary>
-        /// Backing field for a single shared instance; nothing in this class assigns it, so callers
-        /// must not assume it is set.
+        /// Backing field for the single shared instance that GetInstance creates on first use.
         /// </summary>
         private static EventManager eventManager = null;
+
+        public static EventManager GetInstance()
+        {
+            if (eventManager == null)
+                eventManager = new EventManager();
+            return eventManager;
+        }
 
         /// <summary>
         /// These static callbacks are plain delegates, not events, so any code can overwrite or
@@ -138,13 +132,13 @@ namespace ZalvoLio.Venus.Manager
         /// </summary>
         public void OnPushLoginSuccess(EventArgs envEventArgs) {
             if(this.onPushLoginSuccessEventHandler != null) {
-                this.onPushLoginSuccessEventHandler(envEventArgs);
+                this.onPushLoginSuccessEventHandler(this, envEventArgs);
             }
         }
         public void NotifyOnTapStatusBarEvent(EventArgs envEventArgs)
         {
             if (this.onTapStatusBarEventHandler != null) {
-                this.onTapStatusBarEventHandler(envEventArgs);
+                this.onTapStatusBarEventHandler(this, envEventArgs);
             }
         }
 
@@ -152,7 +146,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.taskEventHandler != null)
             {
-                this.taskEventHandler(envEventArgs);
+                this.taskEventHandler(this, envEventArgs);
             }
         }
 
@@ -160,7 +154,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.locationRegisterEventHandler!=null)
             {
-                this.locationRegisterEventHandler(envEventArgs);
+                this.locationRegisterEventHandler(this, envEventArgs);
             }
         }
 		/// <summary>
@@ -171,7 +165,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.locationUpdateEventHandler != null)
             {
-                this.locationUpdateEventHandler(envEventArgs);
+                this.locationUpdateEventHandler(this, envEventArgs);
             }
 
         }
@@ -183,13 +177,13 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.commErrorEventHandler != null)
             {
-                this.commErrorEventHandler(envEventArgs);
+                this.commErrorEventHandler(this, envEventArgs);
             }
         }
 
 		public void ChangeStoreTab(EventArgs envEventArgs) {
 			if (this.changeStoreTabEventHandler != null) {
-				this.changeStoreTabEventHandler(envEventArgs);
+				this.changeStoreTabEventHandler(this, envEventArgs);
 			}
 		}
 
@@ -200,7 +194,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.nativeTextBoxShouldReturnHandler != null)
 			{
-				this.nativeTextBoxShouldReturnHandler(envEventArgs);
+				this.nativeTextBoxShouldReturnHandler(this, envEventArgs);
 			}
 		}
 
@@ -208,7 +202,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.keyBoardLongPressBeganHandler != null)
 			{
-				this.keyBoardLongPressBeganHandler(envEventArgs);
+				this.keyBoardLongPressBeganHandler(this, envEventArgs);
 			}
 		}
 
@@ -216,7 +210,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.keyBoardLongPressEndHandler != null)
 			{
-				this.keyBoardLongPressEndHandler(envEventArgs);
+				this.keyBoardLongPressEndHandler(this, envEventArgs);
 			}
 		}
 
@@ -224,7 +218,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.keyBoardLongPressCancelledHandler != null)
 			{
-				this.keyBoardLongPressCancelledHandler(envEventArgs);
+				this.keyBoardLongPressCancelledHandler(this, envEventArgs);
 			}
 		}
 
@@ -232,7 +226,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if(this.nativeTextBoxShouldTextChangedHandler != null)
 			{
-				this.nativeTextBoxShouldTextChangedHandler(envEventArgs);
+				this.nativeTextBoxShouldTextChangedHandler(this, envEventArgs);
 			}
 		}
 		
@@ -240,7 +234,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if(this.nativeTextBoxFrameChangedHandler != null)
 			{
-				this.nativeTextBoxFrameChangedHandler(envEventArgs);
+				this.nativeTextBoxFrameChangedHandler(this, envEventArgs);
 			}
 		}
 
@@ -248,7 +242,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.nativeKeyBoardWillShowHandler != null)
             {
-                this.nativeKeyBoardWillShowHandler(envEventArgs);
+                this.nativeKeyBoardWillShowHandler(this, envEventArgs);
             }
         }
 
@@ -260,7 +254,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.nativeKeyBoardWillHideHandler != null)
             {
-                this.nativeKeyBoardWillHideHandler(envEventArgs);
+                this.nativeKeyBoardWillHideHandler(this, envEventArgs);
             }
         }
 
@@ -268,7 +262,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.popupDisplayHandler != null)
             {
-                this.popupDisplayHandler(envEventArgs);
+                this.popupDisplayHandler(this, envEventArgs);
             }
         }
 
@@ -276,7 +270,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.friendChangeEventHandler != null)
 			{
-				this.friendChangeEventHandler(friendChangedEvent);
+				this.friendChangeEventHandler(this, friendChangedEvent);
 			}
 		}
 
@@ -284,7 +278,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.netEventHandler != null)
 			{
-				this.netEventHandler(connectNetEventArgs);
+				this.netEventHandler(this, connectNetEventArgs);
 			}
 		}
 		
@@ -292,7 +286,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.tabClickEventHandler != null)
 			{
-				this.tabClickEventHandler(tabClickEventArgs);
+				this.tabClickEventHandler(this, tabClickEventArgs);
 			}
 		}
 		
@@ -303,7 +297,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.luckyListCutDownEventHandler != null)
 			{
-				this.luckyListCutDownEventHandler(eventArgs);	
+				this.luckyListCutDownEventHandler(this, eventArgs);	
 			}
 		}
 
@@ -311,7 +305,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.exitChatWindowEventHandler != null)
 			{
-				this.exitChatWindowEventHandler(eventArgs);
+				this.exitChatWindowEventHandler(this, eventArgs);
 			}
 		}
 
@@ -319,7 +313,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.loginEventHandler != null)
 			{
-				this.loginEventHandler(eventArgs);
+				this.loginEventHandler(this, eventArgs);
 			}
 		}
 
@@ -327,7 +321,7 @@ namespace ZalvoLio.Venus.Manager
 		{
 			if (this.logoutEventHandler != null)
 			{
-				this.logoutEventHandler(eventArgs);
+				this.logoutEventHandler(this, eventArgs);
 			}
 		}
 
@@ -337,14 +331,14 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.reddotEventHandler != null)
 			{
-                this.reddotEventHandler(reddotEventArgs);
+                this.reddotEventHandler(this, reddotEventArgs);
 			}
         }
         public void OnMessageListReddotChanged(MessageListReddotEventArgs messageListReddotEventArgs)
         {
             if (this.messageListReddotChangedEventHandler != null)
             {
-                this.messageListReddotChangedEventHandler(messageListReddotEventArgs);
+                this.messageListReddotChangedEventHandler(this, messageListReddotEventArgs);
             }
         }
 
@@ -356,7 +350,7 @@ namespace ZalvoLio.Venus.Manager
             Debug.Log("devtrace ---- OnGetNearbyMessage = " + msgNum.ToString());
             if (this.NearbyMessageEventHandler != null)
             {
-                this.NearbyMessageEventHandler(msgNum);
+                this.NearbyMessageEventHandler(this, msgNum);
             }
         }
 
@@ -364,7 +358,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.personalDataChangedEventHandler != null)
 			{
-                this.personalDataChangedEventHandler();
+                this.personalDataChangedEventHandler(this, EventArgs.Empty);
 			}
         }
 
@@ -375,14 +369,14 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.personalDataDeletedEventHandler != null)
             {
-                this.personalDataDeletedEventHandler(articleId);
+                this.personalDataDeletedEventHandler(this, new ProfileDeleteEventArgs(articleId));
             }
         }
 
         public void OnPersonLoveNumberChanged()
         {
             if (this.personLoveNumberChangedEventHandler != null) {
-                this.personLoveNumberChangedEventHandler();
+                this.personLoveNumberChangedEventHandler(this, EventArgs.Empty);
             }
         }
 
@@ -390,7 +384,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.clickOutEventHandler != null)
             {
-                this.clickOutEventHandler();
+                this.clickOutEventHandler(this, EventArgs.Empty);
             }
         }
 
@@ -398,7 +392,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.pushNewFriendEventHandler != null)
             {
-                this.pushNewFriendEventHandler();
+                this.pushNewFriendEventHandler(this, EventArgs.Empty);
             }
         }
 
@@ -406,7 +400,7 @@ namespace ZalvoLio.Venus.Manager
         {
            if(this.testEventHandler != null)
             {
-                this.testEventHandler(myEventArgs);
+                this.testEventHandler(this, myEventArgs);
             }
         }
 
@@ -415,10 +409,10 @@ namespace ZalvoLio.Venus.Manager
         /// </summary>
         public void OnDeleteFriend(ulong friendInnderId)
         {
-            TMDebug.Log("EventManager OnDeleteFriend(ulong friendInnderId)");
+            Debug.Log("EventManager OnDeleteFriend(ulong friendInnderId)");
             if(this.deleteFriendEventHandler!=null)
             {
-                this.deleteFriendEventHandler(friendInnderId);
+                this.deleteFriendEventHandler(this, new DeleteFriendEventArgs(friendInnderId));
             }
         }
 
@@ -426,7 +420,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.purchaseHeartEventHandler!=null)
             {
-                purchaseHeartEventHandler(purchaseHeartEventArgs);
+                purchaseHeartEventHandler(this, purchaseHeartEventArgs);
             }
         }
 
@@ -438,14 +432,14 @@ namespace ZalvoLio.Venus.Manager
             if(this.UIReadyActiveEventHandler!=null)
             {
                 Debug.Log("EventManager.OnApplicationUIReady");
-                UIReadyActiveEventHandler();
+                UIReadyActiveEventHandler(this, EventArgs.Empty);
             }
         }
         public void OnMessageUpdated(MessageUpdateEventArgs messageUpdateEventArgs)
         {
             if(this.messageUpdateEventHandler!=null)
             {
-            this.messageUpdateEventHandler(messageUpdateEventArgs);
+            this.messageUpdateEventHandler(this, messageUpdateEventArgs);
             }
         }
 
@@ -453,7 +447,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.nearbyPublishEventHandler != null)
             {
-                this.nearbyPublishEventHandler(nearbyPublishUpdateEventArgs);
+                this.nearbyPublishEventHandler(this, nearbyPublishUpdateEventArgs);
             }
         }
 
@@ -461,7 +455,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.nearbyPublishSucceedEventHandler != null)
             {
-                this.nearbyPublishSucceedEventHandler(nearbyPublishUpdateEventArgs);
+                this.nearbyPublishSucceedEventHandler(this, nearbyPublishUpdateEventArgs);
             }
         }
 
@@ -469,7 +463,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.nearbyPublishErrorEventHandler != null)
             {
-                this.nearbyPublishErrorEventHandler(nearbyPublishUpdateEventArgs);
+                this.nearbyPublishErrorEventHandler(this, nearbyPublishUpdateEventArgs);
             }
         }
 
@@ -477,7 +471,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if (this.nearbyDeleteEventHandler != null)
             {
-                this.nearbyDeleteEventHandler(articleId);
+                this.nearbyDeleteEventHandler(this, new NearbyDeleteEventArgs(articleId));
             }
         }
 
@@ -485,15 +479,15 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.answerQuestionFinishEventHandler!=null)
             {
-                this.answerQuestionFinishEventHandler();
+                this.answerQuestionFinishEventHandler(this, EventArgs.Empty);
             }
         }
 
-        public void notifyFriendTypeChanged(ulong inner_id, FriendType friendType)
+        public void notifyFriendTypeChanged(ulong inner_id, ZalvoLio.Protocol.Venus.FriendType friendType)
         {
             if(this.friendTypeChangedEventHandler!=null)
             {
-                this.friendTypeChangedEventHandler(inner_id, friendType);
+                this.friendTypeChangedEventHandler(this, new FriendTypeChangedEventArgs(inner_id, friendType));
             }
         }
 
@@ -502,7 +496,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.nearbyPublishOptionChangeEventHandler!=null)
             {
-                this.nearbyPublishOptionChangeEventHandler();
+                this.nearbyPublishOptionChangeEventHandler(this, EventArgs.Empty);
             }
         }
 
@@ -511,7 +505,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.onSpecialMessageUpdatedHandler!=null)
             {
-                this.onSpecialMessageUpdatedHandler();
+                this.onSpecialMessageUpdatedHandler(this, EventArgs.Empty);
             }
         }
 
@@ -519,7 +513,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.onGreetSuccessHandler!=null)
             {
-                this.onGreetSuccessHandler();
+                this.onGreetSuccessHandler(this, EventArgs.Empty);
             }
         }
         /// <summary>
@@ -529,7 +523,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.onHeaderPhotoChangedHandler!=null)
             {
-                this.onHeaderPhotoChangedHandler(list);
+                this.onHeaderPhotoChangedHandler(this, new HeaderPhotoChangedArgs(list));
             }
         }
 
@@ -537,7 +531,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(this.onNewGreetingComming!=null)
             {
-                this.onNewGreetingComming();
+                this.onNewGreetingComming(this, EventArgs.Empty);
             }
         }
 
@@ -546,15 +540,15 @@ namespace ZalvoLio.Venus.Manager
         {
             if(onNewTask!=null)
             {
-                onNewTask();
+                onNewTask(this, EventArgs.Empty);
             }
         }
 
-        public void NotifyMeetingDataAdded(PersonInfo info, AllUserInfo userInfo)
+        public void NotifyMeetingDataAdded(PersonInfo info, ZalvoLio.Protocol.Venus.AllUserInfo userInfo)
         {
             if(onNotifyMeetingDataAdded!=null)
             {
-                onNotifyMeetingDataAdded(info, userInfo);
+                onNotifyMeetingDataAdded(this, new MeetingDataChangedArgs(info, userInfo));
             }
         }
 
@@ -565,7 +559,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(onFluencyStateChange!=null)
             {
-                onFluencyStateChange(isBusy, FPS);
+                onFluencyStateChange(this, new FluencyEventArgs(isBusy, FPS));
             }
         }
 
@@ -573,7 +567,7 @@ namespace ZalvoLio.Venus.Manager
         {
             if(onUserIsForbidden!=null)
             {
-                onUserIsForbidden(innerId);
+                onUserIsForbidden(this, new ForbiddenEventArgs(innerId));
             }
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using ZalvoLio.Cupid.Common.Event;
 using UnityEngine;
-using ZalvoLio.Cupid.Chat;
 
 namespace ZalvoLio.Venus.Manager
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ZalvoLio.Cupid.Chat;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Protocol.Venus;
 using UnityEngine;
-using ProtomessageSystem;
 using ZalvoLio.Venus.Manage;
 using ZalvoLio.UnityNetwork;
 

@@ -4,12 +4,10 @@ using UnityEngine;
 using ZalvoLio.Venus.Manage;
 using ZalvoLio.Layout;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Data;
-using ZalvoLio.Resources;
 using ZalvoLio.Cupid.Protocol;
-using ZalvoLio.Cupid.Nearby;
-using ZalvoLio.Cupid.Util;
 using ZalvoLio.Venus.Manager;
+using ZalvoLio.Cupid.Nearby;
+using ZalvoLio.Cupid.Data;
 using ZalvoLio.Protocol.Venus;
 
 
@@ -24,6 +22,7 @@ namespace ZalvoLio.Cupid.Common.Event
         public readonly int age;
         public MyEventArgs(int age)
         {
+            this.age = age;
         }
     }
 
@@ -34,6 +33,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public ConnectNetEventArgs(NetState netState)
         {
+            this.netState = netState;
         }
     }
 
@@ -42,6 +42,7 @@ namespace ZalvoLio.Cupid.Common.Event
         public int ErrorCode;
         public CommErrorEventArgs(int ErrorCode)
         {
+            this.ErrorCode = ErrorCode;
         }
     }
 
@@ -55,6 +56,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public DeleteFriendEventArgs(ulong deleteInndeId)
         {
+            deleteInnerId = deleteInndeId;
         }
     }
 
@@ -65,6 +67,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public ExitChatWindowEventArgs(ulong chatInnderId)
         {
+            chatInnerId = chatInnderId;
         }
     }
 
@@ -79,6 +82,8 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public FluencyEventArgs(bool IsBusy, int FPS)
         {
+            isBusy = IsBusy;
+            currentFPS = FPS;
         }
     }
 
@@ -90,6 +95,7 @@ namespace ZalvoLio.Cupid.Common.Event
         public ulong innerId;
         public ForbiddenEventArgs(ulong _innerId)
         {
+            innerId = _innerId;
         }
     }
 
@@ -104,10 +110,13 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public FriendChangedEventArgs(FriendChangedTabType friendChangedTabType)
         {
+            this.friendChangedTabType = friendChangedTabType;
         }
 
         public FriendChangedEventArgs(FriendChangedTabType friendChangedTabType, bool isUpdated)
         {
+            this.friendChangedTabType = friendChangedTabType;
+            IsForceUpdated = isUpdated;
         }
 
         /// <summary>
@@ -119,6 +128,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public FriendChangedEventArgs(ZalvoLio.Cupid.Protocol.FriendType friendType, bool isForceUpdated)
         {
+            IsForceUpdated = isForceUpdated;
         }
     }
 
@@ -132,6 +142,8 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public FriendTypeChangedEventArgs(ulong inner_id, ZalvoLio.Protocol.Venus.FriendType friendType)
         {
+            this.inner_id = inner_id;
+            this.friendType = friendType;
         }
     }
 
@@ -144,6 +156,7 @@ namespace ZalvoLio.Cupid.Common.Event
         public List<string> photoList = null;
         public HeaderPhotoChangedArgs(List<string> list)
         {
+            photoList = list;
         }
     }
 
@@ -164,6 +177,10 @@ namespace ZalvoLio.Cupid.Common.Event
         public double distanceChanged; //一次定位距上次定位的距离变化（first location为0）
         public LocationUpdateEventArgs(double latitude, double longitude, double h_err, double distanceChanged)
         {
+            this.latitude = latitude;
+            this.longitude = longitude;
+            this.h_err = h_err;
+            this.distanceChanged = distanceChanged;
         }
     }
     
@@ -180,6 +197,8 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public LocationRegisterEventArgs(uint provinceID, uint cityID)
         {
+            this.provinceID = provinceID;
+            this.cityID = cityID;
         }
     }
 
@@ -189,10 +208,12 @@ namespace ZalvoLio.Cupid.Common.Event
     public class MeetingDataChangedArgs : EventArgs
     {
         public PersonInfo personInfo;
-        public AllUserInfo allUserInfo;
+        public ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo;
 
-        public MeetingDataChangedArgs(PersonInfo info, AllUserInfo userinfo)
+        public MeetingDataChangedArgs(PersonInfo info, ZalvoLio.Protocol.Venus.AllUserInfo userinfo)
         {
+            personInfo = info;
+            allUserInfo = userinfo;
         }
     }
 
@@ -202,6 +223,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public MessageListReddotEventArgs(int redDotNumber)
         {
+            messageListReddotNumber = redDotNumber;
         }
     }
 
@@ -218,6 +240,9 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public MessageUpdateEventArgs(RecvNewMessageRsp recvNewMessageRsp, List<MessageItem> recvNewMessageList, RequestResult requestResult)
         {
+            this.recvNewMessageRsp = recvNewMessageRsp;
+            this.recvNewMessageList = recvNewMessageList;
+            this.requestResult = requestResult;
         }
     }
 
@@ -235,6 +260,9 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public NKeyBoardWillShowEventArgs(int keyBoardHeight, double animationDuration, int animationCurve)
         {
+            this.keyBoardHeight = keyBoardHeight;
+            this.animationDuration = animationDuration;
+            this.animationCurve = animationCurve;
         }
     }
 
@@ -253,6 +281,10 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public NTextBoxFrameChangedEventArgs(int x, int y, int w, int h)
         {
+            this.x = x;
+            this.y = y;
+            this.w = w;
+            this.h = h;
         }
     }
 
@@ -262,6 +294,7 @@ namespace ZalvoLio.Cupid.Common.Event
         public readonly UInt64 articleId;
         public NearbyDeleteEventArgs(UInt64 articleId)
         {
+            this.articleId = articleId;
         }
     }
 
@@ -275,6 +308,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public NearbyPublishEventArgs(NearbyCard nearbyCard)
         {
+            this.nearbyCard = nearbyCard;
         }
     }
 
@@ -285,6 +319,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public PopupEventArgs(bool isShow)
         {
+            this.isShow = isShow;
         }
     }
 
@@ -294,6 +329,7 @@ namespace ZalvoLio.Cupid.Common.Event
         public readonly UInt64 articleId;
         public ProfileDeleteEventArgs(UInt64 articleId)
         {
+            this.articleId = articleId;
         }
     }   
 }
@@ -315,6 +351,9 @@ namespace ZalvoLio.Venus.Manage
 
         public PurchaseHeartEventArgs(ulong trasactionId, int totalHeart, int newAddHeart)
         {
+            this.trasactionId = trasactionId;
+            totoalHeart = totalHeart;
+            this.newAddHeart = newAddHeart;
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Cupid.Util;
 
 namespace ZalvoLio.Cupid.Common.Event
 {

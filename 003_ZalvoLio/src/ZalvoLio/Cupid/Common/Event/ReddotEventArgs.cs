@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Cupid.Util;
 
 namespace ZalvoLio.Cupid.Common.Event
 {
@@ -24,6 +23,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public ReddotEventArgs(ReddotInfo reddotInfo)
         {
+            this.reddotInfo = reddotInfo;
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Cupid.Util;
 using ZalvoLio.Cupid.Manager;
 
 namespace ZalvoLio.Cupid.Common.Event
@@ -16,6 +15,7 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public TabClickEventArgs(TabLabel tabLabel)
         {
+            this.tabLabel = tabLabel;
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Linq.Expressions;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Cupid.Util;
 using ZalvoLio.Cupid.Manager;
 
 namespace ZalvoLio.Cupid.Common.Event
@@ -19,6 +18,10 @@ namespace ZalvoLio.Cupid.Common.Event
 
         public TaskEventArgs(TaskGroupEnum groupCategory, TaskEnum subCategory, TaskOperationEnum operation, Hashtable hTableData)
         {
+            mGroupCategory = groupCategory;
+            mSubCategory = subCategory;
+            mOperation = operation;
+            mData = hTableData;
         }
     }
 }

@@ -1,0 +1,103 @@
+// Plain stand-in for the Unity engine (UnityEngine.dll): the immediate-mode GUI calls, which draw nothing.
+namespace UnityEngine
+{
+	public class GUIStyleState
+	{
+		public Color textColor { get; set; } = Color.black;
+		public Texture2D background { get; set; }
+	}
+
+	public class GUISkin : ScriptableObject
+	{
+		public Font font { get; set; }
+		public GUIStyle label { get; set; } = new GUIStyle();
+		public GUIStyle textField { get; set; } = new GUIStyle();
+		public GUIStyle textArea { get; set; } = new GUIStyle();
+		public GUIStyle button { get; set; } = new GUIStyle();
+	}
+
+	public class GUIStyle
+	{
+		public GUIStyle()
+		{
+		}
+
+		public GUIStyle(GUIStyle other)
+		{
+			if (other == null) return;
+			font = other.font;
+			fontSize = other.fontSize;
+			fontStyle = other.fontStyle;
+			wordWrap = other.wordWrap;
+			normal.textColor = other.normal.textColor;
+		}
+
+		public GUIStyleState normal { get; set; } = new GUIStyleState();
+		public GUIStyleState active { get; set; } = new GUIStyleState();
+		public GUIStyleState focused { get; set; } = new GUIStyleState();
+		public GUIStyleState hover { get; set; } = new GUIStyleState();
+
+		public Font font { get; set; }
+		public int fontSize { get; set; }
+		public FontStyle fontStyle { get; set; }
+		public bool wordWrap { get; set; }
+	}
+
+	public sealed class GUILayoutOption
+	{
+	}
+
+	public static class GUI
+	{
+		public static Color color { get; set; } = Color.white;
+
+		public static void Label(Rect position, string text)
+		{
+		}
+
+		public static void Label(Rect position, string text, GUIStyle style)
+		{
+		}
+
+		public static bool Button(Rect position, string text)
+		{
+			return false;
+		}
+	}
+
+	public static class GUILayout
+	{
+		public static void Label(string text, params GUILayoutOption[] options)
+		{
+		}
+
+		public static void Label(string text, GUIStyle style, params GUILayoutOption[] options)
+		{
+		}
+
+		public static bool Button(string text, params GUILayoutOption[] options)
+		{
+			return false;
+		}
+
+		public static void Space(float pixels)
+		{
+		}
+
+		public static void BeginHorizontal(params GUILayoutOption[] options)
+		{
+		}
+
+		public static void EndHorizontal()
+		{
+		}
+
+		public static void BeginVertical(params GUILayoutOption[] options)
+		{
+		}
+
+		public static void EndVertical()
+		{
+		}
+	}
+}

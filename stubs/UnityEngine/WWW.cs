@@ -1,0 +1,173 @@
+// Plain stand-in for the Unity engine (UnityEngine.dll): WWW, a real HTTP GET/POST (and file:// read) that a
+// coroutine can yield on until it is done.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+	public class WWW : IDisposable
+	{
+		private static readonly HttpClient s_Client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) };
+
+		private readonly string m_Url;
+		private volatile bool m_Done;
+		private string m_Error;
+		private byte[] m_Bytes;
+		private Dictionary<string, string> m_ResponseHeaders = new Dictionary<string, string>();
+
+		public WWW(string url) : this(url, null, null)
+		{
+		}
+
+		public WWW(string url, byte[] postData) : this(url, postData, null)
+		{
+		}
+
+		public WWW(string url, byte[] postData, Dictionary<string, string> headers)
+		{
+			m_Url = url;
+			Task.Run(() => Fetch(url, postData, headers));
+		}
+
+		private async Task Fetch(string url, byte[] postData, Dictionary<string, string> headers)
+		{
+			try
+			{
+				if (url != null && url.StartsWith("file://", StringComparison.OrdinalIgnoreCase))
+				{
+					string path = Uri.UnescapeDataString(url.Substring("file://".Length));
+					m_Bytes = File.ReadAllBytes(path);
+					return;
+				}
+				using (HttpRequestMessage request = new HttpRequestMessage(postData != null ? HttpMethod.Post : HttpMethod.Get, url))
+				{
+					string contentType = null;
+					if (postData != null) request.Content = new ByteArrayContent(postData);
+					if (headers != null)
+					{
+						foreach (KeyValuePair<string, string> h in headers)
+						{
+							if (string.Equals(h.Key, "Content-Type", StringComparison.OrdinalIgnoreCase)) contentType = h.Value;
+							else if (!request.Headers.TryAddWithoutValidation(h.Key, h.Value) && request.Content != null)
+								request.Content.Headers.TryAddWithoutValidation(h.Key, h.Value);
+						}
+					}
+					if (request.Content != null)
+					{
+						request.Content.Headers.Remove("Content-Type");
+						request.Content.Headers.TryAddWithoutValidation("Content-Type", contentType ?? "application/x-www-form-urlencoded");
+					}
+					using (HttpResponseMessage response = await s_Client.SendAsync(request).ConfigureAwait(false))
+					{
+						Dictionary<string, string> rh = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+						rh["STATUS"] = "HTTP/" + response.Version + " " + (int)response.StatusCode + " " + response.ReasonPhrase;
+						foreach (KeyValuePair<string, IEnumerable<string>> h in response.Headers) rh[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
+						foreach (KeyValuePair<string, IEnumerable<string>> h in response.Content.Headers) rh[h.Key.ToUpperInvariant()] = string.Join(", ", h.Value);
+						m_ResponseHeaders = rh;
+						m_Bytes = await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+						if (!response.IsSuccessStatusCode) m_Error = (int)response.StatusCode + " " + response.ReasonPhrase;
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				m_Error = e is TaskCanceledException ? "Request timeout" : e.Message;
+				if (m_Bytes == null) m_Bytes = new byte[0];
+			}
+			finally
+			{
+				m_Done = true;
+			}
+		}
+
+		public string url
+		{
+			get { return m_Url; }
+		}
+
+		public bool isDone
+		{
+			get { return m_Done; }
+		}
+
+		public float progress
+		{
+			get { return m_Done ? 1f : 0f; }
+		}
+
+		public float uploadProgress
+		{
+			get { return m_Done ? 1f : 0f; }
+		}
+
+		/// <summary>Null when the request succeeded (or is still running), otherwise what went wrong.</summary>
+		public string error
+		{
+			get { return m_Done ? m_Error : null; }
+		}
+
+		public byte[] bytes
+		{
+			get { return m_Done && m_Bytes != null ? m_Bytes : new byte[0]; }
+		}
+
+		public int bytesDownloaded
+		{
+			get { return bytes.Length; }
+		}
+
+		public string text
+		{
+			get
+			{
+				byte[] b = bytes;
+				int skip = b.Length >= 3 && b[0] == 0xEF && b[1] == 0xBB && b[2] == 0xBF ? 3 : 0;
+				return Encoding.UTF8.GetString(b, skip, b.Length - skip);
+			}
+		}
+
+		public Dictionary<string, string> responseHeaders
+		{
+			get { return m_Done ? m_ResponseHeaders : new Dictionary<string, string>(); }
+		}
+
+		/// <summary>A new texture made from the downloaded image each time it is read.</summary>
+		public Texture2D texture
+		{
+			get
+			{
+				Texture2D t = new Texture2D(2, 2);
+				t.LoadImage(bytes);
+				return t;
+			}
+		}
+
+		public Texture2D textureNonReadable
+		{
+			get { return texture; }
+		}
+
+		public void LoadImageIntoTexture(Texture2D tex)
+		{
+			if (tex != null) tex.LoadImage(bytes);
+		}
+
+		public void Dispose()
+		{
+		}
+
+		public static string EscapeURL(string s)
+		{
+			return Uri.EscapeDataString(s ?? string.Empty);
+		}
+
+		public static string UnEscapeURL(string s)
+		{
+			return Uri.UnescapeDataString((s ?? string.Empty).Replace('+', ' '));
+		}
+	}
+}
