@@ -4,4 +4,9 @@
 public class DebugTAG
 {
 	public static string APP_TAG = null;
+
+	public static void Log(string tag, string message)
+	{
+		UnityEngine.Debug.Log(tag == null ? message : tag + " " + message);
+	}
 }

@@ -29,7 +29,14 @@ public class StartProcess : MonoBehaviour
 	}
 	void Start()
 	{
-		
+		// The network connects to the configured server; requests queued before it is up go out
+		// once it is.
+		ZalvoLio.UnityNetwork.NetworkService.instance.connect();
+		// Login: the stored accounts are read, the device's guest account is taken and, when it
+		// holds no ticket yet, it logs in.
+		ZalvoLio.Venus.Login.CommLoginManager.Instance.init();
+		ZalvoLio.Venus.Login.CommLoginManager.Instance.initAccountByGuestLogin();
+		ZalvoLio.Venus.Login.CommLoginManager.Instance.LoginCheck();
 	}
 
     /// <summary>

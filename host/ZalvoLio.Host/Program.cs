@@ -13,7 +13,7 @@ public static class Program
     {
         var start = new GameObject("StartProcess");
         start.AddComponent<StartProcess>();
-        PlayerLoop.RunFrame();
+        Frames(1);
         Console.WriteLine("started; frame " + Time.frameCount);
 
         string line;
@@ -25,7 +25,7 @@ public static class Program
             if (verb == "quit") break;
             try
             {
-                if (verb == "frames") PlayerLoop.RunFrames(int.Parse(words[1]));
+                if (verb == "frames") Frames(int.Parse(words[1]));
                 else if (verb == "add") Add(words[1], words[2]);
                 else
                 {
@@ -37,7 +37,7 @@ public static class Program
                     else if (verb == "type") go.GetComponent<UIInput>().value = words.Length > 2 ? words[2] : "";
                     else { Console.WriteLine("unknown command " + verb); continue; }
                 }
-                PlayerLoop.RunFrame();
+                Frames(1);
             }
             catch (Exception e)
             {
@@ -45,9 +45,19 @@ public static class Program
             }
         }
         UnityEngine.Object.Destroy(start);
-        PlayerLoop.RunFrame();
+        Frames(1);
         Console.WriteLine("quit; frame " + Time.frameCount);
         return 0;
+    }
+
+    // Frames run at the engine's pace, one every PlayerLoop.FrameDuration of real time.
+    static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++)
+        {
+            PlayerLoop.RunFrame();
+            System.Threading.Thread.Sleep(TimeSpan.FromSeconds(PlayerLoop.FrameDuration));
+        }
     }
 
     // What loading a scene does for a component: an object at PATH (made if missing) gets the named component.

@@ -31,6 +31,7 @@ namespace ZalvoLio.Tests
             var left = NetHandlers();
             Assert.True(left == null || Array.IndexOf(Array.ConvertAll(left.GetInvocationList(), d => d.Target), start) < 0);
             Assert.Empty(PlayerLoop.Exceptions);
+            ZalvoLio.UnityNetwork.NetworkService.instance.resetService();
         }
 
         [Fact]

@@ -1,15 +1,12 @@
 using UnityEngine;
 using System;
 using ZalvoLio.Data;
-using ZalvoLio.Location;
 using ZalvoLio.Navigation;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.Notification;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.HHSFFramework;
 using Common = ZalvoLio.Cupid.Common;
 
 namespace ZalvoLio {
@@ -49,11 +46,11 @@ namespace ZalvoLio {
                     m_allUserInfo = new ZalvoLio.Protocol.Venus.AllUserInfo();
                 }
                 /// <summary>
-                /// The id comes from iInnerId. The info is stored, but name, age and the other
+                /// The id comes from inner_id. The info is stored, but name, age and the other
                 /// fields are not synced from it here.
                 /// </summary>
                 public User(ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo)
-                    : base(allUserInfo.iInnerId) {
+                    : base(allUserInfo.inner_id) {
                     m_allUserInfo = allUserInfo;
                 }
 
@@ -62,12 +59,12 @@ namespace ZalvoLio {
                 /// click-out events.
                 /// </summary>
                 static User() {
-                    ZalvoLio.Venus.Manager.AccountManager.LogoutEvent += delegate(object sender, System.EventArgs eventArgs) {
-
+                    ZalvoLio.Venus.Manager.EventManager.GetInstance().logoutEventHandler += delegate(object sender, System.EventArgs eventArgs) {
+                        loggedIn = null;
                     };
 
-                    ZalvoLio.Venus.Manager.AccountManager.ClickOutEvent += delegate(object sender, System.EventArgs eventArgs) {
-
+                    ZalvoLio.Venus.Manager.EventManager.GetInstance().clickOutEventHandler += delegate(object sender, System.EventArgs eventArgs) {
+                        loggedIn = null;
                     };
                 }
 
@@ -120,10 +117,10 @@ namespace ZalvoLio {
                 /// value must not be null. Gender is cast from the protocol's value.
                 /// </summary>
                 protected internal virtual void SyncWithAllUserInfo(ZalvoLio.Protocol.Venus.AllUserInfo value, object tag = null) {
-                    SetName(value.name, tag);
-                    SetPortraitUrl(value.portraitUrl, tag);
-                    SetAge(value.age, tag);
-                    SetGender((Gender)value.gender, tag);
+                    SetName(value.base_user_info.nick, tag);
+                    SetPortraitUrl(value.base_user_info.head_url, tag);
+                    SetAge(value.base_user_info.age, tag);
+                    SetGender((Gender)value.base_user_info.sex, tag);
                 }
 
                 public override void LoadFromDatabase (OnSuccess<User> onSuccess = null, OnError<User> onError = null) {
@@ -134,9 +131,9 @@ namespace ZalvoLio {
                 /// other result calls neither callback.
                 /// </summary>
                 public override void LoadFromServer (OnSuccess<User> onSuccess = null, OnError<User> onError = null) {
-                    VenusRequests request = VenusRequests.instance;
+                    UserManager request = UserManager.instance;
                     request.GetUserInfo(id, delegate(ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo, int errorCode) {
-                        if (errorCode == (int)ZalvoLio.Protocol.Venus.ErrorCode.RetSuccess && allUserInfo != null) {
+                        if (errorCode == (int)ZalvoLio.CupidErrorCode.ERROR_CODE_SUCC && allUserInfo != null) {
                             // sync
                             SetAllUserInfo(allUserInfo);
 
@@ -161,6 +158,10 @@ namespace ZalvoLio {
 
                 private static LoggedInUser s_guest;
 
+                public LoggedInUser(ulong id)
+                    : base(id) {
+                }
+
                 int m_flowersCount;
                 int m_pointsCount;
                 public int flowersCount {
@@ -178,12 +179,20 @@ namespace ZalvoLio {
                 }
 
                 /// <summary>
-                /// Base fields come first. flowInfo and pointInfo must both be non-null.
+                /// Sent by User.loggedIn when this user becomes, or stops being, the logged-in user.
+                /// </summary>
+                protected internal virtual void NotifyOnLogin() {
+                }
+                protected internal virtual void NotifyOnLogout() {
+                }
+
+                /// <summary>
+                /// Base fields come first; flowers come from flower_num and points from coin_num.
                 /// </summary>
                 protected internal override void SyncWithAllUserInfo(ZalvoLio.Protocol.Venus.AllUserInfo value, object tag = null) {
                     base.SyncWithAllUserInfo(value, tag);
-                    SetFlowersCount(value.flowInfo.inCome, tag);
-                    SetPointsCount(value.pointInfo.balance, tag);
+                    SetFlowersCount(value.flower_num, tag);
+                    SetPointsCount(value.coin_num, tag);
                 }
 
                 /// <summary>

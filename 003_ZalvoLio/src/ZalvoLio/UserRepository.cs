@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using ZalvoLio.Data;
-using ZalvoLio.Location;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Data;

@@ -40,5 +40,20 @@ namespace ZalvoLio.SecurityUtil {
 
         static readonly byte[] InKey = Encoding.UTF8.GetBytes("KEY_PLACEHOLDER");
         static readonly byte[] InST = Encoding.UTF8.GetBytes("SALT_PLACEHOLDER");
+
+        /// <summary>
+        /// Letters and digits drawn with the system's cryptographic random generator; 16 of them
+        /// make an AES-128 key.
+        /// </summary>
+        static public string RandomStringWithLength(int len)
+        {
+            const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
+            char[] text = new char[len];
+            for (int i = 0; i < len; i++)
+            {
+                text[i] = chars[RandomNumberGenerator.GetInt32(chars.Length)];
+            }
+            return new string(text);
+        }
     }
 }

@@ -10,7 +10,15 @@ namespace ZalvoLio.Venus.Login
         EFailed = 1,
         ERSANotFound = 2,
         EVerifyCodeFailed = 19,
-        EAlreadyRegister = 23
+        EAlreadyRegister = 23,
+        /// <summary>
+        /// EPasswdExpired is a server result that the stand-in never gives; the other three the
+        /// client itself reports to the login controller.
+        /// </summary>
+        EPasswdExpired = 100,
+        EUnknown = 101,
+        EResetPwd = 102,
+        ENetworkError = 103
     }
 
     public interface ICommLoginController

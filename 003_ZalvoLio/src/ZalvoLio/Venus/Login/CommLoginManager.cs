@@ -69,13 +69,13 @@ namespace ZalvoLio.Venus.Login
 		/// </summary>
 		public void setTicketInfo(TicketMsg msg)
 		{
-			if (loginType == (uint)ELoginType.GUEST) {
-				this.ticket2 = msg.ticket;
-				this.session_key2 = msg.session_key;
+			if (loginType == (uint)ELoginType.EGuestLogin) {
+				this.SetGuestTicket(msg.ticket);
+				this.SetGuestSessionKey(msg.session_key);
 				this.expiredtime2 = msg.expired_time;
-			} else if ((loginType == (uint)ELoginType.QQ) || (loginType == (uint)ELoginType.COMM)) {
-				this.ticket1 = msg.ticket;
-				this.session_key1 = msg.session_key;
+			} else if ((loginType == (uint)ELoginType.EQQLogin) || (loginType == (uint)ELoginType.ESMSLogin)) {
+				this.SetQQTicket(msg.ticket);
+				this.SetQQSessionKey(msg.session_key);
 				this.expiredtime1 = msg.expired_time;
 			}
 		}
@@ -250,46 +250,45 @@ namespace ZalvoLio.Venus.Login
 		}
 		
 		/// <summary>
-		/// Each loop pass reopens the file and writes from its start, so every record is written
-		/// over the previous one.
+		/// Writes every record, each after its 7-bit encoded length, into the one file init reads,
+		/// replacing what the file held.
 		/// </summary>
 		void saveAllAccount(List<LoginAccount> accountList)
 		{
-			MemoryStream mem = new MemoryStream ();
+			MemoryStream m = new MemoryStream ();
 			try {
 				for(int i=0; i<accountList.Count; ++i){
-					MemoryStream m = new MemoryStream();
+					MemoryStream mem = new MemoryStream();
 					PBSerializer.NSerialize(mem, accountList[i]);
-					mem.WriteTo(m);
 					byte[] datalen = new byte[4];
-					Write7BitEncodedInt(datalen, 0, (int)m.Length);
+					m.Write(datalen, 0, Write7BitEncodedInt(datalen, 0, (int)mem.Length));
 					mem.WriteTo(m);
-
-					// The path comes from SaveAccountFilePath, while init and
-					// deleteAccountInfoFile build the path themselves.
-					string path = NetFilePath.instance.SaveAccountFilePath();
-					FileStream file;
-					if (!File.Exists(path))
-					{
-						file = File.Create(path);
-					}
-					else
-					{
-						file = File.OpenWrite(path);
-					}
-
-					// GetBuffer can return more bytes than were written, so only the first Length
-					// bytes are copied out.
-					byte[] buffer = m.GetBuffer();
-					byte[] savedate = new byte[m.Length];
-					for (int index = 0; index < m.Length; ++index)
-					{
-						savedate[index] = buffer[index];
-					}
-					file.Write(savedate, 0, savedate.Length);
-					file.Flush();
-					file.Close();
 				}
+
+				// The path comes from SaveAccountFilePath, while init and
+				// deleteAccountInfoFile build the path themselves.
+				string path = NetFilePath.instance.SaveAccountFilePath();
+				FileStream file;
+				if (!File.Exists(path))
+				{
+					file = File.Create(path);
+				}
+				else
+				{
+					file = new FileStream(path, FileMode.Truncate);
+				}
+
+				// GetBuffer can return more bytes than were written, so only the first Length
+				// bytes are copied out.
+				byte[] buffer = m.GetBuffer();
+				byte[] savedate = new byte[m.Length];
+				for (int index = 0; index < m.Length; ++index)
+				{
+					savedate[index] = buffer[index];
+				}
+				file.Write(savedate, 0, savedate.Length);
+				file.Flush();
+				file.Close();
 			} catch (Exception e) {
 				Debug.Log("锦鲤：saveAllAccount!\n" + e.Message);
 			}
@@ -338,14 +337,14 @@ namespace ZalvoLio.Venus.Login
 			Debug.Log ("CommLogin initAccountByGuestLogin");
 			// Tickets from an older guest record are brought back only when switching into guest
 			// mode.
-			if (m_LastAccount.loginType != (uint)ELoginType.GUEST) {
+			if (m_LastAccount.loginType != (uint)ELoginType.EGuestLogin) {
 				this.initAccountWithLoginIDAndType (
 					NetFilePath.instance.Guid,
-					ELoginType.GUEST);
+					ELoginType.EGuestLogin);
 			}
 			this.setMemLoginAccountBaseInfo (NetFilePath.instance.Guid,
 			                                "",
-			                                ELoginType.GUEST);
+			                                ELoginType.EGuestLogin);
 			
 		}
 
@@ -365,17 +364,17 @@ namespace ZalvoLio.Venus.Login
 			if (m_LastAccount != null) {
 				// Expiry times are compared as uint seconds against the current timestamp.
 				uint now = (uint)TimestampHelper.GetTimestamp ();
-				if (m_LastAccount.loginType == (uint)ELoginType.QQ) {
+				if (m_LastAccount.loginType == (uint)ELoginType.EQQLogin) {
 					if (now >= this.m_LastAccount.expiredtime1) {
 						Debug.Log ("token1 Time is Out Of Date ");
 					}
-				} else if (m_LastAccount.loginType == (uint)ELoginType.COMM) {
+				} else if (m_LastAccount.loginType == (uint)ELoginType.ESMSLogin) {
 					if (now >= this.m_LastAccount.expiredtime1) {
 						Debug.Log ("token1 Time is Out Of Date ");
 					}
 				}
 				//guest account
-				else if (m_LastAccount.loginType == (uint)ELoginType.GUEST) {
+				else if (m_LastAccount.loginType == (uint)ELoginType.EGuestLogin) {
 					if (now >= this.m_LastAccount.expiredtime2) {
 						Debug.Log ("token2 Time is Out Of Date ");
 					}
@@ -391,7 +390,7 @@ namespace ZalvoLio.Venus.Login
 		{
 			if (this.m_LastAccount != null) {
 				uint now = (uint)TimestampHelper.GetTimestamp ();
-				if (this.m_LastAccount.loginType == (uint)ELoginType.QQ) {
+				if (this.m_LastAccount.loginType == (uint)ELoginType.EQQLogin) {
 					if (now >= m_LastAccount.expiredtime1) {
 						Debug.Log ("用qq票据交换一个游客的票据（由于过期）");
 						// FromBase64String throws on a malformed ticket; it is logged here and no
@@ -400,19 +399,19 @@ namespace ZalvoLio.Venus.Login
 							ExchangeTicket (m_LastAccount.loginID,
 						               NetFilePath.instance.Guid,
 						               Convert.FromBase64String (m_LastAccount.ticket1),
-						               ELoginType.GUEST);
+						               ELoginType.EGuestLogin);
 						} catch (Exception e) {
 							Debug.Log(e.ToString());
 						}
 					}
-				} else if (this.m_LastAccount.loginType == (uint)ELoginType.COMM) {
+				} else if (this.m_LastAccount.loginType == (uint)ELoginType.ESMSLogin) {
 					if (now >= this.m_LastAccount.expiredtime1) {
 						Debug.Log ("ExchangeTicket");
 						try {
 							ExchangeTicket (m_LastAccount.loginID,
 						               NetFilePath.instance.Guid,
 						               Convert.FromBase64String (m_LastAccount.ticket1),
-						               ELoginType.GUEST);
+						               ELoginType.EGuestLogin);
 						} catch (Exception e) {
 							Debug.Log(e.ToString());
 						}
@@ -425,6 +424,7 @@ namespace ZalvoLio.Venus.Login
 		{
 			m_LastAccount.SetAccountBaseInfo (LoginId, md5pwd);
 			m_LastAccount.loginType = (uint)type;
+			m_ramdomKey = md5pwd;
 		}
 
 		/// <summary>
@@ -437,13 +437,13 @@ namespace ZalvoLio.Venus.Login
 				if (m_ramdomKey == null) {
 					return;
 				}
-				if (m_LastAccount.loginType == (uint)ELoginType.QQ) {
-				} else if (m_LastAccount.loginType == (uint)ELoginType.COMM) {
-					CommLogin(NetFilePath.instance.UserID,m_ramdomKey,ELoginType.COMM);
-				} else if (m_LastAccount.loginType == (uint)ELoginType.GUEST) {
+				if (m_LastAccount.loginType == (uint)ELoginType.EQQLogin) {
+				} else if (m_LastAccount.loginType == (uint)ELoginType.ESMSLogin) {
+					CommLogin(NetFilePath.instance.UserID,m_ramdomKey,ELoginType.ESMSLogin);
+				} else if (m_LastAccount.loginType == (uint)ELoginType.EGuestLogin) {
 					this.CommLogin (NetFilePath.instance.Guid,
 					                m_ramdomKey,
-					                ELoginType.GUEST);
+					                ELoginType.EGuestLogin);
 				}
 			}
 		}
@@ -457,88 +457,91 @@ namespace ZalvoLio.Venus.Login
 			if (msg == null) {
 				return ;
 			}
-			if (msg.sequenceID == m_CommRegisterReq) {
-				Rsp rsp = (Rsp)msg.body;
-				if (rsp == null || rsp.subcmd == (uint)ESubCommand.COMM_REGISTER) {
+			if (msg.seqID == m_CommRegisterReq) {
+				Rsp rsp = MsgCoder.DecodeRsp(msg);
+				if (rsp == null || rsp.subcmd == (uint)CMD_ID.CMD_COMMON_REGISTER) {
 					if (rsp == null) {
 						if (this.mLoginController != null) {
 							// Result values are resolved by enum name, so renaming an ELoginResult
 							// member fails here at runtime.
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"UNKNOW");
+							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EUnknown");
 							this.mLoginController.NotifyCommRegisterResult(result);
 						}
 					} else {
-						if (rsp.result == (uint)ELoginResult.SUCCESS) {
+						if (rsp.result == (uint)ELoginResult.ESuccess) {
 							EncrptyKeyManager.Instance.getRSA(this.m_LastAccount.loginID,
-						                                  ELoginType.COMM);
+						                                  ELoginType.ESMSLogin);
 							// On success mLoginController is called without the null check used on
 							// the rsp == null path.
-							this.mLoginController.NotifyCommRegisterResult(ELoginResult.SUCCESS);
+							this.mLoginController.NotifyCommRegisterResult(ELoginResult.ESuccess);
 						} else {
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"FAILURE");
+							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EFailed");
 							this.mLoginController.NotifyCommRegisterResult(result);
 						}
 					}
 				}
-			} else if (msg.sequenceID == m_ModifyUserPasswdReq) {
-				Rsp rsp = (Rsp)msg.body;
-				if (rsp == null || rsp.subcmd == (uint)ESubCommand.COMM_MODIFY_USER_PWD) {
+			} else if (msg.seqID == m_ModifyUserPasswdReq) {
+				Rsp rsp = MsgCoder.DecodeRsp(msg);
+				if (rsp == null || rsp.subcmd == (uint)CMD_ID.CMD_MODIFY_USER_PASSWD) {
 					if (rsp == null) {
 						if (this.mLoginController != null) {
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"UNKNOW");
+							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EUnknown");
 							this.mLoginController.NotifyCommModifyPwdResult(result);
 						}
 					} else {
-						if (rsp.result == (uint)ELoginResult.SUCCESS) {
+						if (rsp.result == (uint)ELoginResult.ESuccess) {
 							EncrptyKeyManager.Instance.getRSA(this.m_LastAccount.loginID,
-				                                  ELoginType.COMM);
-							this.mLoginController.NotifyCommModifyPwdResult(ELoginResult.SUCCESS);
+				                                  ELoginType.ESMSLogin);
+							this.mLoginController.NotifyCommModifyPwdResult(ELoginResult.ESuccess);
 						} else {
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"FAILURE");
+							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EFailed");
 							this.mLoginController.NotifyCommModifyPwdResult(result);
 						}
 					}
 				}
 			
 
-			} else if (msg.sequenceID == m_CommLoginReq) {
-				LoginRsp rsp = (LoginRsp)msg.body;
+			} else if (msg.seqID == m_CommLoginReq) {
+				LoginRsp rsp = MsgCoder.DecodeLoginRsp(msg);
 				if (rsp == null) {
-					LoginRsp pbloginRsp = (LoginRsp)msg.body;
-					MsgCoder.IllegalEncryptKey (pbloginRsp.baseMsg);
+					MsgCoder.IllegalEncryptKey (msg);
 					if (this.mLoginController != null) {
-						ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "RESETPWD");
+						ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "EResetPwd");
 						this.mLoginController.NotifyCommLoginResult (result);
 					}
 				
 				} else {
 					// An ILLEGAL_REQ failure retries with the current session key if there is one,
 					// or else fetches a new RSA key first.
-					if (rsp.baseMsg.result == (uint)ELoginResult.FAILURE) {
-						if (msg.errorCode == (int)ENetError.ILLEGAL_REQ) {
+					if (rsp.baseMsg.result == (uint)ELoginResult.EFailed) {
+						if (msg.ErrorCode == (int)ENetError.ILLEGAL_REQ) {
 							if (EncrptyKeyManager.Instance.mKey != null) {
 								this.CommLogin (m_LastAccount.loginID,
 								                m_ramdomKey,
-								                ELoginType.COMM);
+								                ELoginType.ESMSLogin);
 							} else {
 								QueryRSAKey ();
 							}
 						} else {
-							ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "FAILURE");
-							this.mLoginController.NotifyCommLoginResult (result);
-							if (result != ELoginResult.FAILURE) {
+							ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "EFailed");
+							if (this.mLoginController != null) {
+								this.mLoginController.NotifyCommLoginResult (result);
+							}
+							if (result == ELoginResult.EFailed) {
 								EncrptyKeyManager.Instance.deleteRSAPublicKey (this.m_LastAccount.loginID);
 							}
 						}
-					} else if (rsp.baseMsg.result == (uint)ELoginResult.PASSWDEXPIRED) {
+					} else if (rsp.baseMsg.result == (uint)ELoginResult.EPasswdExpired) {
 						AccountDao.Instance.update(this.m_LastAccount.loginID,
 						                           this.m_LastAccount.loginType,
 						                           this.m_ramdomKey);
 					} else {
-						if (rsp.baseMsg.result == (uint)ELoginResult.SUCCESS) {
+						if (rsp.baseMsg.result == (uint)ELoginResult.ESuccess) {
 							this.RegisterXingeToken (1);
-							ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "SUCCESS");
-							this.mLoginController.NotifyCommLoginResult (result);
+							ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "ESuccess");
+							if (this.mLoginController != null) {
+								this.mLoginController.NotifyCommLoginResult (result);
+							}
 							// The ticket count decides the branch: one ticket keeps the local
 							// login id, two tickets take the server's login id; any other count
 							// only reports success.
@@ -546,15 +549,15 @@ namespace ZalvoLio.Venus.Login
 							case 0:
 								break;
 							case 1:
-								UserManager.Instance.self.setUserUid (this.m_LastAccount.loginID);
+								Manager.UserManager.instance.self.setUserUid (this.m_LastAccount.loginID);
 								NetFilePath.instance.UserID = this.m_LastAccount.loginID;
 								m_LastAccount.setTicketInfo (rsp.ticket [0]);
-								m_LastAccount.loginType = (uint)ELoginType.COMM;
+								m_LastAccount.loginType = (uint)ELoginType.ESMSLogin;
 								this.resetTicketInfo ();
 								break;
 							case 2:
 								config.AccoutConfig.loginId = rsp.loginId;
-								UserManager.Instance.self.setUserUid (rsp.loginId);
+								Manager.UserManager.instance.self.setUserUid (rsp.loginId);
 								NetFilePath.instance.UserID = rsp.loginId;
 								foreach (TicketMsg ticket in rsp.ticket) {
 									m_LastAccount.setTicketInfo (ticket);
@@ -568,23 +571,23 @@ namespace ZalvoLio.Venus.Login
 					}
 				}
 
-			} else if (msg.sequenceID == m_ExchangeTicketReq) {
-				TicketExchangeRsp rsp = (TicketExchangeRsp)msg.body;
+			} else if (msg.seqID == m_ExchangeTicketReq) {
+				TicketExchangeRsp rsp = MsgCoder.DecodeTicketExchangeRsp(msg);
 				if (rsp == null) {
 					if (this.mLoginController != null) {
-						ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"UNKNOW");
+						ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EUnknown");
 						this.mLoginController.NotifyCommLoginResult(result);
 					}
 				} else {
-					if (rsp.baseMsg.result == (uint)ELoginResult.SUCCESS) {
-						// Because of the || this test is true for every login type, so the account
-						// always becomes GUEST before the new ticket is stored.
-						if (m_LastAccount.loginType != (uint)ELoginType.QQ || m_LastAccount.loginType != (uint)ELoginType.COMM) {
-							m_LastAccount.loginType = (uint)ELoginType.GUEST;
+					if (rsp.baseMsg.result == (uint)ELoginResult.ESuccess) {
+						// Only an account that is neither QQ nor COMM becomes GUEST before the new
+						// ticket is stored.
+						if (m_LastAccount.loginType != (uint)ELoginType.EQQLogin && m_LastAccount.loginType != (uint)ELoginType.ESMSLogin) {
+							m_LastAccount.loginType = (uint)ELoginType.EGuestLogin;
 						} else {
 							this.resetTicketInfo();
 						}
-						// Stored after the type change, so the ticket goes into the guest slot.
+						// Stored after any type change, into the slot of the account's type.
 						m_LastAccount.setTicketInfo(rsp.msg);
 					}
 				}
@@ -592,23 +595,26 @@ namespace ZalvoLio.Venus.Login
 		}
 
 		/// <summary>
-		/// Every branch calls mLoginController without a null check.
+		/// Every branch but the login's calls mLoginController without a null check; the login
+		/// check at the start runs with no controller set.
 		/// </summary>
 		public void NotifyError(MsgInfo msg)
 		{
-			if (msg.sequenceID == m_CommRegisterReq) {
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"NETWORKERROR");
+			if (msg.seqID == m_CommRegisterReq) {
+				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
 				mLoginController.NotifyCommRegisterResult(result);
-			} else if (msg.sequenceID == m_ModifyUserPasswdReq) {
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"NETWORKERROR");
+			} else if (msg.seqID == m_ModifyUserPasswdReq) {
+				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
 				mLoginController.NotifyCommModifyPwdResult(result);
-			} else if (msg.sequenceID == m_CommLoginReq) {
+			} else if (msg.seqID == m_CommLoginReq) {
 				Debug.Log ("didLoginNetError");
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"NETWORKERROR");
-				mLoginController.NotifyCommLoginResult(result);
-			} else if (msg.sequenceID == m_ExchangeTicketReq) {
+				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
+				if (mLoginController != null) {
+					mLoginController.NotifyCommLoginResult(result);
+				}
+			} else if (msg.seqID == m_ExchangeTicketReq) {
 				Debug.Log("didLoginNetError");
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"NETWORKERROR");
+				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
 				this.mLoginController.NotifyCommLoginResult(result);
 			}
 		}
@@ -622,7 +628,7 @@ namespace ZalvoLio.Venus.Login
 			CommLReq req = new CommLReq();
 			req.res_code = (uint)ELoginResource.MOBILE;
 			req.cmd = (uint)ECommand.Login;
-			req.subcmd = (uint)ESubCommand.COMM_REGISTER;
+			req.subcmd = (uint)CMD_ID.CMD_COMMON_REGISTER;
 			req.version = (uint)ProtocalVersion.EPV_100;
 			req.loginId = login_ID;
 			req.md5Pwds = md5_pws;
@@ -638,7 +644,7 @@ namespace ZalvoLio.Venus.Login
 			CommLReq req = new CommLReq();
 			req.res_code = (uint)ELoginResource.MOBILE;
 			req.cmd = (uint)ECommand.Login;
-			req.subcmd = (uint)ESubCommand.COMM_MODIFY_USER_PWD;
+			req.subcmd = (uint)CMD_ID.CMD_MODIFY_USER_PASSWD;
 			req.version = (uint)ProtocalVersion.EPV_100;
 			req.loginId = login_ID;
 			req.md5Pwds = md5_pws;
@@ -656,7 +662,7 @@ namespace ZalvoLio.Venus.Login
 		public void CommLogin(string login_ID,string md5_pws,ELoginType loginType)
 		{
 			LoginReq req = new LoginReq();
-			req.subcmd = (uint)ESubCommand.COMM_LOGIN;
+			req.subcmd = (uint)CMD_ID.CMD_COMMON_LOGIN;
 			req.resource = (uint)ELoginResource.MOBILE;
 			req.loginType = (uint)loginType;
 			req.version = (uint)ProtocalVersion.EPV_100;
@@ -666,15 +672,13 @@ namespace ZalvoLio.Venus.Login
 			
 			TicketMsg perTicketMsg = new TicketMsg();
 			
-			if (loginType == ELoginType.GUEST) {
-				perTicketMsg.type = (uint)ELoginType.GUEST;
-				perTicketMsg.ticket = m_LastAccount.ticket2;
-				perTicketMsg.session_key = m_LastAccount.session_key2;
+			if (loginType == ELoginType.EGuestLogin) {
+				perTicketMsg.ticket = MsgCoder.FromBase64(m_LastAccount.ticket2);
+				perTicketMsg.session_key = MsgCoder.FromBase64(m_LastAccount.session_key2);
 				perTicketMsg.expired_time = m_LastAccount.expiredtime2;
-			} else if ((loginType == ELoginType.COMM) || (loginType == ELoginType.QQ)) {
-				perTicketMsg.type = (uint)ELoginType.COMM;
-				perTicketMsg.ticket = m_LastAccount.ticket1;
-				perTicketMsg.session_key = m_LastAccount.session_key1;
+			} else if ((loginType == ELoginType.ESMSLogin) || (loginType == ELoginType.EQQLogin)) {
+				perTicketMsg.ticket = MsgCoder.FromBase64(m_LastAccount.ticket1);
+				perTicketMsg.session_key = MsgCoder.FromBase64(m_LastAccount.session_key1);
 				perTicketMsg.expired_time = m_LastAccount.expiredtime1;
 			}
 			req.tickets.Add(perTicketMsg);
@@ -688,7 +692,7 @@ namespace ZalvoLio.Venus.Login
 		void ExchangeTicket(string login_ID, string md5_pws, byte[] oldTicket, ELoginType loginType)
 		{
 			TicketExchangeReq req = new TicketExchangeReq();
-			req.subcmd = (uint)ESubCommand.TICKET_EXCHANGE;
+			req.subcmd = (uint)CMD_ID.CMD_EXCHANGE_TICKET;
 			req.loginId = login_ID;
 			req.md5Pwds = md5_pws;
 			req.oldTicket = oldTicket;
@@ -696,6 +700,76 @@ namespace ZalvoLio.Venus.Login
 			req.sessionKey = EncrptyKeyManager.Instance.mKey;
 			Manager.NetManager.Instance.sendPacket(req);
 			m_ExchangeTicketReq = req.sequenceID;
+		}
+
+		public static CommLoginManager Instance
+		{
+			get {
+				if (g_Instance == null) {
+					g_Instance = new CommLoginManager ();
+				}
+				return g_Instance;
+			}
+		}
+
+		/// <summary>
+		/// The account's ticket (its own, else its guest one) goes into every request header from
+		/// now on, and the account is saved as the last used.
+		/// </summary>
+		void resetTicketInfo()
+		{
+			Manager.NetManager net = Manager.NetManager.Instance;
+			net.loginType = m_LastAccount.loginType;
+			net.loginId = m_LastAccount.loginID;
+			net.ticket = MsgCoder.FromBase64 (m_LastAccount.ticket1 ?? m_LastAccount.ticket2);
+			net.sessionKey = MsgCoder.FromBase64 (m_LastAccount.session_key1 ?? m_LastAccount.session_key2);
+			this.saveConfig (m_LastAccount);
+		}
+
+		void QueryRSAKey()
+		{
+			EncrptyKeyManager.Instance.getRSA (m_LastAccount.loginID, (ELoginType)m_LastAccount.loginType);
+		}
+
+		/// <summary>
+		/// Push (Xinge) registration is not part of this build.
+		/// </summary>
+		void RegisterXingeToken(int type)
+		{
+		}
+
+		/// <summary>
+		/// A length as BinaryWriter writes it: seven bits a byte, low bits first, the top bit set
+		/// while more bytes follow.
+		/// </summary>
+		static uint Read7BitEncodedInt(Stream stream)
+		{
+			uint value = 0;
+			for (int shift = 0; ; shift += 7) {
+				int b = stream.ReadByte ();
+				if (b < 0) {
+					throw new EndOfStreamException ();
+				}
+				value |= (uint)(b & 0x7f) << shift;
+				if ((b & 0x80) == 0) {
+					return value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Returns the number of bytes written at offset.
+		/// </summary>
+		static int Write7BitEncodedInt(byte[] buffer, int offset, int value)
+		{
+			uint v = (uint)value;
+			int count = 0;
+			while (v >= 0x80) {
+				buffer [offset + count++] = (byte)(v | 0x80);
+				v >>= 7;
+			}
+			buffer [offset + count++] = (byte)v;
+			return count;
 		}
 	}
 }

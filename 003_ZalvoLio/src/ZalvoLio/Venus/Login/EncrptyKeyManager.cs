@@ -24,6 +24,17 @@ namespace ZalvoLio.Venus.Login
 
 		uint mRSAReq;
 
+		public static EncrptyKeyManager Instance
+		{
+			get {
+				if (g_Instance == null) {
+					g_Instance = new EncrptyKeyManager ();
+					UnityNetwork.instance.registeNetDispatch (g_Instance);
+				}
+				return g_Instance;
+			}
+		}
+
 		public void OnRecycle()
 		{
 			DebugTAG.Log(DebugTAG.APP_TAG, "EncrptyKeyManager Recycle");
@@ -32,7 +43,7 @@ namespace ZalvoLio.Venus.Login
 
 		void OnNetEvent (object sender, ConnectNetEventArgs connectNetEventArgs)
 		{
-			if (connectNetEventArgs.isConnect == false) {
+			if (connectNetEventArgs.netState != NetState.NET_CONNECTED) {
 				mKey = null;
 			} 
 		}
@@ -46,14 +57,12 @@ namespace ZalvoLio.Venus.Login
 			} else {
 				this.m_loginId = loginID;
 			}
-			// OpenWrite does not truncate the file, so a shorter key leaves bytes of the old one
-			// at the end.
 			string path = NetFilePath.instance.m_LoginInfoPath + loginID + "_" + NetFilePath.RSAfilename;
 			FileStream file;
 			if (!File.Exists (path)) {
 				file = File.Create (path);
 			} else {
-				file = File.OpenWrite(path);
+				file = new FileStream(path, FileMode.Truncate);
 			}
 			m.WriteTo (file);
 			file.Close ();
@@ -76,23 +85,24 @@ namespace ZalvoLio.Venus.Login
 		public void getRSA(string login_ID, ELoginType loginType)
 		{
 			RSAReq req = new RSAReq();
-			req.subcmd = (uint)ESubCommand.COMM_RSA;
+			req.subcmd = (uint)CMD_ID.CMD_GET_RSA;
 			req.loginType = (uint)loginType;
 			req.license = UnityEngine.SystemInfo.deviceUniqueIdentifier;
 			req.loginId = login_ID;
 			Venus.Manager.NetManager.Instance.sendPacket(req,false);
 			mRSAReq = req.sequenceID;
-			// The handler is only assigned to a field here; nothing shown subscribes it to an
-			// event.
+			// Subscribed once: a dropped connection clears the session key.
 			this.netEventHandler = this.OnNetEvent;
+			EventManager.GetInstance().netEventHandler -= this.netEventHandler;
+			EventManager.GetInstance().netEventHandler += this.netEventHandler;
 		}
 		
 		public void didRecivedMsg(MsgInfo msg)
 		{
 			
-			if (msg.sequenceID == mRSAReq) {
-				RSARsp rsp = (RSARsp)msg.body;
-				if (rsp != null && rsp.baseMsg.result == (uint)ELoginResult.SUCCESS)
+			if (msg.seqID == mRSAReq) {
+				RSARsp rsp = MsgCoder.DecodeRSARsp(msg);
+				if (rsp != null && rsp.baseMsg.result == (uint)ELoginResult.ESuccess)
 				{
 					m_RSAPublicKey = rsp.rsa_pk;
 					m_ServerTimeStamp = rsp.serverTime;
@@ -100,15 +110,16 @@ namespace ZalvoLio.Venus.Login
 					byte[] data = System.Text.Encoding.UTF8.GetBytes(rsp.rsa_pk);
 					m.Write(data, 0, data.Length);
 					this.saveRSAPublicKey(m, rsp.loginId);
-					// The session key is decrypted from enc_key64 with a null key and a salt of 0.
-					mKey = ZalvoLio.SecurityUtil.SecurityUtilTools.AESdecrypt(rsp.enc_key64, null, 0);
+					// GetRSARsp carries no session key: the client makes one, which each sealed
+					// request sends encrypted with this public key.
+					mKey = ZalvoLio.SecurityUtil.SecurityUtilTools.RandomStringWithLength(16);
 				}
 			}
 		}
 		
 		public void NotifyError(MsgInfo msg)
 		{
-			if (msg.sequenceID == mRSAReq) {
+			if (msg.seqID == mRSAReq) {
 				this.m_RSAPublicKey = null;
 			}
 		}

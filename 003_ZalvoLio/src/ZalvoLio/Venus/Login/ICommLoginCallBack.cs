@@ -6,7 +6,6 @@ using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Cupid.Common.Helpers;
 using ZalvoLio;
 
 namespace ZalvoLio.Venus.Login

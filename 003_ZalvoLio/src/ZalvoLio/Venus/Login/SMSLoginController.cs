@@ -12,6 +12,16 @@ namespace ZalvoLio.Venus.Login
 	{
 		private static SMSLoginController _current;
 
+		public static SMSLoginController instance
+		{
+			get { return _current; }
+		}
+
+		void Awake()
+		{
+			_current = this;
+		}
+
 	    [DllImport("__Internal")]
 	    extern static private void _NofitySMSRegisterResult(int status);
 

@@ -17,12 +17,29 @@ namespace ZalvoLio.Venus.Manager
         
         public static string TAG;
         
-        public static UserManager instance;
+        public static UserManager instance = new UserManager();
+
+        /// <summary>
+        /// The account logged in on this device.
+        /// </summary>
+        public SelfUser self = new SelfUser();
+
+        public class SelfUser
+        {
+            public string uid;
+
+            public void setUserUid(string uid)
+            {
+                this.uid = uid;
+            }
+        }
         
         private Hashtable callbacks;
         
         private UserManager()
         {
+            callbacks = new Hashtable();
+            ZalvoLio.Venus.UnityNetwork.instance.registeNetDispatch(this);
         }
 
         public void ModifyUserInfo(ulong inner_id, AllUserInfo userinfo, ModifyUserInfoCallback modifyUserInfoCallback)
@@ -31,6 +48,25 @@ namespace ZalvoLio.Venus.Manager
 
         public void GetUserInfo(ulong id, GetUserInfoCallback getUserInfoCallback)
         {
+            GetUserInfoReq req = new GetUserInfoReq();
+            req.visit_inner_id = id;
+            System.IO.MemoryStream body = new System.IO.MemoryStream();
+            ZalvoLio.Venus.Login.PBSerializer.NSerialize(body, req);
+            // Held while sending, so a quick reply waits until its callback is stored.
+            lock (callbacks)
+            {
+                callbacks[NetManager.Instance.send(CMD_ID.CMD_GET_USER_INFO, body.ToArray())] = getUserInfoCallback;
+            }
+        }
+
+        GetUserInfoCallback TakeCallback(MsgInfo msg)
+        {
+            lock (callbacks)
+            {
+                GetUserInfoCallback callback = callbacks[msg.seqID] as GetUserInfoCallback;
+                callbacks.Remove(msg.seqID);
+                return callback;
+            }
         }
 
         public void GetCurrentUserInfo(GetUserInfoCallback getUserInfoCallback)
@@ -39,10 +75,21 @@ namespace ZalvoLio.Venus.Manager
 
         public void didRecivedMsg(MsgInfo msg)
         {
+            GetUserInfoCallback callback = TakeCallback(msg);
+            if (callback != null)
+            {
+                AllUserInfo userInfo = null;
+                if (msg.ErrorCode == 0)
+                    userInfo = ZalvoLio.Venus.Login.PBSerializer.NDeserialize<GetUserInfoRsp>(new System.IO.MemoryStream(msg.buff)).user_info;
+                callback(userInfo, msg.ErrorCode);
+            }
         }
         
         public void NotifyError(MsgInfo msg)
         {
+            GetUserInfoCallback callback = TakeCallback(msg);
+            if (callback != null)
+                callback(null, msg.ErrorCode);
         }
         
         public delegate void ModifyUserInfoCallback(ModifyUserInfoRsp userVersion);
