@@ -232,45 +232,20 @@ namespace ZalvoLio
             return stBody.construct();
         }
 
-        /// <summary>
-        /// Writes the three parts in order, then fills in dwLen (here and on the wire) with the
-        /// length of the whole packet.
-        /// </summary>
         public override TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
         {
-            if (stBase_header == null || stReq_header == null || stBody == null) return TdrError.ErrorType.TDR_ERR_ARG_IS_NULL;
-            int begin = destBuf.getUsedSize();
-            TdrError.ErrorType ret = stBase_header.pack(ref destBuf, cutVer);
-            if (ret == OK) ret = stReq_header.pack(ref destBuf, cutVer);
-            if (ret == OK) ret = stBody.pack(ref destBuf, cutVer);
-            if (ret != OK) return ret;
-            stBase_header.dwLen = (uint)(destBuf.getUsedSize() - begin);
-            return destBuf.writeUInt32(stBase_header.dwLen, begin);
+            return packPacket(ref destBuf, cutVer, stBase_header, stReq_header, stBody);
         }
 
-        /// <summary>
-        /// Reads into new parts; the bytes read must come to dwLen.
-        /// </summary>
         public override TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
         {
             construct();
-            int begin = srcBuf.getUsedSize();
-            TdrError.ErrorType ret = stBase_header.unpack(ref srcBuf, cutVer);
-            if (ret == OK) ret = stReq_header.unpack(ref srcBuf, cutVer);
-            if (ret == OK) ret = stBody.unpack(ref srcBuf, cutVer);
-            if (ret == OK && srcBuf.getUsedSize() - begin != stBase_header.dwLen) ret = TdrError.ErrorType.TDR_ERR_BAD_LENGTH;
-            return ret;
+            return unpackPacket(ref srcBuf, cutVer, stBase_header, stReq_header, stBody);
         }
 
         public override TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
-            if (stBase_header == null || stReq_header == null || stBody == null) return TdrError.ErrorType.TDR_ERR_ARG_IS_NULL;
-            destBuf.append(indent, separator, "[stBase_header]", "");
-            stBase_header.visualize(ref destBuf, indent + 1, separator);
-            destBuf.append(indent, separator, "[stReq_header]", "");
-            stReq_header.visualize(ref destBuf, indent + 1, separator);
-            destBuf.append(indent, separator, "[stBody]", "");
-            return stBody.visualize(ref destBuf, indent + 1, separator);
+            return visualizePacket(ref destBuf, indent, separator, stBase_header, "[stReq_header]", stReq_header, stBody);
         }
 
         public override TdrError.ErrorType getSizeInfo(TdrReadBuf srcBuf, ref uint sizeInfo)
@@ -297,45 +272,20 @@ namespace ZalvoLio
             return stBody.construct();
         }
 
-        /// <summary>
-        /// Writes the three parts in order, then fills in dwLen (here and on the wire) with the
-        /// length of the whole packet.
-        /// </summary>
         public override TdrError.ErrorType pack(ref TdrWriteBuf destBuf, uint cutVer)
         {
-            if (stBase_header == null || stRsp_header == null || stBody == null) return TdrError.ErrorType.TDR_ERR_ARG_IS_NULL;
-            int begin = destBuf.getUsedSize();
-            TdrError.ErrorType ret = stBase_header.pack(ref destBuf, cutVer);
-            if (ret == OK) ret = stRsp_header.pack(ref destBuf, cutVer);
-            if (ret == OK) ret = stBody.pack(ref destBuf, cutVer);
-            if (ret != OK) return ret;
-            stBase_header.dwLen = (uint)(destBuf.getUsedSize() - begin);
-            return destBuf.writeUInt32(stBase_header.dwLen, begin);
+            return packPacket(ref destBuf, cutVer, stBase_header, stRsp_header, stBody);
         }
 
-        /// <summary>
-        /// Reads into new parts; the bytes read must come to dwLen.
-        /// </summary>
         public override TdrError.ErrorType unpack(ref TdrReadBuf srcBuf, uint cutVer)
         {
             construct();
-            int begin = srcBuf.getUsedSize();
-            TdrError.ErrorType ret = stBase_header.unpack(ref srcBuf, cutVer);
-            if (ret == OK) ret = stRsp_header.unpack(ref srcBuf, cutVer);
-            if (ret == OK) ret = stBody.unpack(ref srcBuf, cutVer);
-            if (ret == OK && srcBuf.getUsedSize() - begin != stBase_header.dwLen) ret = TdrError.ErrorType.TDR_ERR_BAD_LENGTH;
-            return ret;
+            return unpackPacket(ref srcBuf, cutVer, stBase_header, stRsp_header, stBody);
         }
 
         public override TdrError.ErrorType visualize(ref TdrVisualBuf destBuf, int indent, char separator)
         {
-            if (stBase_header == null || stRsp_header == null || stBody == null) return TdrError.ErrorType.TDR_ERR_ARG_IS_NULL;
-            destBuf.append(indent, separator, "[stBase_header]", "");
-            stBase_header.visualize(ref destBuf, indent + 1, separator);
-            destBuf.append(indent, separator, "[stRsp_header]", "");
-            stRsp_header.visualize(ref destBuf, indent + 1, separator);
-            destBuf.append(indent, separator, "[stBody]", "");
-            return stBody.visualize(ref destBuf, indent + 1, separator);
+            return visualizePacket(ref destBuf, indent, separator, stBase_header, "[stRsp_header]", stRsp_header, stBody);
         }
 
         public override TdrError.ErrorType getSizeInfo(TdrReadBuf srcBuf, ref uint sizeInfo)
@@ -409,6 +359,46 @@ namespace ZalvoLio
             TdrError.ErrorType ret = part.unpack(ref srcBuf, 0);
             sizeInfo = (uint)(srcBuf.getUsedSize() - begin);
             return ret;
+        }
+
+        /// <summary>
+        /// A packet writes its head, middle header and body in order, then fills in dwLen (in the
+        /// head and on the wire) with the length of the whole packet.
+        /// </summary>
+        protected static TdrError.ErrorType packPacket(ref TdrWriteBuf destBuf, uint cutVer, BaseHeader head, TdrStruct middle, Body body)
+        {
+            if (head == null || middle == null || body == null) return TdrError.ErrorType.TDR_ERR_ARG_IS_NULL;
+            int begin = destBuf.getUsedSize();
+            TdrError.ErrorType ret = head.pack(ref destBuf, cutVer);
+            if (ret == OK) ret = middle.pack(ref destBuf, cutVer);
+            if (ret == OK) ret = body.pack(ref destBuf, cutVer);
+            if (ret != OK) return ret;
+            head.dwLen = (uint)(destBuf.getUsedSize() - begin);
+            return destBuf.writeUInt32(head.dwLen, begin);
+        }
+
+        /// <summary>
+        /// Reads the three parts of a packet; the bytes read must come to dwLen.
+        /// </summary>
+        protected static TdrError.ErrorType unpackPacket(ref TdrReadBuf srcBuf, uint cutVer, BaseHeader head, TdrStruct middle, Body body)
+        {
+            int begin = srcBuf.getUsedSize();
+            TdrError.ErrorType ret = head.unpack(ref srcBuf, cutVer);
+            if (ret == OK) ret = middle.unpack(ref srcBuf, cutVer);
+            if (ret == OK) ret = body.unpack(ref srcBuf, cutVer);
+            if (ret == OK && srcBuf.getUsedSize() - begin != head.dwLen) ret = TdrError.ErrorType.TDR_ERR_BAD_LENGTH;
+            return ret;
+        }
+
+        protected static TdrError.ErrorType visualizePacket(ref TdrVisualBuf destBuf, int indent, char separator, BaseHeader head, string middleName, TdrStruct middle, Body body)
+        {
+            if (head == null || middle == null || body == null) return TdrError.ErrorType.TDR_ERR_ARG_IS_NULL;
+            destBuf.append(indent, separator, "[stBase_header]", "");
+            head.visualize(ref destBuf, indent + 1, separator);
+            destBuf.append(indent, separator, middleName, "");
+            middle.visualize(ref destBuf, indent + 1, separator);
+            destBuf.append(indent, separator, "[stBody]", "");
+            return body.visualize(ref destBuf, indent + 1, separator);
         }
 
         protected static TdrError.ErrorType packBytes(ref TdrWriteBuf destBuf, byte[] src)
