@@ -29,11 +29,6 @@ public class EventDelegate
 
 	public string methodName { get { return mMethodName; } }
 
-	public bool isValid
-	{
-		get { return mCachedCallback != null || (mTarget != null && !string.IsNullOrEmpty(mMethodName)); }
-	}
-
 	void Set(Callback call)
 	{
 		mCachedCallback = call;

@@ -38,18 +38,6 @@ public static class NGUITools
 		return comp;
 	}
 
-	/// <summary>Adds (or resizes) a BoxCollider covering the widgets of go.</summary>
-	public static BoxCollider AddWidgetCollider(GameObject go)
-	{
-		if (go == null) return null;
-		BoxCollider box = go.GetComponent<BoxCollider>();
-		if (box == null) box = go.AddComponent<BoxCollider>();
-		Bounds b = NGUIMath.CalculateRelativeWidgetBounds(go.transform, go.transform);
-		box.center = b.center;
-		box.size = new Vector3(b.size.x, b.size.y, 0f);
-		return box;
-	}
-
 	/// <summary>The first T on go or any of its parents.</summary>
 	public static T FindInParents<T>(GameObject go) where T : Component
 	{
@@ -63,15 +51,6 @@ public static class NGUITools
 		}
 		return null;
 	}
-
-	/// <summary>Enabled and on an object active in the hierarchy.</summary>
-	public static bool GetActive(Behaviour mb)
-	{
-		return mb != null && mb.enabled && mb.gameObject.activeInHierarchy;
-	}
-
-	/// <summary>Marks an asset as modified in the editor; nothing to do outside it.</summary>
-	public static void SetDirty(Object obj) { }
 
 	/// <summary>Sets the layer of go and all its children.</summary>
 	public static void SetLayer(GameObject go, int layer)

@@ -54,8 +54,6 @@ public class UICenterOnChild : MonoBehaviour
 	GameObject mCenteredObject;
 	UIScrollView mScrollView;
 
-	public GameObject centeredObject { get { return mCenteredObject; } }
-
 	protected virtual void OnEnable()
 	{
 		mScrollView = NGUITools.FindInParents<UIScrollView>(gameObject);

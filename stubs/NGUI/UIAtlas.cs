@@ -39,13 +39,3 @@ public class UIAtlas : MonoBehaviour
 	}
 }
 
-public class UIFont : MonoBehaviour
-{
-	[SerializeField] int mSize = 16;
-
-	public int defaultSize
-	{
-		get { return mSize; }
-		set { mSize = value; }
-	}
-}

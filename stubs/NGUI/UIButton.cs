@@ -28,12 +28,6 @@ public class UIButtonColor : UIWidgetContainer
 		set { SetState(value, false); }
 	}
 
-	public Color defaultColor
-	{
-		get { Init(); return mDefaultColor; }
-		set { Init(); mDefaultColor = value; if (mState == State.Normal) ApplyColor(); }
-	}
-
 	/// <summary>Enabled when there is no collider or the collider is enabled.</summary>
 	public virtual bool isEnabled
 	{

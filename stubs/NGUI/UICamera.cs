@@ -31,7 +31,6 @@ public class UICamera : MonoBehaviour
 	public static GameObject hoveredObject;
 	public static bool isDragging = false;
 	public static Vector2 lastTouchPosition = Vector2.zero;
-	public static RaycastHit lastHit;
 
 	static GameObject mSelected;
 	static readonly MouseOrTouch mTouch = new MouseOrTouch();

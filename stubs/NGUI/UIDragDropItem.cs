@@ -3,7 +3,6 @@ using UnityEngine;
 
 public class UIDragDropItem : MonoBehaviour
 {
-	public Transform cachedTransform { get { return transform; } }
 
 	void OnDrag(Vector2 delta)
 	{

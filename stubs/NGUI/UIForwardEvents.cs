@@ -11,12 +11,6 @@ public class UIForwardEvents : MonoBehaviour
 
 	readonly List<UIScrollView.OnDragNotification> mScrollFinished = new List<UIScrollView.OnDragNotification>();
 
-	/// <summary>This project's NGUI: callbacks run when a drag that started on this object ends (the scroll is finished).</summary>
-	public void AddOnScrollFinishedTarget(UIScrollView.OnDragNotification callback)
-	{
-		if (callback != null) mScrollFinished.Add(callback);
-	}
-
 	void OnClick() { if (onClick && target != null) target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver); }
 
 	void OnPress(bool pressed) { if (onPress && target != null) target.SendMessage("OnPress", pressed, SendMessageOptions.DontRequireReceiver); }

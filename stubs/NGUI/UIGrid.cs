@@ -22,9 +22,6 @@ public class UIGrid : MonoBehaviour
 
 	bool mReposition = false;
 
-	/// <summary>Setting this lays the grid out at the end of the frame.</summary>
-	public bool repositionNow { set { if (value) { mReposition = true; enabled = true; } } }
-
 	/// <summary>Children in layout order (active ones only when hideInactive).</summary>
 	public List<Transform> GetChildList()
 	{
@@ -95,8 +92,6 @@ public class UITable : MonoBehaviour
 	public OnReposition onReposition;
 
 	bool mReposition = false;
-
-	public bool repositionNow { set { if (value) { mReposition = true; enabled = true; } } }
 
 	public List<Transform> GetChildList()
 	{

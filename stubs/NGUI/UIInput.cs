@@ -15,12 +15,6 @@ public class UIInput : MonoBehaviour
 	[SerializeField] string mValue = "";
 	string mDefaultText = null;
 
-	public string defaultText
-	{
-		get { return mDefaultText; }
-		set { mDefaultText = value; UpdateLabel(); }
-	}
-
 	public string value
 	{
 		get { return mValue; }

@@ -23,18 +23,6 @@ public class UILabel : UIWidget
 		}
 	}
 
-	public Effect effectStyle
-	{
-		get { return mEffectStyle; }
-		set { if (mEffectStyle != value) { mEffectStyle = value; MarkAsChanged(); } }
-	}
-
-	public Color effectColor
-	{
-		get { return mEffectColor; }
-		set { if (mEffectColor != value) { mEffectColor = value; MarkAsChanged(); } }
-	}
-
 	public Alignment alignment
 	{
 		get { return mAlignment; }

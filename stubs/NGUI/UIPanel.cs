@@ -29,13 +29,6 @@ public class UIPanel : UIRect
 		set { if (mClipping != value) { mClipping = value; MarkAsChanged(); } }
 	}
 
-	/// <summary>Clip rectangle: x, y = centre, z, w = width, height (panel-local).</summary>
-	public Vector4 baseClipRegion
-	{
-		get { return mClipRange; }
-		set { if (mClipRange != value) { mClipRange = value; MarkAsChanged(); } }
-	}
-
 	/// <summary>How far the clip region is moved by scrolling (panel-local).</summary>
 	public Vector2 clipOffset
 	{

@@ -3,9 +3,6 @@ using UnityEngine;
 
 public abstract class UIRect : MonoBehaviour
 {
-	public Transform cachedTransform { get { return transform; } }
-
-	public GameObject cachedGameObject { get { return gameObject; } }
 
 	public abstract float alpha { get; set; }
 

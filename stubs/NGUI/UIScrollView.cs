@@ -122,13 +122,6 @@ public class UIScrollView : MonoBehaviour
 		MoveRelative(new Vector3(clip.x - cx, clip.y - cy, 0f));
 	}
 
-	/// <summary>Back to the start: the top-left of the content at the top-left of the view.</summary>
-	public void ResetPosition()
-	{
-		currentMomentum = Vector3.zero;
-		SetDragAmount(0f, 0f, false);
-	}
-
 	public bool RestrictWithinBounds(bool instant)
 	{
 		return RestrictWithinBounds(instant, true, true);
@@ -245,21 +238,3 @@ public class UIScrollView : MonoBehaviour
 	}
 }
 
-/// <summary>Forwards the presses, drags and scrolls of its object to the scroll view it belongs to.</summary>
-public class UIDragScrollView : MonoBehaviour
-{
-	public UIScrollView scrollView;
-
-	UIScrollView Find()
-	{
-		if (scrollView == null && transform.parent != null)
-			scrollView = NGUITools.FindInParents<UIScrollView>(transform.parent.gameObject);
-		return scrollView;
-	}
-
-	void OnPress(bool pressed) { if (Find() != null && enabled) scrollView.Press(pressed); }
-
-	void OnDrag(Vector2 delta) { if (Find() != null && enabled) scrollView.Drag(); }
-
-	void OnScroll(float delta) { if (Find() != null && enabled) scrollView.Scroll(delta); }
-}

@@ -49,8 +49,6 @@ public class UISprite : UIBasicSprite
 		return mAtlas != null ? mAtlas.GetSprite(mSpriteName) : null;
 	}
 
-	public bool isValid { get { return GetAtlasSprite() != null; } }
-
 	public override void SetSprite(string spriteName) { this.spriteName = spriteName; }
 
 	/// <summary>Takes the sprite's size from the atlas (simple and filled sprites only, as NGUI does).</summary>
@@ -63,44 +61,3 @@ public class UISprite : UIBasicSprite
 	}
 }
 
-public class UITexture : UIBasicSprite
-{
-	[SerializeField] Rect mRect = new Rect(0f, 0f, 1f, 1f);
-	[SerializeField] Shader mShader;
-
-	public override Texture mainTexture
-	{
-		get { return base.mainTexture; }
-		set { base.mainTexture = value; }
-	}
-
-	/// <summary>The texture shown (this project's NGUI name for mainTexture).</summary>
-	public Texture texture { get { return mainTexture; } }
-
-	/// <summary>Gives the widget its own material (with its shader) when it has none.</summary>
-	protected void InstantiateMaterialIfNull()
-	{
-		if (mMaterial == null) mMaterial = new Material(shader != null ? shader : Shader.Find("Unlit/Transparent Colored"));
-	}
-
-	public Shader shader
-	{
-		get { return mShader != null ? mShader : (mMaterial != null ? mMaterial.shader : null); }
-		set { if (mShader != value) { mShader = value; MarkAsChanged(); } }
-	}
-
-	public Rect uvRect
-	{
-		get { return mRect; }
-		set { if (mRect != value) { mRect = value; MarkAsChanged(); } }
-	}
-
-	/// <summary>Takes the texture's pixel size.</summary>
-	public override void MakePixelPerfect()
-	{
-		base.MakePixelPerfect();
-		Texture tex = mainTexture;
-		if (tex != null && (mType == Type.Simple || mType == Type.Filled))
-			SetDimensions(Mathf.RoundToInt(tex.width * mRect.width), Mathf.RoundToInt(tex.height * mRect.height));
-	}
-}

@@ -33,12 +33,6 @@ public abstract class UITweener : MonoBehaviour
 		}
 	}
 
-	public float tweenFactor
-	{
-		get { return mFactor; }
-		set { mFactor = Mathf.Clamp01(value); }
-	}
-
 	protected virtual void Update()
 	{
 		float delta = Time.deltaTime;
@@ -99,10 +93,6 @@ public abstract class UITweener : MonoBehaviour
 		OnUpdate(val, isFinished);
 	}
 
-	public void PlayForward() { Play(true); }
-
-	public void PlayReverse() { Play(false); }
-
 	/// <summary>Starts playing towards 'to' (forward) or 'from', from the current factor.</summary>
 	public void Play(bool forward)
 	{
@@ -110,13 +100,6 @@ public abstract class UITweener : MonoBehaviour
 		if (!forward) mAmountPerDelta = -mAmountPerDelta;
 		enabled = true;
 		Update();
-	}
-
-	/// <summary>Back to the start of the current direction, applied at once.</summary>
-	public void ResetToBeginning()
-	{
-		Reset();
-		Sample(mFactor, false);
 	}
 
 	/// <summary>Restarts timing from the start of the current direction without applying anything.</summary>
@@ -194,16 +177,3 @@ public class TweenRotation : UITweener
 	public override void SetEndToCurrentValue() { to = value.eulerAngles; }
 }
 
-/// <summary>Plays the tweens of a target object.</summary>
-public class UIPlayTween : MonoBehaviour
-{
-	public GameObject tweenTarget;
-	public bool includeChildren = false;
-
-	public void Play(bool forward)
-	{
-		GameObject go = tweenTarget != null ? tweenTarget : gameObject;
-		UITweener[] tweens = includeChildren ? go.GetComponentsInChildren<UITweener>(true) : go.GetComponents<UITweener>();
-		foreach (UITweener tw in tweens) tw.Play(forward);
-	}
-}

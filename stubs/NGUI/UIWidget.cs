@@ -42,11 +42,6 @@ public class UIWidget : UIRect
 		set { SetDimensions(mWidth, value); }
 	}
 
-	public Vector2 localSize
-	{
-		get { return new Vector2(mWidth, mHeight); }
-	}
-
 	public int depth
 	{
 		get { return mDepth; }
@@ -76,8 +71,6 @@ public class UIWidget : UIRect
 
 	/// <summary>The panel this widget belongs to: the nearest UIPanel in its parents.</summary>
 	public UIPanel panel { get { return NGUITools.FindInParents<UIPanel>(gameObject); } }
-
-	public bool isVisible { get { return enabled && gameObject.activeInHierarchy && mColor.a > 0.001f; } }
 
 	/// <summary>Local corners in the order bottom-left, top-left, top-right, bottom-right.</summary>
 	public Vector3[] localCorners
@@ -129,14 +122,6 @@ public class UIWidget : UIRect
 		transform.localPosition = new Vector3(Mathf.Round(p.x), Mathf.Round(p.y), Mathf.Round(p.z));
 	}
 
-	/// <summary>Places and sizes the widget so it covers the rectangle (x, y = bottom-left, in the parent's space).</summary>
-	public void SetRect(float x, float y, float width, float height)
-	{
-		Vector2 po = pivotOffset;
-		SetDimensions(Mathf.RoundToInt(width), Mathf.RoundToInt(height));
-		transform.localPosition = new Vector3(x + po.x * width, y + po.y * height, transform.localPosition.z);
-	}
-
 	/// <summary>Takes the widget out of its panel's draw lists; the stand-in keeps none, so this only marks it changed.</summary>
 	public void RemoveFromPanel() { MarkAsChanged(); }
 
@@ -168,6 +153,4 @@ public class UIWidget : UIRect
 	/// <summary>This project's state hook: widgets with a sprite switch to the named sprite.</summary>
 	public virtual void SetSprite(string spriteName) { }
 
-	/// <summary>Geometry fill; the stand-in draws nothing.</summary>
-	public virtual void OnFill(BetterList<Vector3> verts, BetterList<Vector2> uvs, BetterList<Color32> cols) { }
 }

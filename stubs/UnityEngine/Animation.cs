@@ -17,8 +17,6 @@ namespace UnityEngine
 		public string name { get; internal set; }
 		public bool enabled { get; set; }
 		public float time { get; set; }
-		public float speed { get; set; } = 1f;
-		public float weight { get; set; }
 		public WrapMode wrapMode { get; set; }
 
 		public float length
@@ -35,7 +33,6 @@ namespace UnityEngine
 		private float m_PlayStart;
 
 		public AnimationClip clip { get; set; }
-		public bool playAutomatically { get; set; } = true;
 		public WrapMode wrapMode { get; set; }
 
 		public AnimationState this[string name]
@@ -52,11 +49,6 @@ namespace UnityEngine
 		public void RemoveClip(string clipName)
 		{
 			m_States.RemoveAll(s => s.name == clipName);
-		}
-
-		public int GetClipCount()
-		{
-			return m_States.Count;
 		}
 
 		public bool isPlaying
@@ -113,31 +105,7 @@ namespace UnityEngine
 	{
 		private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
 
-		public float speed { get; set; } = 1f;
-
-		public void SetTrigger(string name) { m_Parameters[name] = true; }
-		public void ResetTrigger(string name) { m_Parameters[name] = false; }
-		public void SetBool(string name, bool value) { m_Parameters[name] = value; }
-		public void SetInteger(string name, int value) { m_Parameters[name] = value; }
 		public void SetFloat(string name, float value) { m_Parameters[name] = value; }
-
-		public bool GetBool(string name)
-		{
-			object v;
-			return m_Parameters.TryGetValue(name, out v) && v is bool && (bool)v;
-		}
-
-		public int GetInteger(string name)
-		{
-			object v;
-			return m_Parameters.TryGetValue(name, out v) && v is int ? (int)v : 0;
-		}
-
-		public float GetFloat(string name)
-		{
-			object v;
-			return m_Parameters.TryGetValue(name, out v) && v is float ? (float)v : 0f;
-		}
 
 		public void Play(string stateName)
 		{
@@ -147,8 +115,5 @@ namespace UnityEngine
 
 	public class AssetBundle : Object
 	{
-		public void Unload(bool unloadAllLoadedObjects)
-		{
-		}
 	}
 }

@@ -54,15 +54,8 @@ namespace UnityEngine
 			set { m_Height = value; }
 		}
 
-		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
 		public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
-		public int anisoLevel { get; set; } = 1;
-		public float mipMapBias { get; set; }
 
-		public Vector2 texelSize
-		{
-			get { return new Vector2(m_Width == 0 ? 0f : 1f / m_Width, m_Height == 0 ? 0f : 1f / m_Height); }
-		}
 	}
 
 	public class Texture2D : Texture
@@ -95,24 +88,6 @@ namespace UnityEngine
 		private static Texture2D s_Black;
 		private static Texture2D s_White;
 
-		public static Texture2D blackTexture
-		{
-			get
-			{
-				if (!s_Black) s_Black = new Texture2D(4, 4) { name = "BlackTexture" };
-				return s_Black;
-			}
-		}
-
-		public static Texture2D whiteTexture
-		{
-			get
-			{
-				if (!s_White) s_White = new Texture2D(4, 4) { name = "WhiteTexture" };
-				return s_White;
-			}
-		}
-
 		/// <summary>Keeps the PNG or JPEG bytes and takes the image's size from them; false when they are neither.</summary>
 		public bool LoadImage(byte[] data)
 		{
@@ -130,17 +105,6 @@ namespace UnityEngine
 			return true;
 		}
 
-		public void Apply()
-		{
-		}
-
-		public void Apply(bool updateMipmaps)
-		{
-		}
-
-		public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
-		{
-		}
 	}
 
 	/// <summary>Reads the pixel size from PNG and JPEG headers.</summary>
@@ -239,7 +203,6 @@ namespace UnityEngine
 		public void SetTexture(string propertyName, Texture texture) { m_Properties[propertyName] = texture; }
 		public void SetColor(string propertyName, Color color) { m_Properties[propertyName] = color; }
 		public void SetFloat(string propertyName, float value) { m_Properties[propertyName] = value; }
-		public void SetVector(string propertyName, Vector4 vector) { m_Properties[propertyName] = vector; }
 
 		public Texture GetTexture(string propertyName)
 		{
@@ -253,16 +216,6 @@ namespace UnityEngine
 			return m_Properties.TryGetValue(propertyName, out v) && v is Color ? (Color)v : Color.white;
 		}
 
-		public float GetFloat(string propertyName)
-		{
-			object v;
-			return m_Properties.TryGetValue(propertyName, out v) && v is float ? (float)v : 0f;
-		}
-
-		public bool HasProperty(string propertyName)
-		{
-			return m_Properties.ContainsKey(propertyName);
-		}
 	}
 
 	public class Sprite : Object
@@ -293,31 +246,6 @@ namespace UnityEngine
 		public Material material { get; set; }
 		public bool dynamic { get { return true; } }
 		public int fontSize { get; set; } = 16;
-	}
-
-	public class TextAsset : Object
-	{
-		private readonly byte[] m_Bytes;
-
-		public TextAsset(string text)
-		{
-			m_Bytes = System.Text.Encoding.UTF8.GetBytes(text ?? string.Empty);
-		}
-
-		public TextAsset(byte[] bytes)
-		{
-			m_Bytes = bytes ?? new byte[0];
-		}
-
-		public string text
-		{
-			get { return System.Text.Encoding.UTF8.GetString(m_Bytes); }
-		}
-
-		public byte[] bytes
-		{
-			get { return m_Bytes; }
-		}
 	}
 
 	public enum WrapMode
@@ -380,9 +308,6 @@ namespace UnityEngine
 			get { return m_Keys[index]; }
 		}
 
-		public WrapMode preWrapMode { get; set; }
-		public WrapMode postWrapMode { get; set; }
-
 		public int AddKey(float time, float value)
 		{
 			return AddKey(new Keyframe(time, value));
@@ -395,35 +320,6 @@ namespace UnityEngine
 			if (i < m_Keys.Count && m_Keys[i].time == key.time) return -1;
 			m_Keys.Insert(i, key);
 			return i;
-		}
-
-		/// <summary>Hermite interpolation between the keys around <paramref name="time"/>, clamped at the ends.</summary>
-		public float Evaluate(float time)
-		{
-			if (m_Keys.Count == 0) return 0f;
-			if (time <= m_Keys[0].time) return m_Keys[0].value;
-			Keyframe last = m_Keys[m_Keys.Count - 1];
-			if (time >= last.time) return last.value;
-			for (int i = 0; i < m_Keys.Count - 1; i++)
-			{
-				Keyframe a = m_Keys[i];
-				Keyframe b = m_Keys[i + 1];
-				if (time > b.time) continue;
-				float dt = b.time - a.time;
-				if (dt <= 0f) return b.value;
-				float t = (time - a.time) / dt;
-				float t2 = t * t, t3 = t2 * t;
-				float m0 = a.outTangent * dt, m1 = b.inTangent * dt;
-				if (float.IsInfinity(m0) || float.IsInfinity(m1)) return a.value;
-				return (2f * t3 - 3f * t2 + 1f) * a.value + (t3 - 2f * t2 + t) * m0 + (-2f * t3 + 3f * t2) * b.value + (t3 - t2) * m1;
-			}
-			return last.value;
-		}
-
-		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
-		{
-			float tangent = timeEnd == timeStart ? 0f : (valueEnd - valueStart) / (timeEnd - timeStart);
-			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
 		}
 
 		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)

@@ -107,23 +107,12 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Behaviour
 	{
-		public bool useGUILayout { get; set; } = true;
-
-		public static void print(object message)
-		{
-			Debug.Log(message);
-		}
 
 		// ---- Invoke ----
 
 		public void Invoke(string methodName, float time)
 		{
 			Lifecycle.AddInvoke(this, methodName, time, -1f);
-		}
-
-		public void InvokeRepeating(string methodName, float time, float repeatRate)
-		{
-			Lifecycle.AddInvoke(this, methodName, time, repeatRate);
 		}
 
 		public void CancelInvoke()
@@ -170,24 +159,5 @@ namespace UnityEngine
 			return Coroutines.Start(this, routine, methodName);
 		}
 
-		public void StopCoroutine(IEnumerator routine)
-		{
-			Coroutines.Stop(this, routine, null, null);
-		}
-
-		public void StopCoroutine(Coroutine routine)
-		{
-			Coroutines.Stop(this, null, routine, null);
-		}
-
-		public void StopCoroutine(string methodName)
-		{
-			Coroutines.Stop(this, null, null, methodName);
-		}
-
-		public void StopAllCoroutines()
-		{
-			Coroutines.StopAll(this);
-		}
 	}
 }

@@ -7,15 +7,6 @@ namespace UnityEngine
 		public Texture2D background { get; set; }
 	}
 
-	public class GUISkin : ScriptableObject
-	{
-		public Font font { get; set; }
-		public GUIStyle label { get; set; } = new GUIStyle();
-		public GUIStyle textField { get; set; } = new GUIStyle();
-		public GUIStyle textArea { get; set; } = new GUIStyle();
-		public GUIStyle button { get; set; } = new GUIStyle();
-	}
-
 	public class GUIStyle
 	{
 		public GUIStyle()
@@ -92,12 +83,5 @@ namespace UnityEngine
 		{
 		}
 
-		public static void BeginVertical(params GUILayoutOption[] options)
-		{
-		}
-
-		public static void EndVertical()
-		{
-		}
 	}
 }

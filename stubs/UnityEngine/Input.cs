@@ -196,36 +196,13 @@ namespace UnityEngine
 			mousePosition = Vector3.zero;
 		}
 
-		public static bool GetKey(KeyCode key) { return s_Held.Contains(key); }
-		public static bool GetKeyDown(KeyCode key) { return s_Down.Contains(key); }
-		public static bool GetKeyUp(KeyCode key) { return s_Up.Contains(key); }
-		public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
-		public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
-		public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
-
-		public static bool anyKey
-		{
-			get { return s_Held.Count > 0; }
-		}
-
-		public static bool anyKeyDown
-		{
-			get { return s_Down.Count > 0; }
-		}
 	}
 
 	public static class Screen
 	{
 		public static int width { get; private set; } = 720;
 		public static int height { get; private set; } = 1280;
-		public static float dpi { get; private set; } = 320f;
 		public static bool fullScreen { get; set; } = true;
 
-		public static void SetResolution(int width, int height, bool fullscreen)
-		{
-			Screen.width = width;
-			Screen.height = height;
-			fullScreen = fullscreen;
-		}
 	}
 }

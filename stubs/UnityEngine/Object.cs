@@ -51,11 +51,6 @@ namespace UnityEngine
 			m_Destroyed = false;
 		}
 
-		public int GetInstanceID()
-		{
-			return m_InstanceID;
-		}
-
 		public override string ToString()
 		{
 			return name + " (" + GetType().FullName + ")";
@@ -118,23 +113,6 @@ namespace UnityEngine
 		{
 			if (IsDead(obj)) return;
 			Lifecycle.DestroyNow(obj);
-		}
-
-		[Obsolete("use Object.Destroy instead.")]
-		public static void DestroyObject(Object obj)
-		{
-			Destroy(obj, 0f);
-		}
-
-		[Obsolete("use Object.Destroy instead.")]
-		public static void DestroyObject(Object obj, float t)
-		{
-			Destroy(obj, t);
-		}
-
-		public static void DontDestroyOnLoad(Object target)
-		{
-			// There are no scene loads in the stand-in: everything already survives.
 		}
 
 		/// <summary>Called when the object is destroyed (after OnDestroy of scripts); subclasses release state.</summary>

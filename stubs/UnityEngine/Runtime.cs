@@ -18,10 +18,6 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static bool isDebugBuild
-		{
-			get { return true; }
-		}
 
 		private static void Write(LogType type, object message)
 		{
@@ -55,17 +51,9 @@ namespace UnityEngine
 		public static void LogError(object message, Object context) { Write(LogType.Error, message); }
 		public static void LogFormat(string format, params object[] args) { Write(LogType.Log, Format(format, args)); }
 		public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, Format(format, args)); }
-		public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, Format(format, args)); }
 		public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
 		public static void LogException(Exception exception, Object context) { Write(LogType.Exception, exception); }
 
-		public static void DrawLine(Vector3 start, Vector3 end)
-		{
-		}
-
-		public static void DrawLine(Vector3 start, Vector3 end, Color color)
-		{
-		}
 	}
 
 	public enum RuntimePlatform
@@ -97,21 +85,6 @@ namespace UnityEngine
 			get { return Folder("persistent"); }
 		}
 
-		public static string temporaryCachePath
-		{
-			get { return Folder("cache"); }
-		}
-
-		public static string dataPath
-		{
-			get { return Folder("data"); }
-		}
-
-		public static string streamingAssetsPath
-		{
-			get { return Folder(Path.Combine("data", "StreamingAssets")); }
-		}
-
 		public static RuntimePlatform platform
 		{
 			get { return RuntimePlatform.LinuxPlayer; }
@@ -121,20 +94,6 @@ namespace UnityEngine
 		{
 			get { return true; }
 		}
-
-		public static bool isEditor
-		{
-			get { return false; }
-		}
-
-		public static bool isMobilePlatform
-		{
-			get { return false; }
-		}
-
-		public static int targetFrameRate { get; set; } = -1;
-
-		public static bool runInBackground { get; set; }
 
 		public static void OpenURL(string url)
 		{
@@ -156,15 +115,6 @@ namespace UnityEngine
 			get { return s_DeviceId; }
 		}
 
-		public static string deviceModel
-		{
-			get { return "UnityEngineStandIn"; }
-		}
-
-		public static string operatingSystem
-		{
-			get { return Environment.OSVersion.ToString(); }
-		}
 	}
 
 	/// <summary>Preferences kept in memory for the life of the process.</summary>
@@ -191,8 +141,6 @@ namespace UnityEngine
 
 		public static int GetInt(string key) { return Get(key, 0); }
 		public static int GetInt(string key, int defaultValue) { return Get(key, defaultValue); }
-		public static float GetFloat(string key) { return Get(key, 0f); }
-		public static float GetFloat(string key, float defaultValue) { return Get(key, defaultValue); }
 		public static string GetString(string key) { return Get(key, string.Empty); }
 		public static string GetString(string key, string defaultValue) { return Get(key, defaultValue); }
 		public static void SetInt(string key, int value) { Set(key, value); }
@@ -215,17 +163,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static void DeleteAll()
-		{
-			lock (s_Values)
-			{
-				s_Values.Clear();
-			}
-		}
-
-		public static void Save()
-		{
-		}
 	}
 
 	/// <summary>
@@ -318,13 +255,5 @@ namespace UnityEngine
 			return result;
 		}
 
-		public static void UnloadAsset(Object assetToUnload)
-		{
-		}
-
-		public static AsyncOperation UnloadUnusedAssets()
-		{
-			return new AsyncOperation();
-		}
 	}
 }

@@ -66,12 +66,6 @@ namespace UnityEngine
 			set { rotation = Quaternion.Euler(value); }
 		}
 
-		public Vector3 localEulerAngles
-		{
-			get { return m_LocalRotation.eulerAngles; }
-			set { localRotation = Quaternion.Euler(value); }
-		}
-
 		public Vector3 right
 		{
 			get { return rotation * Vector3.right; }
@@ -142,21 +136,6 @@ namespace UnityEngine
 		public Vector3 TransformDirection(Vector3 direction)
 		{
 			return rotation * direction;
-		}
-
-		public Vector3 InverseTransformDirection(Vector3 direction)
-		{
-			return Quaternion.Inverse(rotation) * direction;
-		}
-
-		public Vector3 TransformVector(Vector3 vector)
-		{
-			return TransformPoint(vector) - TransformPoint(Vector3.zero);
-		}
-
-		public Vector3 InverseTransformVector(Vector3 vector)
-		{
-			return InverseTransformPoint(vector) - InverseTransformPoint(Vector3.zero);
 		}
 
 		public void Translate(Vector3 translation)
@@ -246,12 +225,6 @@ namespace UnityEngine
 			});
 		}
 
-		public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-		{
-			this.position = position;
-			this.rotation = rotation;
-		}
-
 		public Transform root
 		{
 			get
@@ -311,11 +284,6 @@ namespace UnityEngine
 			return false;
 		}
 
-		public void DetachChildren()
-		{
-			foreach (Transform c in m_Children.ToArray()) c.SetParent(null, true);
-		}
-
 		public int GetSiblingIndex()
 		{
 			return m_Parent == null ? 0 : m_Parent.m_Children.IndexOf(this);
@@ -329,16 +297,6 @@ namespace UnityEngine
 			if (index < 0) index = 0;
 			if (index > list.Count) index = list.Count;
 			list.Insert(index, this);
-		}
-
-		public void SetAsFirstSibling()
-		{
-			SetSiblingIndex(0);
-		}
-
-		public void SetAsLastSibling()
-		{
-			if (m_Parent != null) SetSiblingIndex(m_Parent.m_Children.Count);
 		}
 
 		public IEnumerator GetEnumerator()

@@ -99,11 +99,6 @@ namespace UnityEngine
 			get { return m_Done ? 1f : 0f; }
 		}
 
-		public float uploadProgress
-		{
-			get { return m_Done ? 1f : 0f; }
-		}
-
 		/// <summary>Null when the request succeeded (or is still running), otherwise what went wrong.</summary>
 		public string error
 		{
@@ -113,11 +108,6 @@ namespace UnityEngine
 		public byte[] bytes
 		{
 			get { return m_Done && m_Bytes != null ? m_Bytes : new byte[0]; }
-		}
-
-		public int bytesDownloaded
-		{
-			get { return bytes.Length; }
 		}
 
 		public string text
@@ -146,28 +136,9 @@ namespace UnityEngine
 			}
 		}
 
-		public Texture2D textureNonReadable
-		{
-			get { return texture; }
-		}
-
-		public void LoadImageIntoTexture(Texture2D tex)
-		{
-			if (tex != null) tex.LoadImage(bytes);
-		}
-
 		public void Dispose()
 		{
 		}
 
-		public static string EscapeURL(string s)
-		{
-			return Uri.EscapeDataString(s ?? string.Empty);
-		}
-
-		public static string UnEscapeURL(string s)
-		{
-			return Uri.UnescapeDataString((s ?? string.Empty).Replace('+', ' '));
-		}
 	}
 }
