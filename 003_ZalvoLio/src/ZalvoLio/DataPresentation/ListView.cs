@@ -331,7 +331,7 @@ namespace ZalvoLio.DataPresentation
 
         protected internal virtual void SyncWithDataContextData(IEnumerable originalValue = null, IEnumerable newValue = null, object tag = null)
         {
-            // Items are created only in the Ready state. In any other state the data is treated as
+            // Items are created only in the Loaded state. In any other state the data is treated as
             // absent.
             if ((base.dataContext != null) && (base.dataContext.state != DataState.Loaded))
             {

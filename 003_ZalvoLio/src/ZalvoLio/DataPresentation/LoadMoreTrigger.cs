@@ -88,7 +88,7 @@ namespace ZalvoLio.DataPresentation
                         this.boxModel.ResetToAsyncInitialLayout();
                     }
                 };
-                // A model that is already Ready, or one flagged to load anyway, gets a request
+                // A model that is already Loaded, or one flagged to load anyway, gets a request
                 // immediately.
                 if (dataContext.triggerLoadMoreAnyway || (dataContext.state == DataState.Loaded))
                 {

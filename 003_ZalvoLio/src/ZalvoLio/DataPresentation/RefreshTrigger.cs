@@ -144,7 +144,7 @@ namespace ZalvoLio.DataPresentation
                     break;
 
                 default:
-                    // Ready and other settled states return to Idle but never leave Gone.
+                    // Loaded and other settled states return to Idle but never leave Gone.
                     if (this.m_stateManager.state != StateNames.Gone)
                     {
                         this.m_stateManager.state = StateNames.Idle;
