@@ -14,6 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
@@ -24,7 +25,7 @@ using ZalvoLio.UnityNetwork;
 
 namespace ZalvoLio.Server
 {
-    public class GameServer
+    public partial class GameServer
     {
         // iError_code values; 0 to 23 are those of the client's ELoginResult.
         public const int SUCCESS = 0, FAILED = 1, RSA_NOT_FOUND = 2, VERIFY_CODE_FAILED = 19, ALREADY_REGISTERED = 23;
@@ -32,7 +33,7 @@ namespace ZalvoLio.Server
         public const uint TICKET_SECONDS = 7 * 24 * 3600;
         const int MAX_PACKET = 1 << 20;
 
-        class Account { public string LoginId; public string Password; public bool Guest; public ulong InnerId; public int Sex; public int Age; }
+        partial class Account { public string LoginId; public string Password; public bool Guest; public ulong InnerId; public int Sex; public int Age; }
         class Ticket { public string LoginId; public uint LoginType; public uint Expires; }
 
         readonly object stateLock = new object();
@@ -222,15 +223,37 @@ namespace ZalvoLio.Server
                     GetUserInfoReq r = Parse<GetUserInfoReq>(data);
                     account = (r.visit_inner_id == 0) ? self : accounts.Values.FirstOrDefault(a => a.InnerId == r.visit_inner_id);
                     if (account == null) { msg = "no such user"; return FAILED; }
-                    reply = new GetUserInfoRsp { user_info = new AllUserInfo { inner_id = account.InnerId, base_user_info = new BaseUserInfo { nick = account.LoginId, sex = account.Sex, age = account.Age } } };
+                    reply = new GetUserInfoRsp { user_info = UserInfo(account) };
                     return SUCCESS;
                 }
 
                 default:
-                    msg = "unknown command " + req.stBase_header.dwCmd;
-                    return UNKNOWN_COMMAND;
+                {
+                    // The commands of the later jobs: a method marked [Answers(cmd)] in a part of
+                    // this class, called with the logged-in account and the request body.
+                    MethodInfo answer;
+                    if (!answers.TryGetValue((CMD_ID)req.stBase_header.dwCmd, out answer)) { msg = "unknown command " + req.stBase_header.dwCmd; return UNKNOWN_COMMAND; }
+                    Account self = LoggedIn(head);
+                    if (self == null) { msg = "not logged in"; return NOT_LOGGED_IN; }
+                    object[] args = { self, data, null, "" };
+                    int result = (int)answer.Invoke(this, BindingFlags.DoNotWrapExceptions, null, args, null);
+                    reply = args[2];
+                    msg = (string)args[3];
+                    return result;
+                }
             }
         }
+
+        [AttributeUsage(AttributeTargets.Method)]
+        class AnswersAttribute : Attribute
+        {
+            public readonly CMD_ID Command;
+            public AnswersAttribute(CMD_ID command) { Command = command; }
+        }
+
+        /// <summary>The [Answers] methods, each int (Account self, byte[] body, ref object reply, ref string msg).</summary>
+        readonly Dictionary<CMD_ID, MethodInfo> answers = typeof(GameServer).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+            .Where(m => m.GetCustomAttribute<AnswersAttribute>() != null).ToDictionary(m => m.GetCustomAttribute<AnswersAttribute>().Command);
 
         Account AddAccount(string loginId, string password, bool guest)
         {

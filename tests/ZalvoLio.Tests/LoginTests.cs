@@ -11,6 +11,7 @@ using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Login;
 using ZalvoLio.Venus.Manager;
 using GameServer = server::ZalvoLio.Server.GameServer;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
@@ -18,6 +19,7 @@ namespace ZalvoLio.Tests
     [Collection("engine")]
     public class LoginTests
     {
+
         class Controller : ICommLoginController
         {
             public List<ELoginResult> login = new List<ELoginResult>(), register = new List<ELoginResult>();
@@ -29,44 +31,6 @@ namespace ZalvoLio.Tests
         static T Field<T>(CommLoginManager manager, string name)
         {
             return (T)typeof(CommLoginManager).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
-        }
-
-        static void FreshLoginFolder(string user)
-        {
-            NetFilePath.instance.m_LoginInfoPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zl-login-" + Guid.NewGuid().ToString("N")) + System.IO.Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(NetFilePath.instance.m_LoginInfoPath);
-            NetFilePath.instance.UserID = user;
-        }
-
-        static void RunUntil(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++)
-            {
-                PlayerLoop.RunFrame();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
-        }
-
-        // Starts the program, with a fresh login manager, against a server stand-in on a free
-        // port, and waits for the guest login of the start.
-        static GameServer StartWithServer()
-        {
-            PlayerLoop.Reset();
-            FreshLoginFolder("");
-            CommLoginManager.Instance.OnRecycle();
-            NetManager.Instance.ticket = null;
-            var stand = new GameServer();
-            Environment.SetEnvironmentVariable("ZALVOLIO_SERVER_PORT", stand.Start(0).ToString());
-            new GameObject("StartProcess").AddComponent<StartProcess>();
-            RunUntil(() => NetManager.Instance.ticket != null);
-            return stand;
-        }
-
-        static void Stop(GameServer stand)
-        {
-            NetworkService.instance.resetService();
-            stand.Stop();
         }
 
         [Fact]

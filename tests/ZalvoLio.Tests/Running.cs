@@ -1,0 +1,56 @@
+extern alias server;
+using System;
+using System.IO;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Login;
+using ZalvoLio.Venus.Manager;
+using GameServer = server::ZalvoLio.Server.GameServer;
+
+namespace ZalvoLio.Tests
+{
+    /// <summary>The program as the tests run it: started against a server stand-in, frames run until a result.</summary>
+    static class Running
+    {
+        public static void FreshLoginFolder(string user)
+        {
+            NetFilePath.instance.m_LoginInfoPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zl-login-" + Guid.NewGuid().ToString("N")) + System.IO.Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(NetFilePath.instance.m_LoginInfoPath);
+            NetFilePath.instance.UserID = user;
+        }
+
+        public static void RunUntil(Func<bool> done)
+        {
+            for (int i = 0; i < 500 && !done(); i++)
+            {
+                PlayerLoop.RunFrame();
+                Thread.Sleep(10);
+            }
+            Assert.True(done());
+        }
+
+        // Starts the program, with a fresh login manager, against a server stand-in on a free
+        // port, and waits for the guest login of the start.
+        public static GameServer StartWithServer()
+        {
+            PlayerLoop.Reset();
+            FreshLoginFolder("");
+            CommLoginManager.Instance.OnRecycle();
+            NetManager.Instance.ticket = null;
+            var stand = new GameServer();
+            Environment.SetEnvironmentVariable("ZALVOLIO_SERVER_PORT", stand.Start(0).ToString());
+            new GameObject("StartProcess").AddComponent<StartProcess>();
+            RunUntil(() => NetManager.Instance.ticket != null);
+            return stand;
+        }
+
+        public static void Stop(GameServer stand)
+        {
+            NetworkService.instance.resetService();
+            stand.Stop();
+        }
+
+    }
+}
