@@ -4,7 +4,6 @@ using ProtoBuf;
 using System.Linq.Expressions;
 using System.Linq;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Cupid.Util;
 
 [Serializable]//实现序列化，便于被引用
 public class PBBaseClass

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using SQLiteClient;
 
 /// <summary>
 /// Shared holder of database connections, at most one per name.

@@ -1,8 +1,5 @@
 using UnityEngine;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.Net;
-using ZalvoLio.Cupid.Util;
-using ZalvoLio.Cupid.Config;
 using LitJson;
 
 public class SwitchServer : MonoBehaviour

@@ -53,4 +53,11 @@ namespace ZalvoLio.UnityNetwork
 
         }
     }
+
+    /// <summary>
+    /// How the device reaches the network, as NetReachable last saw it.
+    /// </summary>
+    public enum NetworkApiReachabilityStatus
+    {
+    }
 }

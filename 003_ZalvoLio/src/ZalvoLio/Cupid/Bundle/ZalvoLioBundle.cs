@@ -3,7 +3,6 @@ using UnityEngine;
 using System;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.Bundle;
-using SerializerLib;
 
 namespace ZalvoLio.Cupid.Bundle
 {

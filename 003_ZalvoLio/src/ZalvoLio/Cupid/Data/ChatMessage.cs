@@ -32,5 +32,13 @@ namespace ZalvoLio.Cupid.Data
         public ChatMessage(long timeStamp, MessageSoure messageSource)
         {
         }
+
+        /// <summary>
+        /// The chat list runs newest first, by timeStamp.
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            return ((ChatMessage)obj).timeStamp.CompareTo(timeStamp);
+        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using ZalvoLio.Resources;
 
 namespace ZalvoLio.Cupid.Data
 {
@@ -32,6 +31,19 @@ namespace ZalvoLio.Cupid.Data
 
         public void UpdateFriendType(ZalvoLio.Protocol.Venus.FriendType friendType)
         {
+        }
+
+        /// <summary>
+        /// The history runs newest first, by the time the person was recommended.
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            return ((HistoryPerson)obj).luckInLove.recommandTimeStamp.CompareTo(luckInLove.recommandTimeStamp);
+        }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
         }
     }
 

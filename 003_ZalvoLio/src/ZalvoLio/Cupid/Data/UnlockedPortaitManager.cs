@@ -1,6 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Storage;
-using ZalvoLio.Utilities.Logging;
 
 namespace ZalvoLio.Cupid.Data
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Manager

@@ -1,4 +1,4 @@
-using Mono.Data.Sqlite;
+using Microsoft.Data.Sqlite;
 
 namespace ZalvoLio.Cupid.Storage
 {
@@ -18,6 +18,7 @@ namespace ZalvoLio.Cupid.Storage
         /// </summary>
         public void CloseSqliteDataReader(SqliteDataReader sqliteDataReader)
         {
+            sqliteDataReader.Close();
         }
     }
 }

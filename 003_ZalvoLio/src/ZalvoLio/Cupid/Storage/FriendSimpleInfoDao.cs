@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using Mono.Data.Sqlite;
 
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 using UnityEngine;
 
 using ZalvoLio.Protocol.Venus;

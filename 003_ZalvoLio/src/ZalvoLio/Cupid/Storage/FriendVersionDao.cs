@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 
-using Mono.Data.Sqlite;
 using UnityEngine;
 
-using ZalvoLio.Cupid.Utils;
 using ZalvoLio.Protocol.Venus;
 
 

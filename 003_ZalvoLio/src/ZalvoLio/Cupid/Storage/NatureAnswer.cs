@@ -1,9 +1,7 @@
 using System;
 
 
-using Mono.Data.Sqlite;
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 
 namespace ZalvoLio.Cupid.Storage
 {

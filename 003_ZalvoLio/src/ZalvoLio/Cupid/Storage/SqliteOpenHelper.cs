@@ -1,7 +1,6 @@
 using System;
 
 
-using Mono.Data.Sqlite;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Storage

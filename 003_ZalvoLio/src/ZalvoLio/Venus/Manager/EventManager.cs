@@ -544,7 +544,7 @@ namespace ZalvoLio.Venus.Manager
             }
         }
 
-        public void NotifyMeetingDataAdded(PersonInfo info, ZalvoLio.Protocol.Venus.AllUserInfo userInfo)
+        public void NotifyMeetingDataAdded(ZalvoLio.Protocol.Venus.PersonInfo info, ZalvoLio.Protocol.Venus.AllUserInfo userInfo)
         {
             if(onNotifyMeetingDataAdded!=null)
             {

@@ -1,5 +1,4 @@
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Diagnostics;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;

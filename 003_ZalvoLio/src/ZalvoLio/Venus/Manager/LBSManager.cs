@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
-using ZalvoLio.Cupid.Event;
 using ZalvoLio.UnityNetwork;
 
 namespace ZalvoLio.Venus.Manager
 {
-    using ZalvoLio.Cupid.Util;
     using ZalvoLio.Protocol.Venus;
-    using ZalvoLio.Venus.Common.Util;
     
     
     /// <summary>

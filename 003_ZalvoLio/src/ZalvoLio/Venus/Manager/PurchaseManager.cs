@@ -1,6 +1,5 @@
 using System.Collections;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Diagnostics;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;

@@ -3,14 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using ZalvoLio.Protocol;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Venus.Event;
 using UnityEngine;
 
 namespace ZalvoLio.Venus.Manager
 {
     using ZalvoLio.Cupid;
-    using ZalvoLio.Cupid.Util;
-    using ZalvoLio.DeviceAbility;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus.Storage;
     
@@ -77,6 +74,11 @@ namespace ZalvoLio.Venus.Manager
         
         public void OnRecycle()
         {
+        }
+
+        public byte[] TestFunc(uint seq)
+        {
+            return null;
         }
         
         public void didRecivedMsg(MsgInfo msg)

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 
 
 namespace ZalvoLio.Venus.Storage

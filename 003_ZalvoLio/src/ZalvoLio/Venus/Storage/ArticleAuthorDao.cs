@@ -1,11 +1,8 @@
 using System;
 
 using ZalvoLio;
-using ZalvoLio.Cupid.Configs;
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Venus.Model;
 
 
 namespace ZalvoLio.Venus.Storage

@@ -2,7 +2,6 @@ using System;
 
 
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 
 namespace ZalvoLio.Venus.Storage
 {

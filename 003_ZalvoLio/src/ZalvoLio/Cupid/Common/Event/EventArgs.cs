@@ -207,10 +207,10 @@ namespace ZalvoLio.Cupid.Common.Event
     /// </summary>
     public class MeetingDataChangedArgs : EventArgs
     {
-        public PersonInfo personInfo;
+        public ZalvoLio.Protocol.Venus.PersonInfo personInfo;
         public ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo;
 
-        public MeetingDataChangedArgs(PersonInfo info, ZalvoLio.Protocol.Venus.AllUserInfo userinfo)
+        public MeetingDataChangedArgs(ZalvoLio.Protocol.Venus.PersonInfo info, ZalvoLio.Protocol.Venus.AllUserInfo userinfo)
         {
             personInfo = info;
             allUserInfo = userinfo;
