@@ -55,6 +55,8 @@ namespace UnityEngine
 		}
 
 		public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
+		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
+		public int anisoLevel { get; set; } = 1;
 
 	}
 

@@ -1,11 +1,17 @@
+extern alias server;
 using System;
 using System.Threading;
+using UnityEngine;
 using Xunit;
 using ZalvoLio.Protocol.Venus;
+using GameServer = server::ZalvoLio.Server.GameServer;
+using HttpSide = server::ZalvoLio.Server.HttpSide;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // Images and caches: the layered cache.
+    // Images and caches: the layered cache, and images shown on views from the HTTP side of the
+    // server stand-in.
     [Collection("engine")]
     public class ImageTests
     {
@@ -25,6 +31,12 @@ namespace ZalvoLio.Tests
             Tuple<int, GetUserInfoReq> got = null;
             cache.Read(new CacheTask<GetUserInfoReq>(key, (status, result, data) => got = Tuple.Create(status, result)), true);
             return got;
+        }
+
+        // The header of a PNG of the given size (what the engine stand-in reads of it).
+        static byte[] Png(byte width, byte height)
+        {
+            return new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 0, width, 0, 0, 0, height, 8, 6, 0, 0, 0 };
         }
 
         [Fact]
@@ -63,6 +75,60 @@ namespace ZalvoLio.Tests
             Assert.Equal((int)ResultStatus.CACHE_MISS, miss.Item1);
             Assert.Null(miss.Item2);
             Assert.Equal(1, cache.CacheMiss);
+        }
+
+        // The program started against the server stand-in, with its HTTP side.
+        static void WithServer(Action<HttpSide> test)
+        {
+            GameServer stand = StartWithServer();
+            var side = new HttpSide();
+            side.Start(0);
+            try
+            {
+                test(side);
+            }
+            finally
+            {
+                side.Stop();
+                Stop(stand);
+            }
+        }
+
+        [Fact]
+        public void AViewShowsTheImageOfItsUrlAndASecondViewTakesItFromTheCache()
+        {
+            WithServer(side =>
+            {
+                string url = side.Hold(Png(3, 2));
+                var first = new GameObject("first").AddComponent<AsyncImageView>();
+                first.Url = url;
+                RunUntil(() => first.mainTexture != null);
+                Texture texture = first.mainTexture;
+                Assert.Equal(3, texture.width);
+
+                side.Stop();
+                var second = new GameObject("second").AddComponent<AsyncImageView>();
+                second.Url = url;
+                Assert.Same(texture, second.mainTexture);
+
+                // Its one reference released, the texture is recycled.
+                first.Release();
+                Assert.Null(first.mainTexture);
+                Assert.True(texture == null);
+            });
+        }
+
+        [Fact]
+        public void AFailedDownloadShowsTheFailImage()
+        {
+            WithServer(side =>
+            {
+                var view = new GameObject("view").AddComponent<AsyncImageView>();
+                view.asyncOptions.failImage = new Texture2D(4, 4);
+                view.Url = "http://127.0.0.1:" + side.Port + "/files/none";
+                RunUntil(() => view.mainTexture != null);
+                Assert.Same(view.asyncOptions.failImage, view.mainTexture);
+            });
         }
     }
 }
