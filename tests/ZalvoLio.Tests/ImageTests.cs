@@ -3,6 +3,7 @@ using System;
 using System.Threading;
 using UnityEngine;
 using Xunit;
+using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Protocol.Venus;
 using GameServer = server::ZalvoLio.Server.GameServer;
 using HttpSide = server::ZalvoLio.Server.HttpSide;
@@ -10,8 +11,8 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // Images and caches: the layered cache, and images shown on views from the HTTP side of the
-    // server stand-in.
+    // Images and caches: the layered cache, images shown on views from the HTTP side of the
+    // server stand-in, and uploads to it.
     [Collection("engine")]
     public class ImageTests
     {
@@ -129,6 +130,29 @@ namespace ZalvoLio.Tests
                 RunUntil(() => view.mainTexture != null);
                 Assert.Same(view.asyncOptions.failImage, view.mainTexture);
             });
+        }
+
+        [Fact]
+        public void AnUploadAnswersTheUrlThatServesItsBytes()
+        {
+            var side = new HttpSide();
+            Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
+            try
+            {
+                byte[] picture = Png(5, 5);
+                FileUploader done = null;
+                FileUploadManager.instance.UploadNearbyImage(picture, uploader => done = uploader, error => { }, (sent, length) => { });
+                Assert.True(SpinWait.SpinUntil(() => done != null, 5000));
+
+                var www = new WWW(done.url);
+                Assert.True(SpinWait.SpinUntil(() => www.isDone, 5000));
+                Assert.Null(www.error);
+                Assert.Equal(picture, www.bytes);
+            }
+            finally
+            {
+                side.Stop();
+            }
         }
     }
 }
