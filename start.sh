@@ -5,6 +5,8 @@ set -u
 cd "$(dirname "$0")"
 export ZALVOLIO_SERVER_HOST=127.0.0.1
 export ZALVOLIO_SERVER_PORT=${ZALVOLIO_SERVER_PORT:-18600}
+export ZALVOLIO_HTTP_HOST=127.0.0.1
+export ZALVOLIO_HTTP_PORT=${ZALVOLIO_HTTP_PORT:-18601}
 dotnet build -v q -nologo stubs/GameServer/GameServer.csproj >/dev/null && dotnet build -v q -nologo host/ZalvoLio.Host/ZalvoLio.Host.csproj >/dev/null || exit 1
 dotnet stubs/GameServer/bin/Debug/net10.0/GameServer.dll "$ZALVOLIO_SERVER_PORT" &
 server=$!

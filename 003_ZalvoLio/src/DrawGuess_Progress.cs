@@ -1,9 +1,7 @@
 using UnityEngine;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Image;
 using ZalvoLio.Cupid.Nearby;
-using ZalvoLio.Cupid.Resource;
 
 /// <summary>
 /// This page has back and load buttons and a slider that shows loading progress.

@@ -4,9 +4,7 @@ using ZalvoLio.Layout;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Cupid;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Storage;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.WirelessConnectivity;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.EditTag;
 

@@ -1,5 +1,4 @@
 using System;
-using ZalvoLio.Asset;
 using ZalvoLio.Protocol.Venus;
 using UnityEngine;
 

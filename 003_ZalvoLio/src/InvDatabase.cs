@@ -43,4 +43,32 @@ public class InvDatabase : MonoBehaviour
 	/// </summary>
 	void OnEnable () { InvDatabase.mIsDirty = true; }
 	void OnDisable () { InvDatabase.mIsDirty = true; }
+
+	/// <summary>
+	/// Every database in the scene; the array is found again when it was marked dirty.
+	/// </summary>
+
+	static public List<InvDatabase> list
+	{
+		get
+		{
+			if (mIsDirty || mList == null)
+			{
+				mIsDirty = false;
+				mList = FindObjectsOfType<InvDatabase>();
+			}
+			return new List<InvDatabase>(mList);
+		}
+	}
+
+	/// <summary>
+	/// An item of any database, or null when they hold none.
+	/// </summary>
+
+	static public InvBaseItem RandomItem ()
+	{
+		List<InvBaseItem> all = new List<InvBaseItem>();
+		foreach (InvDatabase db in list) all.AddRange(db.items);
+		return all.Count == 0 ? null : all[Mathf.Min((int)(Random.value * all.Count), all.Count - 1)];
+	}
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio;
+using ZalvoLio.Venus.Manager;
 
 /// <summary>
 /// NativeTextBox component. This renders a native UITextField
@@ -94,6 +95,33 @@ public class NativeTextBox : MonoBehaviour
 
 	private void Awake ()
 	{
+	}
+
+	/// <summary>
+	/// The handler of each owner, so RemoveShouldTextChangedListener takes off the one its owner added.
+	/// </summary>
+	private static Dictionary<GameObject, NativeTextBoxShouldTextChanged> s_shouldTextChangedListeners = new Dictionary<GameObject, NativeTextBoxShouldTextChanged>();
+
+	public static void AddShouldTextChangedListener(GameObject owner, NativeTextBoxShouldTextChanged handler)
+	{
+		RemoveShouldTextChangedListener(owner);
+		s_shouldTextChangedListeners[owner] = handler;
+		EventManager.GetInstance().nativeTextBoxShouldTextChangedHandler += handler;
+	}
+
+	public static void RemoveShouldTextChangedListener(GameObject owner)
+	{
+		NativeTextBoxShouldTextChanged handler;
+		if (s_shouldTextChangedListeners.TryGetValue(owner, out handler))
+		{
+			EventManager.GetInstance().nativeTextBoxShouldTextChangedHandler -= handler;
+			s_shouldTextChangedListeners.Remove(owner);
+		}
+	}
+
+	public static void PrintObject(string message)
+	{
+		Debug.Log("NativeTextBox: " + message);
 	}
     /// <summary>
     /// Argument order flips for the native call: space comes first here, tag first in

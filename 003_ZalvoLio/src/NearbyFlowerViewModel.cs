@@ -8,12 +8,10 @@ using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Component;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Utilities;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Cupid.Nearby;
 
 
@@ -69,7 +67,7 @@ public class NearbyFlowerViewModel : ListViewModel
     /// </summary>
     private void GetData(bool isRefresh = false)
     {
-        var req = new GetArticleFlowerListReq(beginIndex, articleId);
+        var req = new GetArticleFlowerListReq { begin_idx = beginIndex, article_id = articleId, num = NearbyFlowerService.DataCntPerReq };
 
         ZalvoLioCupidGateManager.Instance.ArticleFlowerList(req, rsp =>
         {
@@ -78,10 +76,11 @@ public class NearbyFlowerViewModel : ListViewModel
             // publishes nothing, so any shown flower count stays as it was.
             if (isRefresh)
             {
-                m_items.Clear();
-                if (rsp.totalFlowerNum > 0)
+                base.items = null;
+                if (rsp.total_flower_num > 0)
                 {
-                    NearbyFlowerInfoData flowerInfoData = new NearbyFlowerInfoData((int)rsp.totalFlowerNum, rsp.hasThrownFlower);
+                    // No reply field says whether the logged-in user threw flowers.
+                    NearbyFlowerInfoData flowerInfoData = new NearbyFlowerInfoData(rsp.total_flower_num, false);
                     flowerInfoData.articleId = articleId;
                     flowerInfoData.authorId = authorId;
                     ZalvoLioCupidEventManager.GetInstance().MessageBubbleContainer.UpdateFlower(flowerInfoData,false);
@@ -89,35 +88,34 @@ public class NearbyFlowerViewModel : ListViewModel
                 }
             }
 
-            for (int i = 0; i < rsp.flowerUserInfo.Count; i++)
+            for (int i = 0; i < rsp.send_flower_infos.Count; i++)
             {
-                AddListItem(rsp.flowerUserInfo[i]);
+                Append(rsp.send_flower_infos[i]);
             }
 
             // The offset advances by the fixed page size, not by the rows returned. For example, 0
             // becomes DataCntPerReq even if fewer rows came back.
             beginIndex+=NearbyFlowerService.DataCntPerReq;
-            // An empty page ends paging even if the server says hasNext, so loading cannot loop
+            // An empty page ends paging even if the server counts more, so loading cannot loop
             // forever on empty pages.
-            if (rsp.hasNext && rsp.flowerUserInfo.Count != 0)
+            if (rsp.cur_begin_idx + rsp.send_flower_infos.Count < rsp.total_num && rsp.send_flower_infos.Count != 0)
             {
-                NotifyLoadingFinished(LoadState.LoadComplete, true);
+                this.state = DataState.Loaded;
             }
             else
             {
-                NotifyLoadingFinished(LoadState.LoadComplete, false);
+                this.state = DataState.AllLoaded;
             }
              
         },
        msginfo =>
        {
-           Debug.Log("GetArticleFlowerListReq error: " + msginfo.ErrorCode + ":" + msginfo.Message);
+           Debug.Log("GetArticleFlowerListReq error: " + msginfo.ErrorCode);
        },
         true, true,
         () =>
         {
-          Debug.Log("GetData size=" + m_items.Count);
-          OnDataLoadComplete();
+          Debug.Log("GetData size=" + (data == null ? 0 : ((ICollection)data).Count));
         }
        );
     }

@@ -1,12 +1,9 @@
 using System;
 using UnityEngine;
-using ZalvoLio.Cupid.Dialog;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.DataPersistence;
 using ZalvoLio.Navigation;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
 
 

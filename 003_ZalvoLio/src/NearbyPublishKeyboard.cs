@@ -1,7 +1,5 @@
 using UnityEngine;
-using ZalvoLio.Venus.Component;
 using System;
-using ZalvoLio.EventSystem;
 
 
 /// <summary>

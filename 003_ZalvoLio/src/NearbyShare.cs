@@ -1,16 +1,12 @@
-using Nearby;
 using ZalvoLio;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
 using UnityEngine;
 
@@ -34,7 +30,7 @@ public class NearbyShare : MonoBehaviour {
 		// The share data is static and shared; each share overwrites the previous one.
 		WeixiMomentsHelper.shareData.articleId = data.articleId;
 		WeixiMomentsHelper.shareData.authorId = data.authorInnerId;
-		WeixiMomentsHelper.shareData.imageUrl = photo.RemoteTexture;
+		WeixiMomentsHelper.shareData.imageUrl = photo.Url;
 		WeixiMomentsHelper.Share<NearbyShareData>();
     }
 }

@@ -14,11 +14,11 @@ public class NearbyTimeTitle : MonoBehaviour
 	
 	
 	
-	ZalvoLio.Cupid.Nearby.NearbyArticle m_article;
+	ZalvoLio.Protocol.Venus.NearbyArticle m_article;
 	/// <summary>
 	/// Stores the article only; the labels are not refreshed when it is set.
 	/// </summary>
-	public ZalvoLio.Cupid.Nearby.NearbyArticle article{ set{ 
+	public ZalvoLio.Protocol.Venus.NearbyArticle article{ set{ 
 			m_article = value;
 		} }
 		

@@ -15,6 +15,6 @@ public class PostFakeCard : ListItemView
 		// A data context of any other type leaves thumb null and the next line throws.
 		ArticlePicturesThumbnail thumb = dataObject as ArticlePicturesThumbnail;
 		
-		image.SetImageUrl( thumb.picUrl );
+		image.SetAsyncImage( thumb.picUrl );
 	}
 }

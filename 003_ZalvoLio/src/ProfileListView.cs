@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using ZalvoLio;
 using ZalvoLio.Data;
@@ -9,7 +10,6 @@ using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Cupid.PersonalData;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Cupid.Message;
 
 /// <summary>
 /// List view for the profile tabs. setDataTypeAndRefresh decides which view model and item prefab
@@ -53,9 +53,8 @@ public class ProfileListView : ListView {
         currentType = type;
 
         if (type.Equals(Constants.TYPE_FEED) == true) {
-            onPageChange = feedsListViewModel.OnPageChange;
             dataContext = feedsListViewModel;
-            itemPrefab = feedPrefab;
+            createListItemView = (item, index) => Instantiate(feedPrefab);
         }
         else if (type.Equals(Constants.TYPE_DATA) == true) {
             dataContext = null;
@@ -72,12 +71,12 @@ public class ProfileListView : ListView {
                 // lists and whether that is the logged-in user.
                 questionOtherListViewModel.Init(innerId);
                 dataContext = questionOtherListViewModel;
-                itemPrefab = feedPrefab;
+                createListItemView = (item, index) => Instantiate(feedPrefab);
             }
         }
 
         if (dataContext != null) {
-            dataContext.Refresh();
+            dataContext.Load(DataStorage.Server);
         }
     }
 
@@ -91,22 +90,19 @@ public class ProfileListView : ListView {
             return;
         }
 
-        // While loading, the view shows the Loading state and reports the query as the context's
-        // name plus ".Load".
-        if (this.dataContext != null && this.dataContext.isLoading) {
-            this.state = ListViewState.Loading;
-            UpdateQueryResult(this.dataContext.ToString() + ".Load");
+        // While loading, the view shows the Loading state.
+        if (this.dataContext != null && this.dataContext.state == DataState.Loading) {
+            base.OnDataContextStateChanged(originalValue, newValue, tag);
             return;
         }
         
-        // When more pages exist, the view model checks whether to load the next one before the
-        // view returns to Default.
-        if (this.dataContext != null && this.dataContext.hasMore) {
-            (dataContext as ListViewModel).CheckForLoadMore();
+        // A model that holds no page yet asks for the first one before the view shows its state
+        // (not again when an ask failed back to Initial); later pages come from the load-more footer.
+        if (this.dataContext != null && newValue == DataState.Initial && originalValue != DataState.Loading) {
+            this.dataContext.LoadMore();
         }
 
-        this.state = ListViewState.Default;
-        UpdateRenderState(this.dataContext.ToString() + ".LoadFailed");
+        base.OnDataContextStateChanged(originalValue, newValue, tag);
     }
 
     /// <summary>
@@ -128,30 +124,17 @@ public class ProfileListView : ListView {
         fakeNearbyCard.publishStatus = null;
 
         ProfileFeedsListViewModel context = feedsListViewModel;
-        if (context == null || context.isLoading || context.items.Contains(fakeNearbyCard)) {
+        if (context == null || context.state == DataState.Loading || (context.data != null && ((IList)context.data).Contains(fakeNearbyCard))) {
             return;
         }
 
-        context.items.Insert(0, fakeNearbyCard);
+        context.Insert(0, fakeNearbyCard);
 
-        // The position is captured before ResetContent, so the deferred check can compare the
-        // rebuilt page's view count with the old start index.
-        ScrollViewPosition currentPosition = this.scrollViewPosition;
-        this.ResetContent();
-        this.renderingDeferred += () => {
-            if (provider.currentPageViewCount > currentPosition.startIndex) {
-                return false;
-            }
-
-            return true;
-        };
-
-        BuildViewsForCurrentPage();
-        this.ForceRender();
+        this.Refresh();
 
         if (fakeNearbyCard.publishStatus != NearbyPublishingStatus.Succeed) {
-            // Slides the new card at index 0 into view.
-            provider.ScrollIntoView(0, ScrollAnimationMode.Slide);
+            // Scrolls the new card at index 0 into view.
+            this.ScrollToTop(null);
         }
     }
 
@@ -166,4 +149,21 @@ public class ProfileListView : ListView {
     private void OnArticleDeleted(object sender, NearbyDeleteEventArgs args) {
     }
     #endregion
+
+    /// <summary>
+    /// A tab that fills its own grid (the presents, ProfilePresentController) has added a page:
+    /// the list places its item views again.
+    /// </summary>
+    public void OnPushOver() {
+        UpdateListItemViewInOut();
+    }
+
+    /// <summary>
+    /// The text a tab shows when it has no more content (e.g. no more presents).
+    /// </summary>
+    public string noMoreContentText;
+
+    public void OnNoMoreContent(string text) {
+        noMoreContentText = text;
+    }
 }

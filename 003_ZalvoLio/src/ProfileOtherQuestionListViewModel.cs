@@ -1,15 +1,14 @@
 using UnityEngine;
 using LitJson;
 using System.Collections.Generic;
-using ZalvoLio.Cupid.QA;
 using ZalvoLio.Cupid.Common;
+using ZalvoLio.Cupid.Network.Request;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.HHSFFramework;
 
 
 /// <summary>
@@ -35,7 +34,7 @@ public class ProfileOtherQuestionListViewModel : ListViewModel, IRequestDataInte
     /// </summary>
     public void Init(ulong innerID) {
         this.mInnerID = innerID;
-        this.isHost = (innerID == User.loggedIn.innerId);
+        this.isHost = (innerID == User.loggedIn.id);
     }
 
     public class OtherQuestionData
@@ -50,22 +49,22 @@ public class ProfileOtherQuestionListViewModel : ListViewModel, IRequestDataInte
     /// Seeds one other-question placeholder whose data is an empty string, then leaves the state at
     /// Default.
     /// </summary>
-    public override void Load(DataStorage from) {
+    public override void Load(ZalvoLio.Data.DataStorage from) {
         base.Load(from);
 
-        items.Add(new OtherQuestionData {
+        Append(new OtherQuestionData {
             type = TYPE_OTHER_QUESTION,
             data = ""
         });
 
-        this.state = ListViewModelState.Default;
+        this.state = DataState.Initial;
     }
 
     public override void LoadMore() {
-        VenusRequests venusRequest = VenusRequests.instance;
-        venusRequest.GetOtherQuestionList(0, this); 
-        // Loading stays set until OnSuccess or OnFailed moves it on.
-        this.state = ListViewModelState.Loading;
+        // Loading stays set until OnSuccess or OnFailed moves it on; it is set first, as the reply
+        // comes on the network's thread.
+        this.state = DataState.Loading;
+        new TMRequestHelper<GetOtherQuestionListReq, GetOtherQuestionListRsp>().Request(new GetOtherQuestionListReq { other_inner_id = mInnerID, begin_index = 0 }, this);
     }
 
     public void OnShiftIn() {
@@ -81,12 +80,12 @@ public class ProfileOtherQuestionListViewModel : ListViewModel, IRequestDataInte
     }
 
     /// <summary>
-    /// Appends each QAInfo as an other-question item. A null or empty list adds nothing, but the
-    /// model is still marked LazyLoaded and listeners are notified.
+    /// Appends each QuestionGroupBase as an other-question item. A null or empty list adds nothing,
+    /// but the model is still marked Loaded and listeners are notified.
     /// </summary>
     public void OnSuccess(GetOtherQuestionListRsp rsp) 
     {
-        List<QAInfo> otherQuestionList = rsp.qaInfoList;
+        List<QuestionGroupBase> otherQuestionList = rsp.group_base_list;
 
         if (otherQuestionList != null && otherQuestionList.Count > 0)
         {
@@ -98,18 +97,16 @@ public class ProfileOtherQuestionListViewModel : ListViewModel, IRequestDataInte
                 data.type = TYPE_OTHER_QUESTION;
                 data.data = info;
 
-                items.Add(data);
+                Append(data);
             }
         }
 
-        this.state = ListViewModelState.LazyLoaded;
-        OnStateChanged();
+        this.state = DataState.Loaded;
     } 
 
     public void OnFailed(MsgInfo msgInfos) 
     {
-        // Returns to Default without calling OnStateChanged, so listeners are not told of the
-        // failure.
-        this.state = ListViewModelState.Default;
+        // Returns to Initial; listeners hear only of that state change, not of the failure.
+        this.state = DataState.Initial;
     }
 }

@@ -1,3 +1,4 @@
+using System.Text;
 using UnityEngine;
 using ZalvoLio;
 using ZalvoLio.Venus;
@@ -32,19 +33,19 @@ public class ProfilePresentCard : MonoBehaviour {
     }
 
     private void Render() {
-        imageView.url = mData.present.icon;
+        imageView.Url = Encoding.UTF8.GetString(mData.info.pic_url);
         imageView.mode = AsyncImageView.Mode.ScaleToFill;
 
         // The limited icon shows only for a count limit above zero.
-        limitedIcon.enabled = (mData.present.countLimit > 0);
+        limitedIcon.enabled = (mData.info.total_num > 0);
 
-        nameLabel.text = mData.present.name;
+        nameLabel.text = Encoding.UTF8.GetString(mData.info.name);
 
-        amountLabel.text = mData.totalAmount.ToString();
+        amountLabel.text = mData.num.ToString();
 
         string limitTable = NetWork.instance.GetLanguageContent(PresentManager.LandIndexLimitPresent);
         // The localized template receives the used amount as {0} and the count limit as {1}.
-        limitLabel.text = string.Format(limitTable, mData.usedAmount, mData.present.countLimit);
+        limitLabel.text = string.Format(limitTable, mData.info.total_num - mData.info.rest_num, mData.info.total_num);
 
     }
 

@@ -55,7 +55,7 @@ public class QuestionTagsControl : MonoBehaviour {
             GameObject goTag = NGUITools.AddChild(this.gameObject, this.QuestionTagPrefab);
             // The QuestionTag component may sit on a child of the prefab root, so it is searched
             // in children. The prefab must contain one.
-            goTag.transform.GetComponentInChildren<QuestionTag>().TagText.text = tag.tagTitle;
+            goTag.transform.GetComponentInChildren<QuestionTag>().TagText.text = tag.name;
             mTagGoList.Add(goTag);
         }
 

@@ -1,15 +1,15 @@
 using UnityEngine;
+using System.Text;
 using System.Timers;
-using ZalvoLio.Cupid.Message;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.HHSFFramework;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Navigation;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
+using ZalvoLio.HHSFFramework;
 
 
 /// <summary>
@@ -36,11 +36,11 @@ public class SearchCard : ListItemView
     protected internal override void SyncWithDataContext(object dataContext)
     {
         resultItem = dataContext as ResultItem;
-        tagNameLabel.text = resultItem.tagName;
+        tagNameLabel.text = Encoding.UTF8.GetString(resultItem.words);
         countLabel.text = "（" + resultItem.num.ToString() + "）";
 
         resultButton.onClick = OnCardClick;
-        resultButton.tag = resultItem;
+        resultButton.tags = resultItem;
     }
 
     /// <summary>
@@ -50,9 +50,9 @@ public class SearchCard : ListItemView
     public void OnCardClick(object obj)
     {
         VenusDataManager.instance.currentSearchCardTags.Clear();
-        VenusDataManager.instance.currentSearchCardTags.Add(resultItem.tagName);
+        VenusDataManager.instance.currentSearchCardTags.Add(Encoding.UTF8.GetString(resultItem.words));
 
-        VenusDataManager.instance.ClickButton(RequestClickType.SmartBox, resultItem.tagName);
-        NavigationService.instance.navigator.GoToPage(PageType.SearchCardResultPage);
+        VenusDataManager.instance.ClickButton(RequestClickType.SmartBox, Encoding.UTF8.GetString(resultItem.words));
+        Navigator.top.Goto("Pages/SearchCardResultPage", VenusDataManager.instance.currentSearchCardTags);
     }
 }

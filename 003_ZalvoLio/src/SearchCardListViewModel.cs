@@ -1,5 +1,7 @@
 using UnityEngine;
+using System.Text;
 using ZalvoLio;
+using ZalvoLio.Cupid.Network.Request;
 using ZalvoLio.Data;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Protocol.Venus;
@@ -27,33 +29,32 @@ public class SearchCardListViewModel:ListViewModel
             tipslabel.text = NetWork.instance.GetLanguageContent(NavigationManager.LandIndexInputTags);
             
             ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, true);
-            this.state = ListViewModelState.LazyLoaded; //完成 Loading装状态
-            this.OnStateChanged();
+            this.state = DataState.Loaded; //完成 Loading装状态
             return;
         }
 
         // keyWords holds the latest text, so a reply for older text is dropped.
         keyWords = newText;
-        VenusRequests venusRequest = VenusRequests.instance;
 
         // request is declared before the call so the callback can compare against it. A reply from
         // an earlier request is ignored.
         TMRequest<GetTagSmartboxReq, GetTagSmartboxRsp> request = null;
-        request = venusRequest.SearchTagKeyWords(keyWords, delegate (ITMRequest resultRequest, bool success) 
+        request = new TMRequest<GetTagSmartboxReq, GetTagSmartboxRsp>();
+        request.ResultCallback = delegate (ITMRequest resultRequest, bool success) 
         {
             if ((keyWords != newText) || resultRequest != request)//数据is old, 停止刷新
             { 
                 return;
             }
             // Items are cleared on every current reply, so a failed request leaves the list empty.
-            this.items.Clear();
+            this.items = null;
             if (success)
             {
                 GetTagSmartboxRsp response = resultRequest.response as GetTagSmartboxRsp;
-                if (response.resultList.Count > 0)
+                if (response.resultlist.Count > 0)
                 {
                     // The whole result list is stored as one item.
-                    this.items.Add(response.resultList);
+                    this.Append(response.resultlist);
                     ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, false);
                 }
                 else
@@ -62,26 +63,24 @@ public class SearchCardListViewModel:ListViewModel
                     ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, true);
                 }
             }
-            this.state = ListViewModelState.LazyLoaded; //完成 Loading装状态
-            this.OnStateChanged();
-        });
+            this.state = DataState.Loaded; //完成 Loading装状态
+        };
 
         // Marks Loading until the matching reply arrives.
-        this.state = ListViewModelState.Loading;
-        this.OnStateChanged();
+        this.state = DataState.Loading;
+        request.DoRequest(new GetTagSmartboxReq { input_tag = Encoding.UTF8.GetBytes(keyWords) });
     }
 
     public override void Load(DataStorage from)
     {
         base.Load(from);
 
-        this.state = ListViewModelState.Default;
+        this.state = DataState.Initial;
     }
 
     public void Refresh()
     {
-        state = ListViewModelState.Default;
-        OnStateChanged();
+        state = DataState.Initial;
     }
 
 }

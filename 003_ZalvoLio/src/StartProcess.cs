@@ -29,6 +29,8 @@ public class StartProcess : MonoBehaviour
 	}
 	void Start()
 	{
+		// Images: the queue that downloads them, running each frame while it has work.
+		Loader.loaderQueue = new GameObject("LoaderQueue").AddComponent<LoaderQueue>();
 		// The network connects to the configured server; requests queued before it is up go out
 		// once it is.
 		ZalvoLio.UnityNetwork.NetworkService.instance.connect();

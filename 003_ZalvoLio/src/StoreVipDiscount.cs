@@ -6,9 +6,6 @@ using Cupid = ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Manage;
-using ZalvoLio.IAP;
-using ZalvoLio.Cupid.Framework.ResponseHandle;
-using ZalvoLio.Protocol.LFTP;
 
 
 /// <summary>
@@ -24,16 +21,34 @@ public class StoreVipDiscount : MonoBehaviour
 
 	public UISprite DiscountLineSprite;
 
-	private Cupid.VipPrice mData;
+	private Cupid::VipPrice mData;
 
 	/// <summary>
 	/// Write only; setting it fills the labels from the price.
 	/// </summary>
-	public Cupid.VipPrice Data
+	public Cupid::VipPrice Data
 	{        
 		set
 		{            
+			mData = value;
+			SetDiscountInfo(value);
 		}    
+	}
+
+	/// <summary>
+	/// Callers name the Data setter so.
+	/// </summary>
+	public void setData(Cupid::VipPrice info)
+	{
+		Data = info;
+	}
+
+	/// <summary>
+	/// The diamonds the shown price costs: the discounted price.
+	/// </summary>
+	public int getCost()
+	{
+		return (int)mData.real_diamond_num;
 	}
 
 	/// <summary>
@@ -48,8 +63,14 @@ public class StoreVipDiscount : MonoBehaviour
 		}    
 	}
 
-	private void SetDiscountInfo(Cupid.VipPrice info)
+	/// <summary>
+	/// Fills the labels the row has (a component added at run time has none, only its price).
+	/// </summary>
+	private void SetDiscountInfo(Cupid::VipPrice info)
 	{        
+		if (DiscountLabel != null) DiscountLabel.text = info.discount.ToString();
+		if (PrimeCostLabel != null) PrimeCostLabel.text = info.diamond_num.ToString();
+		if (DiscountPriceLabel != null) DiscountPriceLabel.text = info.real_diamond_num.ToString();
 	}
 
 	/// <summary>

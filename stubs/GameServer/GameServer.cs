@@ -1,6 +1,6 @@
 // Stands in for the game's server. It reads ReqPackages (the 15-byte BaseHeader, then the rest of
 // dwLen bytes) from each TCP connection on 127.0.0.1 and answers each with an RspPackage of the
-// same dwCmd and dwSequence, for the commands the login jobs send. Request and reply bodies are
+// same dwCmd and dwSequence, for the commands the jobs send (those of later jobs in its partial files). Request and reply bodies are
 // the Venus protobuf contracts in Body.szBuffer; the outcome is RspHeader.iError_code (see the
 // codes below) with a text in szError_msg. Everything it answers comes from what it keeps in
 // memory: accounts, the tickets it issued and an RSA key pair made at start.

@@ -52,6 +52,22 @@ public static class NGUITools
 		return null;
 	}
 
+	/// <summary>Enabled and on an object active in the hierarchy.</summary>
+	public static bool GetActive(Behaviour mb)
+	{
+		return mb != null && mb.enabled && mb.gameObject.activeInHierarchy;
+	}
+
+	/// <summary>Marks an asset as modified in the editor; nothing to do outside it.</summary>
+	public static void SetDirty(Object obj) { }
+
+	/// <summary>Gives go a BoxCollider (its own when it has one) so it receives input.</summary>
+	public static BoxCollider AddWidgetCollider(GameObject go)
+	{
+		BoxCollider box = go.GetComponent<BoxCollider>();
+		return box != null ? box : go.AddComponent<BoxCollider>();
+	}
+
 	/// <summary>Sets the layer of go and all its children.</summary>
 	public static void SetLayer(GameObject go, int layer)
 	{

@@ -29,6 +29,8 @@ public class UICamera : MonoBehaviour
 	public static Camera currentCamera;
 	public static MouseOrTouch currentTouch;
 	public static GameObject hoveredObject;
+	/// <summary>The hit of the last press: the collider of the object pressed.</summary>
+	public static RaycastHit lastHit;
 	public static bool isDragging = false;
 	public static Vector2 lastTouchPosition = Vector2.zero;
 
@@ -92,6 +94,7 @@ public class UICamera : MonoBehaviour
 			mTouch.dragStarted = false;
 			mTouch.delta = mTouch.totalDelta = Vector2.zero;
 			hoveredObject = go;
+			lastHit = new RaycastHit(go.GetComponent<Collider>());
 			Notify(go, "OnPress", true);
 			selectedObject = go;
 		}

@@ -3,6 +3,7 @@ using UnityEngine;
 
 public class UIDragDropItem : MonoBehaviour
 {
+	protected Transform cachedTransform { get { return transform; } }
 
 	void OnDrag(Vector2 delta)
 	{

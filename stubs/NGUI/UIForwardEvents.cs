@@ -17,6 +17,12 @@ public class UIForwardEvents : MonoBehaviour
 
 	void OnDrag(Vector2 delta) { if (onDrag && target != null) target.SendMessage("OnDrag", delta, SendMessageOptions.DontRequireReceiver); }
 
+	/// <summary>This project's NGUI: callbacks run when a drag that started on this object ends (the scroll is finished).</summary>
+	public void AddOnScrollFinishedTarget(UIScrollView.OnDragNotification callback)
+	{
+		if (callback != null) mScrollFinished.Add(callback);
+	}
+
 	void OnDragEnd()
 	{
 		foreach (UIScrollView.OnDragNotification cb in mScrollFinished.ToArray()) cb();

@@ -23,6 +23,18 @@ public class UILabel : UIWidget
 		}
 	}
 
+	public Effect effectStyle
+	{
+		get { return mEffectStyle; }
+		set { if (mEffectStyle != value) { mEffectStyle = value; MarkAsChanged(); } }
+	}
+
+	public Color effectColor
+	{
+		get { return mEffectColor; }
+		set { mEffectColor = value; MarkAsChanged(); }
+	}
+
 	public Alignment alignment
 	{
 		get { return mAlignment; }

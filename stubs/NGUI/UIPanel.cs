@@ -36,6 +36,13 @@ public class UIPanel : UIRect
 		set { if (mClipOffset != value) { mClipOffset = value; MarkAsChanged(); } }
 	}
 
+	/// <summary>The clip region without the scroll offset (centre x, y, width, height).</summary>
+	public Vector4 baseClipRegion
+	{
+		get { return mClipRange; }
+		set { if (mClipRange != value) { mClipRange = value; MarkAsChanged(); } }
+	}
+
 	/// <summary>The clip region with the scroll offset applied.</summary>
 	public Vector4 finalClipRegion
 	{

@@ -109,6 +109,12 @@ public class UIScrollView : MonoBehaviour
 		}
 	}
 
+	/// <summary>Brings the view back to the start of the content.</summary>
+	public void ResetPosition()
+	{
+		SetDragAmount(0f, 0f, false);
+	}
+
 	/// <summary>Puts the view on the content: 0,0 shows the top-left end, 1,1 the bottom-right end.</summary>
 	public virtual void SetDragAmount(float x, float y, bool updateScrollbars)
 	{

@@ -102,6 +102,8 @@ public abstract class UITweener : MonoBehaviour
 		Update();
 	}
 
+	public void PlayForward() { Play(true); }
+
 	/// <summary>Restarts timing from the start of the current direction without applying anything.</summary>
 	public void Reset()
 	{

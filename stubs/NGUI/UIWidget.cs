@@ -72,6 +72,18 @@ public class UIWidget : UIRect
 	/// <summary>The panel this widget belongs to: the nearest UIPanel in its parents.</summary>
 	public UIPanel panel { get { return NGUITools.FindInParents<UIPanel>(gameObject); } }
 
+	/// <summary>The widget's size (width, height) in its own space.</summary>
+	public Vector2 localSize { get { return new Vector2(width, height); } }
+
+	/// <summary>This project's NGUI: lays out the widget's children again through the grid or table on it.</summary>
+	public void Layout()
+	{
+		UIGrid grid = GetComponent<UIGrid>();
+		if (grid != null) grid.Reposition();
+		UITable table = GetComponent<UITable>();
+		if (table != null) table.Reposition();
+	}
+
 	/// <summary>Local corners in the order bottom-left, top-left, top-right, bottom-right.</summary>
 	public Vector3[] localCorners
 	{
@@ -103,6 +115,15 @@ public class UIWidget : UIRect
 		mHeight = h;
 		if (autoResizeBoxCollider) ResizeCollider();
 		MarkAsChanged();
+	}
+
+	/// <summary>Places the widget so that its rectangle is (x, y, width, height) in its parent's space.</summary>
+	public void SetRect(float x, float y, float width, float height)
+	{
+		Vector2 po = pivotOffset;
+		Vector3 p = transform.localPosition;
+		transform.localPosition = new Vector3(Mathf.Floor(Mathf.Lerp(x, x + width, po.x) + 0.5f), Mathf.Floor(Mathf.Lerp(y, y + height, po.y) + 0.5f), p.z);
+		SetDimensions((int)Mathf.Floor(width + 0.5f), (int)Mathf.Floor(height + 0.5f));
 	}
 
 	/// <summary>Makes a BoxCollider on this object match the widget's rectangle.</summary>
@@ -152,5 +173,8 @@ public class UIWidget : UIRect
 
 	/// <summary>This project's state hook: widgets with a sprite switch to the named sprite.</summary>
 	public virtual void SetSprite(string spriteName) { }
+
+	/// <summary>Geometry fill; the stand-in draws nothing.</summary>
+	public virtual void OnFill(BetterList<Vector3> verts, BetterList<Vector2> uvs, BetterList<Color32> cols) { }
 
 }

@@ -55,12 +55,20 @@ namespace UnityEngine
 		}
 
 		public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
+		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
+		public int anisoLevel { get; set; } = 1;
 
 	}
 
 	public class Texture2D : Texture
 	{
 		private byte[] m_ImageData;
+
+		/// <summary>A small black texture.</summary>
+		public static Texture2D blackTexture
+		{
+			get { return new Texture2D(4, 4); }
+		}
 
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true)
 		{

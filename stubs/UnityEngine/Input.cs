@@ -150,6 +150,12 @@ namespace UnityEngine
 
 		public static Vector3 mousePosition { get; set; }
 
+		/// <summary>True during the frame the key went down.</summary>
+		public static bool GetKeyDown(KeyCode key)
+		{
+			return s_Down.Contains(key);
+		}
+
 		/// <summary>The stand-in's own: the key (or KeyCode.Mouse0..6) goes down at the start of the next frame.</summary>
 		public static void Press(KeyCode key)
 		{

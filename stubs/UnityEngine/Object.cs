@@ -115,6 +115,17 @@ namespace UnityEngine
 			Lifecycle.DestroyNow(obj);
 		}
 
+		[Obsolete("use Object.Destroy instead.")]
+		public static void DestroyObject(Object obj)
+		{
+			Destroy(obj, 0f);
+		}
+
+		public static void DontDestroyOnLoad(Object target)
+		{
+			// There are no scene loads in the stand-in: everything already survives.
+		}
+
 		/// <summary>Called when the object is destroyed (after OnDestroy of scripts); subclasses release state.</summary>
 		internal virtual void OnObjectDestroyed()
 		{

@@ -202,6 +202,12 @@ namespace UnityEngine
 		public float distance { get; internal set; }
 		public Vector3 normal { get; internal set; }
 
+		/// <summary>The stand-in's own: a hit on collider (UICamera.lastHit of the object pressed).</summary>
+		public RaycastHit(Collider collider) : this()
+		{
+			this.collider = collider;
+		}
+
 		public Transform transform
 		{
 			get { return collider != null ? collider.transform : null; }

@@ -82,6 +82,12 @@ namespace UnityEngine
 		public static float realtimeSinceStartup { get; private set; }
 		public static int frameCount { get; private set; }
 
+		public static float timeScale
+		{
+			get { return s_TimeScale; }
+			set { s_TimeScale = value; }
+		}
+
 		internal static void Advance(float step)
 		{
 			frameCount++;

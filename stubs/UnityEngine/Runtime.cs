@@ -90,6 +90,16 @@ namespace UnityEngine
 			get { return RuntimePlatform.LinuxPlayer; }
 		}
 
+		/// <summary>The version of the running program (its entry assembly).</summary>
+		public static string version
+		{
+			get
+			{
+				System.Reflection.Assembly entry = System.Reflection.Assembly.GetEntryAssembly();
+				return entry == null ? "" : entry.GetName().Version.ToString();
+			}
+		}
+
 		public static bool isPlaying
 		{
 			get { return true; }

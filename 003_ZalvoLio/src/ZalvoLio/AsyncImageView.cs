@@ -12,14 +12,15 @@ namespace ZalvoLio {
 	/// 简单的说，就是添加这个组件到需要异步加载的物体，给需要加载的url赋值，
 	/// 或者调用SetAsyncImage(url)方法，然后这个组件就会异步加载这张图片。
 	/// </summary>
-	public partial class AsyncImageView : UITexture {
+	public partial class AsyncImageView : UITexture, ITexturable {
 		
 		/// <summary>
-		/// The base version shows only the default image; subclasses override it to load real
-		/// images.
+		/// Shows the default image, then loads the image of imageUrl through ImageManager.
 		/// </summary>
 		public virtual void SetAsyncImage(string imageUrl) {
+			this._url = imageUrl;
 			ApplyDefaultImage();
+			ImageManager.Instance().LoadImage(this, this.syncIfFileExists);
 		}
 		
 		public void SetAsyncImage(string imageUrl, params string[] preferLocalUrls)
@@ -29,6 +30,27 @@ namespace ZalvoLio {
 
 		[SerializeField]
 		private string _url;
+
+		/// <summary>
+		/// The url of the image shown; setting it loads that image.
+		/// </summary>
+		public string Url {
+			get { return _url; }
+			set { SetAsyncImage(value); }
+		}
+
+		public bool crop;
+
+		public bool resizable;
+
+		/// <summary>
+		/// How the image fills the view.
+		/// </summary>
+		public enum Mode { ScaleToFill }
+
+		public Mode mode;
+
+		protected string cacheKey;
 
 		public bool syncIfFileExists;
 
@@ -57,8 +79,8 @@ namespace ZalvoLio {
 		}
 
 		/// <summary>
-		/// Loading is cancelled on disable as well as on destroy, so a hidden view never receives a
-		/// late texture.
+		/// Loading is cancelled on disable as well as on destroy: the view leaves ImageManager's
+		/// queues (a download already running still answers it).
 		/// </summary>
 		void OnDisable ()
 		{
@@ -81,7 +103,14 @@ namespace ZalvoLio {
 		/// </summary>
 		public void Release ()
 		{ 
+			Texture texture = this.mainTexture;
+			base.mainTexture = null;
+			ImageManager.Instance().ManageTexture(texture, ImageManager.Command.SUBTRACT);
+		}
 
+		private void CancelLoader ()
+		{
+			ImageManager.Instance().Cancel(this);
 		}
 
 		/// <summary>
@@ -108,29 +137,61 @@ namespace ZalvoLio {
 		}
 
 		/// <summary>
-		/// Copies the incoming image's sampling settings onto the current texture, which must not
-		/// be null.
+		/// Names the incoming image and shows it, with its own sampling settings, in place of the
+		/// current texture.
 		/// </summary>
 		public void SetData (Texture2D image, string textureName = "default")
 		{
 			if (image == null)
 				return;
 
-			texture.name = textureName;
-			texture.filterMode = image.filterMode;
-			texture.wrapMode = image.wrapMode;
-			texture.anisoLevel = image.anisoLevel;
+			image.name = textureName;
 			
 			base.mainTexture = image;
 		}
 
 		public void ApplyDefaultImage() {
+			ApplyAsyncImage(asyncOptions.defaultImage);
 		}
 
 		public void ApplyFailImage() {
+			ApplyAsyncImage(asyncOptions.failImage);
 		}
 		
 		public void SetAsyncImageOptions(AsyncImageOptions options) {
+		}
+
+		/// <summary>
+		/// Shows the texture cached under cacheKey.
+		/// </summary>
+		public void SetTexture(string cacheKey) {
+			if (ResourceCache.Instance.Read(cacheKey))
+				ApplyAsyncImage(ResourceCache.Instance.Data);
+		}
+
+		public void Loaded() {
+			if (asyncOptions.asyncImageListener != null)
+				asyncOptions.asyncImageListener.OnImageLoaded(this);
+		}
+
+		/// <summary>
+		/// The load is answered: the view leaves ImageManager's queues.
+		/// </summary>
+		public void Response() {
+			ImageManager.Instance().Cancel(this);
+		}
+
+		public void Response(Texture2D texture) {
+			ApplyAsyncImage(texture);
+			Loaded();
+			Response();
+		}
+
+		public void Response(int errorCode) {
+			ApplyFailImage();
+			if (asyncOptions.asyncImageListener != null)
+				asyncOptions.asyncImageListener.OnImageFailed(this);
+			Response();
 		}
 
 		private void OnCancelDownload(float percent, bool isFinish) {

@@ -3,9 +3,9 @@ using ZalvoLio;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Protocal;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
+using ZalvoLio.Venus.Manager;
 using UnityEngine;
 
 namespace ZalvoLio
@@ -33,17 +33,16 @@ namespace ZalvoLio
 		}
 
     public void loadAvatar(ulong innerId) {
-			// A repeat call with the same id does nothing; m_InnerID is stored only on a cache
-			// miss.
+			// A repeat call with the same id does nothing.
 			if (this.m_InnerID != innerId) {
                 this.cacheKey = "head_" + innerId;
                 if (ResourceCache.Instance.Contains(this.cacheKey) == false) {
                     this.SetAsyncImage("default_avatar");
-                    UserDao.Instance.QueryForAllInfoWithUID(innerId, QueryForAllInfoWithUIDCallback);
-					this.m_InnerID = innerId;
+                    UserManager.instance.GetUserInfo(innerId, QueryForAllInfoWithUIDCallback);
                 }else{
-                    this.SetAsyncImage(this.cacheKey);
+                    this.SetTexture(this.cacheKey);
                 }
+				this.m_InnerID = innerId;
 			}
 		}
 
@@ -51,7 +50,7 @@ namespace ZalvoLio
 		{
 			if (imageUrl == "default_avatar") {
                 if (s_defaultImage == null) {
-					s_defaultImage = this.asyncOptions.defaultTexture;
+					s_defaultImage = this.asyncOptions.defaultImage;
                 }
                 this.ApplyAsyncImage(s_defaultImage);
 			} else {
@@ -66,20 +65,20 @@ namespace ZalvoLio
 				guanV = transform.FindChild ("guanVIcon").GetComponent<UISprite> ();
             }
 			guanV.gameObject.SetActiveState (false);
-			UserManager.Instance.getUserInfoByUid (innerId, delegate(AllUserInfo userInfo) {
+			UserManager.instance.GetUserInfo (innerId, delegate(AllUserInfo userInfo, int errorCode) {
 				this.QueryForAllInfoWithUIDCallback (userInfo);
 			});
 		}
 
-		private void QueryForAllInfoWithUIDCallback (AllUserInfo userInfo)
+		private void QueryForAllInfoWithUIDCallback (AllUserInfo userInfo, int errorCode = 0)
 		{
 			// Unity's overloaded equality makes this true after destroy, so late callbacks return
 			// early.
 			if (this == null) return;
 			if (guanV == null) return;
 			guanV.gameObject.SetActiveState (false);
-			// The guanV badge shows only when the user has at least one auth entry.
-			if (userInfo.authInfo.Count > 0) {
+			// The guanV badge shows only when the user has rights of an official account.
+			if (userInfo.user_right > 0) {
 				guanV.gameObject.SetActiveState (true);
 			}
 		}

@@ -21,8 +21,8 @@ namespace ZalvoLio
 
 	    protected void SetPortrait(AvatarImageView playerIcon, string url)
 	    {
-	        // Setting Url on the AvatarImageView is what triggers the image to load.
-	        playerIcon.Url = url;
+	        // SetAsyncImage (the setter Url stood for) is what triggers the image to load.
+	        playerIcon.SetAsyncImage(url);
 	    }
 	}
 }

@@ -9,6 +9,28 @@ namespace ZalvoLio
 	/// </summary>
 	public class CacheManager<T> : ICache<T>
 	{
+		public MemoryCache<T> ObjectMemoryCache;
+		public MemoryCache<byte[]> ByteMemoryCache;
+		public FileCache<T> FileCache;
+
+		/// <summary>
+		/// Hits per layer.
+		/// </summary>
+		public int ObjectMemoryCacheCount;
+		public int ByteMemoryCacheCount;
+		public int FileCacheCount;
+
+		/// <summary>
+		/// Objects and their bytes in memory (capacity entries each), the bytes in files under
+		/// directory.
+		/// </summary>
+		public CacheManager(string directory, int capacity) : base(ProtoBufUtils.Deserialize<T>)
+		{
+			ObjectMemoryCache = new MemoryCache<T>(capacity);
+			ByteMemoryCache = new MemoryCache<byte[]>(capacity, data => data);
+			FileCache = new FileCache<T>(directory);
+		}
+
 		/// <summary>
 		/// 写缓存
 		/// </summary>
@@ -36,7 +58,7 @@ namespace ZalvoLio
 					ObjectMemoryCache.Write(fileName, result);
 
 				if (FileCache != null)
-					FileCache.WriteToCache(fileName, data);
+					FileCache.Write(fileName, data);
 			}
 		}
 
@@ -58,7 +80,7 @@ namespace ZalvoLio
 
 			if (FileCache != null)
 			{
-				FileCache.WriteToCache(fileName, data);
+				FileCache.Write(fileName, data);
 			}
 		}
 
@@ -79,7 +101,7 @@ namespace ZalvoLio
 
 			if (FileCache != null)
 			{
-				FileCache.WriteToCache(fileName, data);
+				FileCache.Write(fileName, data);
 			}
 		}
 
@@ -136,9 +158,9 @@ namespace ZalvoLio
 				{
 					FileCacheCount++;
 					var obj = ProtoBufUtils.Deserialize<T>(data);
-					// Unlike the background path, this writes to the object layer without a null
-					// check and does not refill the byte layer.
-					ObjectMemoryCache.Write(cacheTask.CacheKey, obj);
+					// Unlike the background path, this does not refill the byte layer.
+					if (ObjectMemoryCache != null)
+						ObjectMemoryCache.Write(cacheTask.CacheKey, obj);
 					CallbackTask(cacheTask, data);
 					return;
 				}
@@ -201,9 +223,16 @@ namespace ZalvoLio
 
 		private void CallbackTask(CacheTask<T> cacheTask, byte[] data)
 		{
-            // The object always comes from the object layer's Data, so that layer must exist and
-            // hold the value just read or written.
-            cacheTask.CacheAction((int)ResultStatus.SUCCESS, ObjectMemoryCache.Data, data);
+            // A hit on the object layer gives its Data, the value just read there; a hit on bytes
+            // gives the object through the converter.
+            cacheTask.CacheAction((int)ResultStatus.SUCCESS, data == null ? ObjectMemoryCache.Data : converter(data), data);
+		}
+
+		public override bool Contains(string fileName)
+		{
+			bool contains = false;
+			ContainsAsync(fileName, delegate(bool found) { contains = found; }, true);
+			return contains;
 		}
 
         /// <summary>
@@ -220,11 +249,11 @@ namespace ZalvoLio
         public void ContainsAsync(string fileName, ContainsAsyncDelegate action, bool useSync=false)
         {
             if (useSync)
-                action((ObjectMemoryCache != null && ObjectMemoryCache.Has(fileName)) || (ByteMemoryCache != null && ByteMemoryCache.Has(fileName)) || (FileCache != null && FileCache.HasCache(fileName)));
+                action((ObjectMemoryCache != null && ObjectMemoryCache.Contains(fileName)) || (ByteMemoryCache != null && ByteMemoryCache.Contains(fileName)) || (FileCache != null && FileCache.Contains(fileName)));
             else
                 ResourceTask.Instance.QueueTask(delegate
                 {
-                    action((ObjectMemoryCache!=null&&ObjectMemoryCache.Has(fileName)) ||(ByteMemoryCache!=null&&ByteMemoryCache.Has(fileName)) || (FileCache != null && FileCache.HasCache(fileName)));
+                    action((ObjectMemoryCache!=null&&ObjectMemoryCache.Contains(fileName)) ||(ByteMemoryCache!=null&&ByteMemoryCache.Contains(fileName)) || (FileCache != null && FileCache.Contains(fileName)));
                 });
         }
 	}

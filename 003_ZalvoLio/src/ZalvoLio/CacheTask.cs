@@ -1,26 +1,27 @@
 namespace ZalvoLio
 {
 	/// <summary>
-	/// Binds a cache file name to the callback that receives the loaded value.
+	/// Binds a cache key to the callback that receives the read's status (ResultStatus), the loaded
+	/// value and its bytes.
 	/// </summary>
 	public class CacheTask<T>
 	{
-		public string fileName;
-		public delegate void CacheTaskAction (T result);
+		public string CacheKey;
+		public delegate void CacheTaskAction (int status, T result, byte[] data);
 		private CacheTaskAction _cacheTaskAction;
 
-		public CacheTask(string fileName, CacheTaskAction cacheTaskAction)
+		public CacheTask(string cacheKey, CacheTaskAction cacheTaskAction)
 		{
-			this.fileName = fileName;
+			this.CacheKey = cacheKey;
 			this._cacheTaskAction = cacheTaskAction;
 		}
 
 		/// <summary>
 		/// Throws if the task was built with a null callback.
 		/// </summary>
-		public void Run (T result)
+		public void CacheAction (int status, T result, byte[] data)
 		{
-			this._cacheTaskAction (result);
+			this._cacheTaskAction (status, result, data);
 		}
 	}
 }

@@ -4,9 +4,9 @@ using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Cupid.ToolUtil;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio
 {

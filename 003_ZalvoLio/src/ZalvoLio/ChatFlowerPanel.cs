@@ -1,13 +1,9 @@
 using System;
 using UnityEngine;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Common;
 using ZalvoLio.Layout;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Chat;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Layout.Hintergrund;
 using ZalvoLio.Layouting;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Protocol.Venus;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ZalvoLio.Cupid.Common.Utils;
 
 namespace ZalvoLio
 {

@@ -6,14 +6,8 @@ using ZalvoLio.Data;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Cupid;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.Managers;
-using ZalvoLio.SOC.Protocol;
-using ZalvoLio.SOC.Entity;
-using ZalvoLio.SOC.Manager;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Cupid.Manager.SDK.Common.AccountData;
 using ZalvoLio.Cupid.ChatUI;
-using ZalvoLio.Cupid.UICommon;
 using ZalvoLio.Cupid.Data;
 
 namespace ZalvoLio

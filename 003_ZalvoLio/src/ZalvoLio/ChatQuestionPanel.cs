@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Common;

@@ -1,6 +1,5 @@
 using System.Collections;
 using UnityEngine;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Layouting;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Data;
 
 namespace ZalvoLio

@@ -3,6 +3,7 @@ using UnityEngine;
 using ZalvoLio.Utilities;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common.Event;
+using ZalvoLio.Cupid.Common;
 
 namespace ZalvoLio
 {
@@ -74,8 +75,13 @@ namespace ZalvoLio
 		[HideInInspector]
 		public string text
 		{
+			get
+			{
+				return mInput.value;
+			}
 			set
 			{
+				SetText(value);
 			}
 		}
 
@@ -93,6 +99,9 @@ namespace ZalvoLio
 		
 		private void Awake()
 		{	
+			mInput = GetComponent<UIInput>();
+			mLabel = GetComponent<UILabel>();
+			mWidget = GetComponent<UIWidget>();
 		}
 		
 		public void SetOnNativeTextBoxReturn(OnNativeTextBoxReturn onNativeTextBoxReturn)
@@ -133,7 +142,7 @@ namespace ZalvoLio
 					widget.depth = 0;//屏蔽深度
 					widget.SetDimensions((int)mLabel.localSize.x, (int)mLabel.localSize.y);
 					
-					Utils.Attach(widget.transform, gameObject.transform);
+					Utils.AddChild(gameObject, widget.gameObject);
 				}
 			}
 		}
@@ -152,6 +161,10 @@ namespace ZalvoLio
 		
 		private void Init()
 		{
+			// Without the iOS plug-in the text box is the UIInput: its changes are told as the
+			// native box's would be.
+			EventDelegate.Add(mInput.onChange, () => EventManager.GetInstance().NativeTextBoxShouldTextChanged(EventArgs.Empty));
+			isNativeTextBoxCreated = true;
 		}
 		
 		private void OnGUI()
@@ -215,10 +228,13 @@ namespace ZalvoLio
 
 		private void SetText(string text)
 		{
+			_text = text;
+			mInput.value = text;
 		}
 		
 		public void ClearText()
 		{
+			SetText("");
 		}
 
 		public void AppendText(string text)

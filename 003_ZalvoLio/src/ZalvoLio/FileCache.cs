@@ -1,4 +1,6 @@
+using System.IO;
 using UnityEngine;
+using ZalvoLio.AssetManager;
 
 namespace ZalvoLio
 {
@@ -7,14 +9,22 @@ namespace ZalvoLio
 	/// </summary>
 	public class FileCache<T> : ICache<T>
 	{
+		private string directory;
+
+		public FileCache(string directory, CacheConverter convert = null) : base(convert)
+		{
+			this.directory = directory;
+		}
+
 		public override void Write(string fileName, byte[] data)
 		{
-			WriteToCache(fileName, data);
+			Directory.CreateDirectory(directory);
+			File.WriteAllBytes(GetCacheFileName(fileName), data);
 		}
 		
 		public override void Write(string fileName, T data)
 		{
-			WriteToCache(fileName, data);
+			Write(fileName, ProtoBufUtils.Serialize<T>(data));
 		}
 		
 		/// <summary>
@@ -29,6 +39,22 @@ namespace ZalvoLio
 				cacheTask.CacheAction((int)ResultStatus.SUCCESS, default(T), data);
 			else
 				cacheTask.CacheAction((int)ResultStatus.DISK_CACHE_MISS, default(T), null);
+		}
+
+		public byte[] ReadFromCache(string fileName)
+		{
+			string path = GetCacheFileName(fileName);
+			return File.Exists(path) ? File.ReadAllBytes(path) : null;
+		}
+
+		public override bool Contains(string fileName)
+		{
+			return File.Exists(GetCacheFileName(fileName));
+		}
+
+		public string GetCacheFileName(string fileName)
+		{
+			return System.IO.Path.Combine(directory, fileName);
 		}
 	}
 }

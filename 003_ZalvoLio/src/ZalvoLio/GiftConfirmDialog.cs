@@ -13,6 +13,10 @@ namespace ZalvoLio{
 		
 		public ButtonBehaviour cancelButton;
 		public ButtonBehaviour okButton;
+
+		/// <summary>The text the dialog asks with, and what the user answered (1 yes, 0 no).</summary>
+		public string MessageString;
+		public System.Action<int> messageAction;
 		
 		/// <summary>
 		/// A null item leaves the dialog showing whatever it showed before.
@@ -21,11 +25,11 @@ namespace ZalvoLio{
 			if(itemData == null){
 				return;
 			}
-			titleLabel.text = itemData.presentName;
-			priceLabel.text = itemData.realPrice.ToString();
-			coinLabel.text = itemData.payCoin.ToString();
-			int realPrice = itemData.realPrice;
-			will aurl;
+			titleLabel.text = System.Text.Encoding.UTF8.GetString(itemData.info.name);
+			priceLabel.text = itemData.info.real_price.ToString();
+			coinLabel.text = itemData.info.coin_num.ToString();
+			int realPrice = (int)itemData.info.real_price;
+			PriceFlower aurl;
 			// A price of zero takes the player's half-price flower instead of looking one up by
 			// price.
 			if(realPrice == 0){
@@ -62,34 +66,15 @@ namespace ZalvoLio{
 				flowerSprite.transform.Find("Label").GetComponent<UILabel>().text = "";
 			}
 			
-			string showImage = ResourcesManager.Instance.GetResourceFile(ResourcesManager.DOMAIN_PRESENT_NAME, HallShowGift.PresentIdInnerString(itemData));
+			string showImage = System.Text.Encoding.UTF8.GetString(itemData.info.pic_url);
 			string[] textures = {showImage};
 			
 			// Shows black while loading so a previous gift's picture never stays visible.
-			giftImageView.SetTexture(Texture2D.blackTexture);
+			giftImageView.ApplyAsyncImage(Texture2D.blackTexture);
             
-			// The callback can run after the dialog is destroyed, so it checks giftImageView
-			// before each use; a null result clears the picture.
-			AsyncImageRequest req = AsyncImageManager.Instance().LoadTexture(new AsyncImageRequest(textures,
-			                                                AsyncImageManager.InvokeType.INVOKE_TYPE_SECOND,
-			                                                ResourcesManager.Instance.BasicLoadPath, 0), (AsyncImageResult result, AsyncImageRequest request) => {
-				try
-				{
-					TMDebug.Log("缓冲读取得到"+(result == null ? "empty" : "full"));
-					if (result != null)
-					{
-						if(giftImageView != null){
-							giftImageView.SetTexture(result.mainTexture);
-						}
-					}
-					else if(giftImageView != null)
-					{
-						giftImageView.SetTexture(null);
-					}
-					
-				}
-				finally{}
-			});
+			// The view loads the picture itself (ImageManager) and shows it, or its fail image.
+			TMDebug.Log("缓冲读取得到"+textures[0]);
+			giftImageView.SetAsyncImage(textures[0]);
 		}
 		
 		public void SetFlower(int flowerNum, int realPrice, int coinNum){

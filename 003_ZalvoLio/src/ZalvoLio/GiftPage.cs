@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
-using ZalvoLio.BI;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Config;
-using ZalvoLio.Cupid.Config.Table;
-using ZalvoLio.Cupid.Navigation;
 using ZalvoLio.Data;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Manager;
 using UnityEngine;
+using ZalvoLio.BI;
+using ZalvoLio.Cupid.Client;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio
 {
@@ -41,12 +40,18 @@ namespace ZalvoLio
 
 		public override void ShiftIn ()
 		{
-			coinRemain = LoginManager.Instance.LoggedInUser.CurrentRoseCount;
+			coinRemain = User.loggedIn.flowersCount;
+			// The presents on offer come from the server (CMD_GET_PRESENT_LIST).
+			TMRequest<GetPresentListReq, GetPresentListRsp> request = new TMRequest<GetPresentListReq, GetPresentListRsp>();
+			request.ResultCallback = (result, success) => {
+				if (success) Render(((GetPresentListRsp)result.response).present_list);
+			};
+			request.DoRequest(new GetPresentListReq());
 		}
 
 		public override void Resume ()
 		{
-			coinRemain = LoginManager.Instance.LoggedInUser.CurrentRoseCount;
+			coinRemain = User.loggedIn.flowersCount;
 		}
 
 		// 画出礼物和花朵
@@ -59,10 +64,10 @@ namespace ZalvoLio
 			// separate flower control instead of a gift row.
 			foreach(PresentListItem presentListItem in present_list)
 			{
-				if(presentListItem.presentType == 1001)
+				if(presentListItem.info.type == 1001)
 				{
-					flowerNum = presentListItem.presentNumber;
-					flowerCost = presentListItem.presentCost;
+					flowerNum = (int)presentListItem.info.total_num;
+					flowerCost = (int)presentListItem.info.coin_num;
 					break;
 				}
 			}
@@ -78,10 +83,9 @@ namespace ZalvoLio
 				if(flowerContainer != null)
 				{
 					// onclick
-					ZalvoLio.Utils.Gesture.OnDoubleClick(flowerContainer, (click, beginTime)=>{
+					UIEventListener.Get(flowerContainer).onDoubleClick = (click)=>{
 						OnFlowerClick((click as GameObject));
-						return true;
-					});
+					};
 
 					flowerContainer.SetActive(true);
 				}
@@ -120,22 +124,23 @@ namespace ZalvoLio
 				for(int i = 0; i < present_list.Count; i++)
 				{
 					// Flowers were handled above, so they never get a row here.
-					if(present_list[i].presentType != 1001)
+					if(present_list[i].info.type != 1001)
 					{
 						GiftRowItem itemObject = NGUITools.AddChild(giftContainer, giftRowTemplate).GetComponent<GiftRowItem>();
 						itemObject.gameObject.SetActive(true);
 
-						itemObject.icon.LoadPresentById(present_list[i].presentType);
+						itemObject.icon.SetAsyncImage(System.Text.Encoding.UTF8.GetString(present_list[i].info.pic_url));
 
 
-						itemObject.titleLabel.text = present_list[i].title;
-						itemObject.numLabel.text = present_list[i].numDesc;
-						itemObject.coinLabel.text = "???"+present_list[i].presentCost;
+						itemObject.titleLabel.text = System.Text.Encoding.UTF8.GetString(present_list[i].info.name);
+						itemObject.numLabel.text = present_list[i].info.total_num.ToString();
+						itemObject.coinLabel.text = "???"+present_list[i].info.coin_num;
 						// Copied into a local so each click lambda captures its own item rather
 						// than the loop index.
 						PresentListItem itemData = present_list[i];
 
-						if(itemData.is_new != 0)
+						// No contract field tells a new present (is_new): the mark stays hidden.
+						if(false)
 						{
 							itemObject.newMark.gameObject.SetActive(true);
 						}
@@ -183,7 +188,7 @@ namespace ZalvoLio
 			// language, not from the list that was rendered.
 			if(flowerCallback != null)
 			{
-				var currentUser = LoginManager.Instance.LoggedInUser;
+				var currentUser = User.loggedIn;
 				var localFlowerNum = 0 ;
 				var localFloererCost = 0 ;
 
@@ -232,13 +237,13 @@ namespace ZalvoLio
 				g.Hash().TryGetValue("type", out hashCode);
 				if(hashCode == 2)
 				{
-					var currentUser = LoginManager.Instance.LoggedInUser;
+					var currentUser = User.loggedIn;
 					var from = currentUser.GetDataStorage();
-					SendGiftExchangeLogRequest send = new SendGiftExchangeLogRequest(from, itemData.presentType, 
+					SendGiftExchangeLogRequest send = new SendGiftExchangeLogRequest(from, (int)itemData.info.type, 
 					                                                                 2, HttpRequest.Create(), OnGiftExchangeLogResult);
 					// Too few roses: the tapped collider is switched off while the dialog is open,
 					// so the row cannot be tapped again.
-					if(currentUser.CurrentRoseCount < itemData.presentCost)
+					if(currentUser.flowersCount < itemData.info.coin_num)
 					{
 						UICamera.lastHit.collider.gameObject.SetActive(false);
 						
@@ -296,7 +301,7 @@ namespace ZalvoLio
 		private void GotoStore ()
 		{
 			if (this.giftCallback != null) {
-				var user = LoginManager.Instance.LoggedInUser;
+				var user = User.loggedIn;
 				DataStorage.Single from = user.GetDataStorage ();
 				SendGiftExchangeLog (user, from);
 			}

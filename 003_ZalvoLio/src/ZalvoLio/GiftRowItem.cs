@@ -1,12 +1,6 @@
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Shake;
-using ZalvoLio.Cupid.Config;
-using ZalvoLio.Cupid.Config.Table;
-using ZalvoLio.Cupid.Common.Extension;
-using ZalvoLio.Cupid.Common.Helper;
-using ZalvoLio.Cupid.Shake.Data;
 
 namespace ZalvoLio
 {

@@ -1,10 +1,6 @@
 using UnityEngine;
 using System;
 using ZalvoLio.Venus;
-using ZalvoLio.Venus.Configuration;
-using ZalvoLio.Protobuf;
-using ZalvoLio.Venus.Protobuf;
-using ZalvoLio.Venus.Cupid;
 using ZalvoLio.Layout;
 
 namespace ZalvoLio
@@ -32,6 +28,13 @@ namespace ZalvoLio
 
 		[SerializeField]
 		public bool loseConnection;
+
+		/// <summary>
+		/// Ids of the friend operations FriendCenter records: dislike, retrieve and like.
+		/// </summary>
+		public const ulong NO_1_ID = 1;
+		public const ulong NO_2_ID = 2;
+		public const ulong NO_4_ID = 4;
 
 		protected internal virtual void OnLevelWasLoaded(int level) { }
 

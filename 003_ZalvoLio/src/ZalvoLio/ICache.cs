@@ -9,8 +9,14 @@ namespace ZalvoLio
 
 		public CacheConverter converter;
 
+		/// <summary>
+		/// Reads that found nothing.
+		/// </summary>
+		public int CacheMiss;
+
 		public ICache(CacheConverter convert)
 		{
+			this.converter = convert;
 		}
 
 		public abstract void Write(string fileName, byte[] data);

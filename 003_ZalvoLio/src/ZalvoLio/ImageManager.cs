@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using ZalvoLio.UnityNetwork;
 
-using Cache = ZalvoLio.ICache<UnityEngine.Texture2D>;
-
 namespace ZalvoLio
 {
     public partial class ImageManager : LoaderListener
@@ -17,7 +15,7 @@ namespace ZalvoLio
         private Dictionary<Texture, int> imageReference;
 
         private static ImageManager instance;
-        private static int MAX_QUEUE_NUM = 0;
+        private static int MAX_QUEUE_NUM = 6;
 
         public ImageManager()
         {
@@ -26,9 +24,18 @@ namespace ZalvoLio
             this.imageReference = new Dictionary<Texture, int>();
         }
 
+        public static ImageManager Instance()
+        {
+            if (instance == null)
+            {
+                instance = new ImageManager();
+            }
+            return instance;
+        }
+
         public void LoadImage(AsyncImageView asyncImageView, bool syncIfFileExists = false)
         {
-            string url = asyncImageView.imageURL;
+            string url = asyncImageView.Url;
 
             if (string.IsNullOrEmpty(url))
             {
@@ -36,13 +43,7 @@ namespace ZalvoLio
             }
 
             string cacheKey = ImageUtils.CacheKeyFromURL(url);
-            bool exist = ResourceUtil.NetImageExist(cacheKey);
-            if (exist)
-            {
-                this.OnLoaderProgress(null, 100f);
-                this.OnLoaderComplete(null, null);
-                return;
-            }
+            bool exist = ResourceCache.Files.Contains(cacheKey);
 
             this.TriggerLoad();
 
@@ -52,7 +53,7 @@ namespace ZalvoLio
 
                 string clipKey = ImageUtils.CacheKeyFromURL(url, asyncImageView.crop, Screen.width, Screen.height);
 
-                Texture2D outTexture = ResourceCache.GetInstance().GetCachedImage(clipKey);
+                Texture2D outTexture = ResourceCache.Instance.Read(clipKey) ? ResourceCache.Instance.Data : null;
                 if (outTexture != null)
                 {
                     this.OnLoaderProgress(null, 100f);
@@ -69,15 +70,16 @@ namespace ZalvoLio
                     return;
                 }
 
-                Bundle data = new Bundle();
+                // an image already held on disk is read from there
+                Loader loader = new Loader(exist ? "file://" + ResourceCache.Files.GetCacheFileName(cacheKey) : url);
 
-                data.Set("cacheKey", cacheKey);
-                data.Set("asyncImageView", asyncImageView);
-                data.Set("clipKey", clipKey);
-                data.Set("cachedWidth", Screen.width);
-                data.Set("cachedHeight", Screen.height);
+                loader.SetData("cacheKey", cacheKey);
+                loader.SetData("asyncImageView", asyncImageView);
+                loader.SetData("clipKey", clipKey);
+                loader.SetData("cachedWidth", Screen.width);
+                loader.SetData("cachedHeight", Screen.height);
 
-                Download(url, data);
+                Download(loader);
             }
             else if (this.waitingQueue.Count < ImageManager.MAX_QUEUE_NUM)
             {
@@ -104,11 +106,17 @@ namespace ZalvoLio
             }
         }
 
+        private void Download(Loader loader)
+        {
+            loader.SetLoaderListener(this);
+            loader.Load();
+        }
+
         private void TriggerLoad()
         {
-            if (!DownloadQueue.loaderQueue.gameObject.activeSelf)
+            if (!Loader.loaderQueue.gameObject.activeSelf)
             {
-                DownloadQueue.loaderQueue.gameObject.SetActive(true);
+                Loader.loaderQueue.gameObject.SetActive(true);
             }
         }
 
@@ -138,18 +146,10 @@ namespace ZalvoLio
                     if (texture != null)
                     {
                         // write to file
-                        string localCacheFile = CacheKeyChecker.GetCacheFileName(cacheKey);
-                        if (localCacheFile != null && CacheKeyChecker.GetCacheType(cacheKey).Equals(CacheKeyChecker.CacheType.COMMON))
-                        {
 #if !UNITY_WEBPLAYER
-                            FileStorage.Write(localCacheFile, bytes);
+                        ResourceCache.Files.Write(cacheKey, bytes);
 #endif
-                        }
-                        Cache cachedTexture = ResourceCache.GetImageInstance(cacheKey);
-                        cachedTexture.CacheFile = localCacheFile;
-
-                        ResourceCache.insert(cacheKey, cachedTexture);
-                        cachedTexture.SetTexture(texture);
+                        ResourceCache.Instance.Write(cacheKey, texture);
                         ManageTexture(texture, ImageManager.Command.ADD);
                     }
                     else
@@ -199,12 +199,7 @@ namespace ZalvoLio
                             clippedTexture = texture;
                         }
 
-                        Cache cachedClippedTexture = ResourceCache.GetImage(clipCacheKey) ??
-                            ResourceCache.GetImageInstance(clipCacheKey);
-
-                        ResourceCache.insert(clipCacheKey, cachedClippedTexture);
-
-                        cachedClippedTexture.SetTexture(clippedTexture);
+                        ResourceCache.Instance.Write(clipCacheKey, clippedTexture);
                         
                     }
                     // response
@@ -250,7 +245,6 @@ namespace ZalvoLio
                 case ImageManager.Command.SUBTRACT:
                     if (this.imageReference.ContainsKey(mainTexture))
                     {
-                        this.imageReference[mainTexture]--;
                         this.Recycle(mainTexture, checkMemory);
                     }
                     else
@@ -271,6 +265,7 @@ namespace ZalvoLio
             if (!this.imageReference.TryGetValue(mainTexture, out reference))
             {
                 this.RecycleAll(checkMemory);
+                return;
             }
 
             if (reference <= 0)
@@ -282,7 +277,7 @@ namespace ZalvoLio
             {
                 if (checkMemory == true)
                 {
-                    double ratio = ZalvoLio.PlatFormManager.instance.GetRecycleMemRatio(true);
+                    double ratio = ZalvoLio.Cupid.PlatForm.PlatFormManager.instance.GetRecycleMemRatio(true);
                     if (ratio > 50.00f)
                     {
                         this.DebugRecycle("RecycleAll " + reference);
@@ -308,7 +303,8 @@ namespace ZalvoLio
         {
             if (checkMemory == true)
             {
-                double ratio = ZalvoLio.PlatFormManager.instance.GetRecycleMemRatio(true);
+                double ratio = ZalvoLio.Cupid.PlatForm.PlatFormManager.instance.GetRecycleMemRatio(true);
+                if (ratio > 50.00f)
                 {
                     this.DebugRecycle("RecycleAll imageReference.count =" + this.imageReference.Count);
                     foreach (KeyValuePair<Texture, int> entry in this.imageReference)

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using ZalvoLio.Cupid.PlatForm;
 #if UNITY_IPHONE
 using MTAUnity = MTAUIOS;
 #elif UNITY_ANDROID
@@ -32,6 +33,27 @@ namespace ZalvoLio
         // Update is called once per frame
         void Update()
         {
+            // hand each finished download to its listener
+            foreach (WWWEntity entity in new List<WWWEntity>(PlatFormManager.instance.wwwTable.Values))
+            {
+                if (entity.loader == null || !entity.www.isDone)
+                {
+                    continue;
+                }
+                Loader done = entity.loader;
+                PlatFormManager.instance.wwwTable.Remove(done.url);
+                this.runningQueue.Remove(done.url);
+                if (string.IsNullOrEmpty(entity.www.error))
+                {
+                    done.loaderListener.OnLoaderComplete(done, entity.www);
+                }
+                else
+                {
+                    done.loaderListener.OnLoaderFailed(done);
+                }
+                entity.Release();
+            }
+
             int i = this.runningQueue.Count;
 
             while (i < this.WWW_MAX_NUM)
@@ -40,7 +62,10 @@ namespace ZalvoLio
 
                 if (this.waitingQueue.Count <= 0)
                 {
-                    gameObject.SetActive(false);
+                    if (this.runningQueue.Count <= 0)
+                    {
+                        gameObject.SetActive(false);
+                    }
                     break;
                 }
 
@@ -53,20 +78,25 @@ namespace ZalvoLio
                     this.waitingQueue.Remove(waitingNode);
                     waitingNode = this.waitingQueue.First;
 
-                    if (loader == null || PlatFormManager.instance.wwwTable.ContainsKey(loader.url))
+                    if (loader == null)
                     {
+                        continue;
+                    }
+
+                    // the same url already loading: wait for it
+                    if (PlatFormManager.instance.wwwTable.ContainsKey(loader.url))
+                    {
+                        this.waitingQueue.AddLast(loader);
                         break;
                     }
 
-                    this.runningQueue[loader.url] = loader;
-
-                    // check loader url cache
-                    if (loader.loaderListener != null)
+                    // nobody waits for this loader: nothing to load
+                    if (loader.loaderListener == null)
                     {
-                        loader.loaderListener.OnLoaderProgress(null, 100f);
-                        loader.loaderListener.OnLoaderComplete(null, null);
                         continue;
                     }
+
+                    this.runningQueue[loader.url] = loader;
 
                     WWWEntity wentity = new WWWEntity(loader);
 

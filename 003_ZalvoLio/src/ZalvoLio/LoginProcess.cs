@@ -2,19 +2,12 @@ using UnityEngine;
 using ZalvoLio.Data;
 using ZalvoLio;
 using ZalvoLio.Cupid;
-using ZalvoLio.Cupid.Core;
 using ZalvoLio.Cupid.Bundle;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.NeoSocketProcess;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Debug;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Cupid.Manager.SDK.Common;
-using AOT;
 using ZalvoLio.Venus.Manager;
-using Galtedex.SimpleJson;
-using ZalvoLio.Managers;
 using ZalvoLio.Cupid.Common.Event;
 namespace ZalvoLio
 {

@@ -6,8 +6,8 @@ namespace ZalvoLio
 	public partial class LruCache<TKey, TValue>
 	{
 		/// <summary>
-		/// Capacity is set but never checked in Set, so only assigning a smaller Capacity evicts
-		/// entries.
+		/// Past the capacity, Set drops the least recently used entries; assigning a smaller
+		/// Capacity drops them too.
 		/// </summary>
 		private const int DEFAULT_CAPACITY = 255;
 
@@ -62,6 +62,48 @@ namespace ZalvoLio
 				_capacity = value;
 				
 				// No try/finally here, so an exception would leave the write lock held.
+				_locker.ExitWriteLock();
+			}
+		}
+
+		public bool TryGetValue(TKey key, out TValue value) {
+			bool found;
+			_locker.EnterReadLock();
+			try {
+				found = _dictionary.TryGetValue(key, out value);
+			} finally {
+				_locker.ExitReadLock();
+			}
+
+			if (found)
+				MarkAsRecentlyUsed(key);
+			return found;
+		}
+
+		public bool ContainsKey(TKey key) {
+			_locker.EnterReadLock();
+			try {
+				return _dictionary.ContainsKey(key);
+			} finally {
+				_locker.ExitReadLock();
+			}
+		}
+
+		/// <summary>
+		/// Moves the key to the front, then drops keys from the tail while over capacity.
+		/// </summary>
+		private void MarkAsRecentlyUsed(TKey key) {
+			_locker.EnterWriteLock();
+			try {
+				if (!_dictionary.ContainsKey(key))
+					return;
+				_linkedList.Remove(key);
+				_linkedList.AddFirst(key);
+				while (_linkedList.Count > _capacity) {
+					_dictionary.Remove(_linkedList.Last.Value);
+					_linkedList.RemoveLast();
+				}
+			} finally {
 				_locker.ExitWriteLock();
 			}
 		}

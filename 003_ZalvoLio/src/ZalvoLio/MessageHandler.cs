@@ -1,18 +1,10 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ZalvoLio;
-using ZalvoLio.Tutorial;
 using ZalvoLio.Venus.Data;
 using UnityEngine;
 using ZalvoLio.Venus;
-using ZalvoLioClient.Common.Protocol.Venus;
-using ZalvoLio.Logic;
-using ZalvoLio.Venus.Module;
-using ZalvoLioClient.Common.Protocol.Venus.Chat;
-using ZalvoLioClient.Venus;
-using ZalvoLio.UI;
-using ZalvoLio.Venus.Module.Person;
-using ZalvoLioClient.Common.Protocol.Venus.Group_Member;
+using ZalvoLio.Tutorial;
 
 namespace  ZalvoLio
 {

@@ -17,14 +17,41 @@ namespace ZalvoLio
                 this.linkedQueue[i] = new LinkedList<T>();
             }
         }
+        /// <summary>
+        /// Adds to the shortest list.
+        /// </summary>
         public void AddLast(T value)
         {
-
+            LinkedList<T> shortest = this.linkedQueue[0];
+            foreach (LinkedList<T> list in this.linkedQueue)
+            {
+                if (list.Count < shortest.Count)
+                {
+                    shortest = list;
+                }
+            }
+            shortest.AddLast(value);
         }
 
         public void Remove(T value)
         {
+            foreach (LinkedList<T> list in this.linkedQueue)
+            {
+                if (list.Remove(value))
+                {
+                    return;
+                }
+            }
+        }
 
+        public int Count()
+        {
+            int count = 0;
+            foreach (LinkedList<T> list in this.linkedQueue)
+            {
+                count += list.Count;
+            }
+            return count;
         }
     }
 }

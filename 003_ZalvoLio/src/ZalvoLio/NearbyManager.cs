@@ -7,15 +7,16 @@ using ZalvoLio.Cupid.Manager; // NearbyDataManager, FileUploadManager
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data; // IRequestDataInterface
 using ZalvoLio.Venus.Manager; // SystemManager
-using ZalvoLio.Venus.Share; // NearbyUtil
 using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Share; // NearbyUtil
+using ZalvoLio.Venus.Login;
 using Object = UnityEngine.Object;
 
 namespace ZalvoLio
 {
     public class NearbyManager
     {
-        public static NearbyManager instance = null;
+        public static NearbyManager instance = new NearbyManager();
 
         /// <summary>
         /// A null card is ignored. With image bytes the picture is uploaded first and a local
@@ -39,14 +40,14 @@ namespace ZalvoLio
                 fakeNearbyCard.content = card.content;
                 fakeNearbyCard.type = card.type;
                 fakeNearbyCard.sendStatus = (int)eCHAT_STATUS.MESSAGE_SEND_DOING;
-                fakeNearbyCard.article_time = NETWORK_TIME.CurServerTimeStamp;
+                fakeNearbyCard.article_time = EncrptyKeyManager.Instance.m_ServerTimeStamp;
 
 
                 FileUploadManager.instance.UploadNearbyImage(card.image_data, (fileUploader) =>
                 {
 
                     // The uploaded picture url is published in place of the card's own url.
-                    SendArticleData(card.content, fileUploader, card.tag_list, latitude, longitude, card.options, fakeNearbyCard);
+                    SendArticleData(card.content, fileUploader.url, card.tag_list, latitude, longitude, card.options, fakeNearbyCard);
                 }, (v) =>
                 {
                     // After a failed upload the article is still published with the original url,
@@ -65,8 +66,8 @@ namespace ZalvoLio
 
         private void SendArticleData(string content, string picture_url, List<PictureTag> tag_list, float latitude, float longitude, NearbyArticleOptions options, NearbyCard fakeNearbyCard)
         {
-            string address = GPS.instance.m_strAddress;
-            string city = GPS.instance.m_strCity;
+            string address = LBSManager.instance.m_strAddress;
+            string city = LBSManager.instance.m_strCity;
             // Missing GPS address or city are sent as empty strings rather than null.
             if (string.IsNullOrEmpty(address))
                 address = "";

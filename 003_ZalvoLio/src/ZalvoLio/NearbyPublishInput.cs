@@ -1,15 +1,9 @@
 using UnityEngine;
-using ZalvoLio.Venus.Component;
 using System;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.DataPresentation.Common;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Helper;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 
 namespace ZalvoLio
 {
@@ -58,7 +52,7 @@ namespace ZalvoLio
         /// </summary>
         public void ClearText()
         {
-            editText.Text = null;
+            editText.text = null;
         }
         /// <summary>
         /// 当文本部分改变时，将触发此函数，更新剩余字数描述

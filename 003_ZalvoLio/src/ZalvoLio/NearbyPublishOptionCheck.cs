@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Venus.Component;
 
 namespace ZalvoLio {
 	/// <summary>

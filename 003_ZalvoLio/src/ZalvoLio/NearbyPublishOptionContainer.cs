@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.DataPersistence;
 
 namespace ZalvoLio {
 	/// <summary>

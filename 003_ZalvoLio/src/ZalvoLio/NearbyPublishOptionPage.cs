@@ -1,8 +1,6 @@
 using UnityEngine;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Component;
 
 namespace ZalvoLio
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Venus.Component;
-using ZalvoLio.EventSystem;
 
 namespace ZalvoLio
 {

@@ -1,7 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Venus.Component;
-using ZalvoLio.Venus.Helper;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Layouting;
 

@@ -1,18 +1,13 @@
 using UnityEngine;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Helper;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Nearby;
 using System;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.DataPresentation.Common;
-using ZalvoLio.EventSystem;
 using System.Collections.Generic;
+using ZalvoLio.Venus.Component;
 
 namespace ZalvoLio
 {
@@ -109,7 +104,7 @@ namespace ZalvoLio
 			// The thumbnail comes from the local picture path stored on the shared NearbyCard.
 			NearbyCard nearbyCard = Facade.GetModel<NearbyCard>(ModelID.NearbyCard);
 			Texture2D t = TmUftFramework.GameCacheManager.LoadTexture(nearbyCard.PicturePath);
-			thumbTexture.SetTexture (t);
+			thumbTexture.SetData (t);
         }
 
 		void CreatePictureTag(string text)

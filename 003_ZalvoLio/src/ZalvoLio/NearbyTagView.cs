@@ -2,20 +2,12 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using ZalvoLio;
-using ZalvoLio.DataPersistence;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Layouting;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Cupid.Nearby;
-using ZalvoLio.Cupid.XiaoMoSDKPortable;
 using ZalvoLio.Navigation;
-using ZalvoLio.Materials;
 using ZalvoLio.Utilities;
 
 
@@ -121,7 +113,7 @@ namespace ZalvoLio
 		public void DeleteTag(PictureTag tagData)
 		{
 			
-			Debug.Log(tagData.text);
+			Debug.Log(tagData.tag_name);
 			GameObject tagGo = (GameObject)tagTable[tagData];
 			Destroy (tagGo);
 			tagTable.Remove (tagData);

@@ -5,6 +5,7 @@ using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.HHSFFramework;
+using ZalvoLio.Cupid.Network.Request;
 
 
 namespace ZalvoLio {
@@ -40,7 +41,7 @@ namespace ZalvoLio {
         /// whether results are saved to and read from the database.
         /// </summary>
         public void Init(AllUserInfo hostInfo) {
-            this.mHostId = hostInfo.iInnerId;
+            this.mHostId = hostInfo.inner_id;
             User user = User.loggedIn as User;
             this.isOwnHost = this.mHostId == user.id;
         }
@@ -63,7 +64,7 @@ namespace ZalvoLio {
         }
 
         private void OnDragFinished() {
-            UIScrollView scrollView = profileListView.provider.scrollPanelWidget.scrollView;
+            UIScrollView scrollView = profileListView.scrollView;
             // A drag that ends with this value above -20 counts as reaching the bottom. It then
             // loads more or shows the no-more text.
             float offset = scrollView.bounds.min.y - scrollView.panel.baseClipRegion.w * 0.5f;
@@ -89,6 +90,7 @@ namespace ZalvoLio {
         /// </summary>
         private void Refresh() {
             ClearCards();
+            presentList.Clear();
             hasMoreData = true;
             isLoading = false;
             LoadMore();
@@ -102,7 +104,8 @@ namespace ZalvoLio {
             }
 
             isLoading = true;
-            GetData(0, (data, totalNum, errCode) => {
+            // The next page starts after the presents already listed.
+            GetData(presentList.Count, (data, totalNum, errCode) => {
                 if (errCode == 0) {
                     // Creates only as many new cards as the list has beyond the existing ones.
                     int sustain = presentList.Count - allCards.Count;
@@ -173,26 +176,30 @@ namespace ZalvoLio {
         delegate void GetDataCallback(List<PresentReceivedItem> data, int totalNum, int errorCode = 0);
 
         private void GetData(int start, GetDataCallback callback) {
-            VenusRequests requests = VenusRequests.instance;
-            requests.GetUserReceivedPresents(mHostId, start, numPerRequest, (result, success) => {
+            GetPresentReceivedListReq req = new GetPresentReceivedListReq();
+            req.inner_id = mHostId;
+            req.begin_idx = start;
+            req.num = numPerRequest;
+            TMRequest<GetPresentReceivedListReq, GetPresentReceivedListRsp> requests = new TMRequest<GetPresentReceivedListReq, GetPresentReceivedListRsp>();
+            requests.ResultCallback = (result, success) => {
                 int errorCode = -1;
                 if (success == true) {
-                    GetUserReceivedPresentsReq request = result.request as GetUserReceivedPresentsReq;
-                    GetUserReceivedPresentsRsp response = result.response as GetUserReceivedPresentsRsp;
+                    GetPresentReceivedListReq request = result.request as GetPresentReceivedListReq;
+                    GetPresentReceivedListRsp response = result.response as GetPresentReceivedListRsp;
                     // The first page replaces the list; later pages append to it.
                     if (start == 0) {
                         presentList.Clear();
                     }
-                    presentList.AddRange(response.itemList);
-                    int totalNum = response.totalNum;
+                    presentList.AddRange(response.present_list);
+                    int totalNum = response.total_num;
                     
                     // Only the user's own presents are cached locally.
                     if (this.isOwnHost == true) {
-                        PresentManager.instance.SaveReceivedPresentsToDatabase(response.itemList);
+                        PresentManager.instance.SaveReceivedPresentsToDatabase(response.present_list);
                     }
 
                     if (callback != null) {
-                        callback(presentList, totalNum, response.errorCode);
+                        callback(presentList, totalNum, result.errorCode);
                     }
                 }
                 else {
@@ -216,7 +223,8 @@ namespace ZalvoLio {
                         }
                     }
                 }
-            });
+            };
+            requests.DoRequest(req);
         }
     }
 }

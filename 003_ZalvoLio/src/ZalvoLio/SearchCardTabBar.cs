@@ -18,6 +18,7 @@ namespace ZalvoLio
         
         string currentText;
         bool isFirstEnter;
+        NavigationMode currentMode;
         public ButtonBehaviour cancelButton;
 
         ZalvoLio.Venus.Manager.NativeTextBoxShouldTextChanged textBoxShouldTextChangedHandler;
@@ -40,8 +41,8 @@ namespace ZalvoLio
         /// </summary>
         private void OnCancelButtonClick(object obj)
         {
-            OnGoBack();
-            searchCardPage.cachedObject.SetActive(false);
+            ((Navigator)GetComponentInParent(typeof(Navigator))).Back();
+            searchCardPage.gameObject.SetActive(false);
         }
 
         /// <summary>
@@ -50,10 +51,11 @@ namespace ZalvoLio
         /// </summary>
         public override void ShiftIn()
         {
+            Navigator navigator = Navigator.top;
             if (navigator != null && navigator.context != null)
             {
-                NavigationContext navigationContext = navigator.context;
-                if (navigationContext.tag is SearchCardTags)
+                Visit navigationContext = navigator.context;
+                if (navigationContext.pageData is SearchCardTags)
                 {
                     isFirstEnter = true;
                     editText.text = "";
@@ -76,9 +78,9 @@ namespace ZalvoLio
             base.OnPageChanged(originalValue, newValue, tag, shiftMode);
 
             isFirstEnter = false;
-            if (currentPage.pageType == PageType.SearchCardListPage)
+            if (page is SearchCardPage)
             {
-                searchCardPage = currentPage as SearchCardPage;
+                searchCardPage = page as SearchCardPage;
                 editText.text = "";
             }
         }
@@ -100,7 +102,7 @@ namespace ZalvoLio
             {
                 // The current page must be a SearchCardPage here.
                 currentText = editText.text;
-                (currentPage as SearchCardPage).OnInputTextChange("", currentText);
+                (page as SearchCardPage).OnInputTextChange("", currentText);
             }
 
         }

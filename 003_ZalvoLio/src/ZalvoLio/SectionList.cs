@@ -20,6 +20,27 @@ namespace ZalvoLio {
                         current = null;
                     }
 
+                    public object Current {
+                        get { return current; }
+                    }
+
+                    /// <summary>
+                    /// Each section's key comes before the values of that section.
+                    /// </summary>
+                    public bool MoveNext() {
+                        if (section_enumerator != null && section_enumerator.MoveNext()) {
+                            current = section_enumerator.Current;
+                            return true;
+                        }
+                        if (!sectionList_enumerator.MoveNext()) {
+                            current = null;
+                            return false;
+                        }
+                        current = sectionList_enumerator.Current.Key;
+                        section_enumerator = sectionList_enumerator.Current.Value.GetEnumerator();
+                        return true;
+                    }
+
                     public void Reset() {
                         sectionList_enumerator.Reset();
                         if (section_enumerator != null) {

@@ -1,9 +1,7 @@
 using UnityEngine;
 using ZalvoLio;
 using ZalvoLio.Venus;
-using ZalvoLio.Extensions;
-using ZalvoLio.Location;
-using ZalvoLio.HHSFFramework;
+using ZalvoLio.UnityNetwork;
 
 
 namespace ZalvoLio {

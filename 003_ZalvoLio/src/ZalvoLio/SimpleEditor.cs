@@ -4,7 +4,6 @@ using ZalvoLio.Venus.Manager;
 using System;
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Common.Event;
-using Body = ZalvoLio.Protocol.Venus.Body;
 
 namespace ZalvoLio
 {

@@ -1,9 +1,7 @@
 namespace ZalvoLio
 {
     using UnityEngine;
-	using OperationActivityDef = ZalvoLio.OperationActivity.OperationActivityDef;
 	using ZalvoLio.Venus;
-	using ZalvoLio.InitConfig;
 	
 	/// <summary>
 	/// Shows the splash texture when the splash starts.

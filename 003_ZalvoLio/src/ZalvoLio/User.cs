@@ -165,7 +165,19 @@ namespace ZalvoLio {
                 int m_flowersCount;
                 int m_pointsCount;
                 public int flowersCount {
+                    get { return m_flowersCount; }
                     set { SetFlowersCount(value); }
+                }
+
+                /// <summary>The language the user reads the app in (the present table's key).</summary>
+                public int language_id;
+
+                /// <summary>What the gift page asks with when the roses are too few for a present.</summary>
+                public string temp_skip_text = "玫瑰不够了，去商店看看吗？";
+
+                /// <summary>Where the user's data comes from.</summary>
+                public DataStorage.Single GetDataStorage() {
+                    return DataStorage.Server;
                 }
                 public int pointsCount {
                     set { SetPointsCount(value); }

@@ -1,6 +1,5 @@
 using System;
 using ZalvoLio.Data;
-using ZalvoLio.Validation;
 
 namespace ZalvoLio
 {

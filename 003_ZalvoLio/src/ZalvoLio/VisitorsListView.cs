@@ -1,7 +1,6 @@
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Navigation;
 using ZalvoLio.StateManagement;
-using ZalvoLio.Venus.Visitors;
 using UnityEngine;
 
 namespace ZalvoLio {

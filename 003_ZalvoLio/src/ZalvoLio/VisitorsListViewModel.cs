@@ -1,12 +1,8 @@
 using ZalvoLio.Data;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.Location;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.UnityNetwork;
 using UnityEngine;
-using ZalvoLio.HHSFFramework;
-using ZalvoLio.Model;
-using ZalvoLio.Venus.Visitors;
 
 namespace ZalvoLio {
     namespace Venus {

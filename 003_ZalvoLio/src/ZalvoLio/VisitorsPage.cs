@@ -1,6 +1,5 @@
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Visitors;
 using UnityEngine;
 
 namespace ZalvoLio {

@@ -1,9 +1,8 @@
 using System;
+using Holoville.HOTween;
 
 namespace ZalvoLio.Cupid
 {
-    using Holoville.HOTween;
-    using Holoville.HOTween.Plugins;
     using ZalvoLio.Navigation;
     using ZalvoLio.Venus;
     using ZalvoLio.Venus.Manager;
@@ -84,7 +83,7 @@ namespace ZalvoLio.Cupid
         
         private void CloseAdBanner(object obj)
         {
-            int oriHeight = this.gameObject.GetComponent<UITexture>().height;
+            int oriHeight = this.adTexture.height;
             UIWidget widget = this.gameObject.GetComponent<UIWidget>();
             // Shrinks the banner height to zero over 0.3 s and destroys it at the end; the close
             // callback fires at once, not after the animation.

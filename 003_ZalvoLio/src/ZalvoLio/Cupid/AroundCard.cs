@@ -49,15 +49,15 @@ namespace ZalvoLio.Cupid
             var userInfo = aroundCardData.allUserInfo;
             var personInfo = aroundCardData.personInfo;
 
-            avatar.SetFace(userInfo.face_id, true, userInfo.photo_status);
+            avatar.SetAsyncImage(userInfo.base_user_info.head_url);
             RenderCheckBox();
 
             this.link.href = "user-info?innerId=" + userInfo.inner_id + "&origin=natePlaza";
 
-            nameLabel.text = userInfo.nick;
+            nameLabel.text = userInfo.base_user_info.nick;
 
-            ageLabel.text = StringUtils.getBirthAge(userInfo.year);
-            if (userInfo.gender)
+            ageLabel.text = StringUtils.getBirthAge(userInfo.base_user_info.birthday);
+            if (userInfo.base_user_info.sex == (int)ZalvoLio.Venus.Data.Gender.Male)
             {
                 sexSprite.spriteName = "male";
             }
@@ -66,7 +66,7 @@ namespace ZalvoLio.Cupid
                 sexSprite.spriteName = "female";
             }
 
-            double distance = userInfo.distance;
+            double distance = personInfo.distance;
             // Hides distances beyond 100000 either way and small negatives down to -0.055; other
             // negatives still show.
             if (distance > 100000 || distance < -100000 || (distance >= -0.055 && distance < 0))
@@ -122,7 +122,7 @@ namespace ZalvoLio.Cupid
         {
             // The flag is static, so one change switches the mode of every card at once.
             AroundCard.IsAccosting = enterAccosting;
-            var layout = gameObject.AddOrGetComponent<AroundCardFlowLayout>();
+            var layout = NGUITools.AddMissingComponent<AroundCardFlowLayout>(gameObject);
 
             layout.Layout(true, (flowLayout) =>
             {

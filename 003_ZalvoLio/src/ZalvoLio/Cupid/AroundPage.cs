@@ -4,8 +4,8 @@ using System;
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Manager;
+using ZalvoLio.Cupid.Network.Request;
 using ZalvoLio.Data;
-using ZalvoLio.DebugLogger;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Storage;
@@ -525,7 +525,7 @@ namespace ZalvoLio.Cupid
         ///  </summary>
         /// <param name="info">Info.</param>
         /// <param name="texture">The loaded bitmap.</param>
-        private void OnBitmapLoaded(ZalvoLio.OperationActivity.OperationActivityInfo info, Texture2D texture)
+        private void OnBitmapLoaded(ZalvoLio.Cupid.Protocol.MarketingActivity info, Texture2D texture)
         {
         }
 

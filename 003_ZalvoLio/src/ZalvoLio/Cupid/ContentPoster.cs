@@ -3,11 +3,9 @@ using UnityEngine;
 
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Utilities;
-using ZalvoLio.Utilities.Logging;
 using ZalvoLio.Layout;
 using ZalvoLio.Layouting;
 
-using ZalvoLio.Cupid.Common.Emoticon;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Manager;
@@ -39,6 +37,7 @@ namespace ZalvoLio.Cupid
         #endregion
 
         #region Local variable and Inspector
+        private bool IsSelected;
         [SerializeField]
         GameObject m_mask;
         [SerializeField]

@@ -15,6 +15,8 @@ namespace ZalvoLio.Cupid
 		[SerializeField]
 		private UIButton m_publishButton;
 
+		public static string nearbyTagChoosen;
+
 		/// <summary>
 		/// Stores the calling page's tag before jumping to the publish editor; null when no tag is
 		/// given.
@@ -24,7 +26,7 @@ namespace ZalvoLio.Cupid
 		{
 			nearbyTagChoosen = curPageTag;
 
-			Navigation.Navigator.Current.Jump(Page.NearbyPublishEditor);
+			Navigation.Navigator.top.Goto(PagePrefabIndexer.NearbyPublishEditor);
 		}
 
 		public override void ShiftIn()
@@ -59,7 +61,7 @@ namespace ZalvoLio.Cupid
 		/// </summary>
 		public void OnSearchButtonClick(System.Object obj)
 		{
-			Navigation.Navigator.Current.Jump(Page.SearchPersonMeetings);
+			Navigation.Navigator.top.Goto(PagePrefabIndexer.SearchPersonMeetings);
 		}
 	}
 }

@@ -69,5 +69,17 @@ namespace ZalvoLio.Cupid
 		private Page m_MessagesPage;
 		[SerializeField]
 		private Page m_EditPersonInfoPage;
+
+		/// <summary>The publish editor page of the indexer in the scene.</summary>
+		public static Page NearbyPublishEditor
+		{
+			get { return FindObjectOfType<PagePrefabIndexer>().m_nearbyPublishEditor; }
+		}
+
+		/// <summary>The page that searches people to meet, of the indexer in the scene.</summary>
+		public static Page SearchPersonMeetings
+		{
+			get { return FindObjectOfType<PagePrefabIndexer>().m_MeetingsPage; }
+		}
     }
 }

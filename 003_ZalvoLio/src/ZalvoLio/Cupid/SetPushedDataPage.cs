@@ -3,7 +3,6 @@ namespace ZalvoLio.Cupid
 	using UnityEngine;
 	using System;
 
-	using ZalvoLio.InitConfig;
 	using ZalvoLio.Navigation;
 	
 	/// <summary>

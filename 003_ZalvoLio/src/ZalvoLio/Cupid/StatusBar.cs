@@ -16,7 +16,7 @@ namespace ZalvoLio.Cupid
 		void Awake()
 		{
 			OnTap = new OnTapStatusBarEvent(_OnTap);
-			NativeUtil.Current.OnTapStatusBar += StatusBar.OnTap;
+			EventManager.GetInstance().onTapStatusBarEventHandler += StatusBar.OnTap;
 			
 			// The native status bar is started once, however many StatusBar objects wake.
 			if (!NativeStatusBar.IsStarted)

@@ -240,6 +240,15 @@ namespace ZalvoLio.DataPresentation
         {
         }
 
+        /// <summary>Set by pages that lay their items out themselves and centre the one in view.</summary>
+        public bool AutoLayout { get; set; }
+
+        public bool autoCenter { get; set; }
+
+        public void ScrollTo(int index)
+        {
+        }
+
         public void InsertListItemViewAtIndex(int index, ListItemView listItemView)
         {
             // A null view is ignored. A view is reparented into the structure's items container.

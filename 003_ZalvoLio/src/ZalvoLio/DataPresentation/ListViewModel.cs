@@ -48,6 +48,11 @@ namespace ZalvoLio.DataPresentation
 
         public virtual void Append(object item, ExtendDirection extendDirection = ExtendDirection.Default)
         {
+            // The data (a new ArrayList when there is none) takes the item, and dataChanged tells
+            // of it with the modification as its tag.
+            IList list = (this.data as IList) ?? new ArrayList();
+            list.Add(item);
+            this.TriggerDataChanged(this.data, list, new ModificationType.Append(extendDirection));
         }
 
         public virtual void BatchAppend(IEnumerable items, ExtendDirection extendDirection = ExtendDirection.Default)
@@ -80,6 +85,9 @@ namespace ZalvoLio.DataPresentation
 
         public virtual void Remove(int index)
         {
+            IList list = (IList)this.data;
+            list.RemoveAt(index);
+            this.TriggerDataChanged(list, list, new ModificationType.Remove(index));
         }
 
         public enum ExtendDirection

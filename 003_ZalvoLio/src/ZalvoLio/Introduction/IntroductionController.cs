@@ -1,5 +1,4 @@
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.WhiteLabel;
 using UnityEngine;
 
 namespace ZalvoLio.Introduction

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Entities;
 using ZalvoLio.Interaction;
 
 namespace ZalvoLio.Layout {

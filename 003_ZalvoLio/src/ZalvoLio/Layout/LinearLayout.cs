@@ -18,6 +18,11 @@ namespace ZalvoLio.Layout {
         [SerializeField]
         private Orientation m_orientation = Orientation.Horizontal;
         #endregion
+        /// <summary>
+        /// How far the layout is pulled beyond its rest, as a share of its size: y below 0 while it
+        /// is pulled down (ProfilePhotoSliderZoomer stretches the photos by it).
+        /// </summary>
+        public Vector2 scaleOffset;
         #region private fields
         /// <summary>
         /// This is separate from BoxModel's private m_propertyReviewer. Inside this class, the name
@@ -65,6 +70,16 @@ namespace ZalvoLio.Layout {
         /// <summary>
         /// Write-only with no getter.
         /// </summary>
+        /// <summary>What a layout pass was for; reposition tells listeners after one.</summary>
+        public enum Method {
+            AddChild
+        }
+
+        /// <summary>Frames the layout waits before it updates, so new children get their sizes.</summary>
+        public int delayUpdateByFrames;
+
+        public event Action<Method> reposition;
+
         public Orientation orientation {
             set {
             }

@@ -114,6 +114,14 @@ namespace ZalvoLio.Navigation
             set { SetShiftProgress(value); }
         }
 
+        /// <summary>
+        /// The visit now shown.
+        /// </summary>
+        public Visit context
+        {
+            get { return m_currentVisit; }
+        }
+
 		#endregion
 
         public void OnShiftIn()

@@ -60,6 +60,12 @@ namespace ZalvoLio.Navigation
 
 		}
 
+		/// <summary>Raises the title change again, so the navigation bar and its buttons take the page's settings anew.</summary>
+		protected void NotifyConfigChanged()
+		{
+			title = title;
+		}
+
         [NonSerialized]
         List<UISprite> m_refrencedSprites;
 
@@ -265,6 +271,13 @@ namespace ZalvoLio.Navigation
 				if (dataChanged != null)
 					dataChanged(originalValue, value, null);
 			}
+		}
+		/// <summary>
+		/// The page's own widget.
+		/// </summary>
+		public UIWidget cachedWidget
+		{
+			get { return GetComponent<UIWidget>(); }
 		}
         #endregion
 

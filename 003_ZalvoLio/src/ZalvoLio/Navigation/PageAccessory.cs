@@ -17,6 +17,7 @@ namespace ZalvoLio.Navigation
 		Page m_page;
 		public Page page
 		{
+			get { return m_page; }
 			set { SetPage(value); }
 		}
 

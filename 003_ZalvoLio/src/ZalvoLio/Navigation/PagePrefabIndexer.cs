@@ -1,7 +1,5 @@
 using UnityEngine;
-using ZalvoLio.Protobuf;
 using ZalvoLio.Venus;
-using ZalvoLio.Venus.Configuration;
 
 namespace ZalvoLio.Navigation
 {

@@ -75,6 +75,7 @@ namespace ZalvoLio.Navigation
 		#region Property
 		public object pageData
 		{
+			get { return this.m_pageData; }
 			set
 			{
 				this.m_pageData = value;

@@ -54,6 +54,8 @@ namespace ZalvoLio.UnityNetwork
             waitPacketsList = new List<NetInfo>();
             sendPacketsList = new List<NetInfo>();
             recvPacketsQueue = new Queue();
+            mHttpBoundary = "----ZalvoLio" + System.Guid.NewGuid().ToString("N");
+            mHttpManager = new httpManager();
         }
         #endregion
 
@@ -494,16 +496,29 @@ namespace ZalvoLio.UnityNetwork
         }
 
         /// <summary>
-        /// No job moves files over HTTP through this service; httpManager's queues are not wired.
+        /// No job downloads files over HTTP through this service; httpManager's download queue is
+        /// not wired.
         /// </summary>
         public uint downloadWithUrl(string url, IHttpNetDelegate user)
         {
             throw new System.NotSupportedException("HTTP download is not wired");
         }
 
+        /// <summary>
+        /// Posts bodyFormData, the file and the closing boundary to url on a worker thread; user
+        /// gets the reply (or the failure) under the seq returned.
+        /// </summary>
         public uint uploadWithUrl(string url, IHttpNetDelegate user, string fileName, string bodyFormData)
         {
-            throw new System.NotSupportedException("HTTP upload is not wired");
+            httpItem item = new httpItem();
+            item.seqID = NextSequeues();
+            item.url = url;
+            item.fileName = fileName;
+            item.userDelegate = user;
+            item.bodyFormString = bodyFormData;
+            mHttpManager.addUploadlistQueue(item);
+            mHttpManager.upload();
+            return item.seqID;
         }
 		
         /// <summary>

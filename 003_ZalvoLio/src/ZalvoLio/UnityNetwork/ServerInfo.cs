@@ -8,5 +8,9 @@ namespace ZalvoLio.UnityNetwork
         public string ip;
         public int port;
         public long roundTripTime;
+        public string name;
+
+        /// <summary>The server the client talks to (SettingPage rates the app in its store).</summary>
+        public static ServerInfo activeServer = new ServerInfo();
     }
 }

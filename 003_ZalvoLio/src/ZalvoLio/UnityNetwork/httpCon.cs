@@ -31,8 +31,41 @@ namespace ZalvoLio.UnityNetwork
         {
         }
 
-        void uploadFileProc(object state)
+        /// <summary>
+        /// state is the url. Posts the form head, the file and the closing boundary as
+        /// multipart/form-data; the reply text goes to httpRequestFinished, a failure to
+        /// httpRequestFailed.
+        /// </summary>
+        internal void uploadFileProc(object state)
         {
+            try
+            {
+                string boundary = NetworkService.instance.getHttpBoundary();
+                mRequest = (HttpWebRequest)WebRequest.Create((string)state);
+                mRequest.Method = "POST";
+                mRequest.ContentType = "multipart/form-data; boundary=" + boundary;
+                mPostStream = mRequest.GetRequestStream();
+                mBuff = System.Text.Encoding.UTF8.GetBytes(bodyFormString);
+                mPostStream.Write(mBuff, 0, mBuff.Length);
+                mBuff = File.ReadAllBytes(fileName);
+                mPostStream.Write(mBuff, 0, mBuff.Length);
+                mBuff = System.Text.Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n");
+                mPostStream.Write(mBuff, 0, mBuff.Length);
+                mPostStream.Close();
+                mResponse = (HttpWebResponse)mRequest.GetResponse();
+                using (StreamReader reader = new StreamReader(mResponse.GetResponseStream()))
+                {
+                    httpDelegate.httpRequestFinished(seqID, reader.ReadToEnd());
+                }
+            }
+            catch (Exception e)
+            {
+                // the HTTP status the server answered, else one of httpOperErrorCode
+                WebException we = e as WebException;
+                int errCode = (we != null && we.Response != null) ? (int)((HttpWebResponse)we.Response).StatusCode
+                    : (int)(e is FileNotFoundException ? httpOperErrorCode.HttpOper_FileNotExist : httpOperErrorCode.HttpOper_CommError);
+                httpDelegate.httpRequestFailed(errCode, seqID);
+            }
         }
     }
 }

@@ -23,6 +23,12 @@ namespace ZalvoLio.UnityNetwork
         private static object uploadListLock = null;
         private static object httpConnsLock = null;
 
+        public httpManager()
+        {
+            Uploadlist = new List<httpItem>();
+            uploadListLock = new object();
+        }
+
         private void addDownloadQueue(httpItem item)
         {
         }
@@ -52,10 +58,24 @@ namespace ZalvoLio.UnityNetwork
         
         public void upload()
         {
+            System.Threading.ThreadPool.QueueUserWorkItem(uploadImplement);
         }
 
         private void uploadImplement(object state)
         {
+            httpItem item;
+            lock (uploadListLock)
+            {
+                if (Uploadlist.Count == 0) return;
+                item = Uploadlist[0];
+                Uploadlist.RemoveAt(0);
+            }
+            httpCon con = new httpCon();
+            con.seqID = item.seqID;
+            con.httpDelegate = item.userDelegate;
+            con.fileName = item.fileName;
+            con.bodyFormString = item.bodyFormString;
+            con.uploadFileProc(item.url);
         }
 		
 		public void cancelUpload(uint seq)
@@ -65,8 +85,12 @@ namespace ZalvoLio.UnityNetwork
 		{
 		}
 
-        private void addUploadlistQueue(httpItem item)
+        internal void addUploadlistQueue(httpItem item)
         {
+            lock (uploadListLock)
+            {
+                Uploadlist.Add(item);
+            }
         }
     }
 }

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using ZalvoLio.Cupid;
-using ZalvoLio.Cupid.Common.Miscellaneous;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.Venus.UI;
 using UnityEngine;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Cupid.Common.Util;
 
 namespace ZalvoLio.Venus
 {
@@ -80,9 +77,9 @@ namespace ZalvoLio.Venus
         {
             // Keyed by innerId, so selecting an already selected person neither adds a duplicate
             // nor notifies.
-            if (!this.m_selectStateDictionary.ContainsKey(data.personInfo.innerId))
+            if (!this.m_selectStateDictionary.ContainsKey(data.personInfo.inner_id))
             {
-                this.m_selectStateDictionary.Add(data.personInfo.innerId, data);
+                this.m_selectStateDictionary.Add(data.personInfo.inner_id, data);
                 RefreshAllAroundCard();
                 if (onSelectedItemChange != null)
                 {
@@ -94,9 +91,9 @@ namespace ZalvoLio.Venus
         public void OnItemUnSelected(AroundCardData data)
         {
             // Unselecting someone not selected does nothing and raises no notification.
-            if (this.m_selectStateDictionary.ContainsKey(data.personInfo.innerId))
+            if (this.m_selectStateDictionary.ContainsKey(data.personInfo.inner_id))
             {
-                this.m_selectStateDictionary.Remove(data.personInfo.innerId);
+                this.m_selectStateDictionary.Remove(data.personInfo.inner_id);
                 RefreshAllAroundCard();
                 if (onSelectedItemChange != null)
                 {
@@ -112,5 +109,24 @@ namespace ZalvoLio.Venus
         }
 
         public delegate void OnSelectedItemChange();
+
+        /// <summary>
+        /// The objects of the cards now in the list.
+        /// </summary>
+        private List<GameObject> listItemViewList
+        {
+            get { return new List<ListItemView>(structure.items).ConvertAll(view => view.gameObject); }
+        }
+
+        private void RefreshAllAroundCard()
+        {
+            foreach (GameObject view in listItemViewList)
+            {
+                if (view.GetComponent<AroundCard>() != null)
+                {
+                    view.GetComponent<AroundCard>().NotifyActiveChange();
+                }
+            }
+        }
     }
 }

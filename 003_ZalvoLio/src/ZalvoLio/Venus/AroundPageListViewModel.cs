@@ -4,20 +4,17 @@ using System.Collections;
 using ZalvoLio.Cupid;
 using ZalvoLio.Data;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.DeviceAbility;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Event;
-using ZalvoLio.Venus.Model;
 using SQLiteClient;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Storage;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Venus.UI;
 using UnityEngine;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Protocol;
+using ZalvoLio.Cupid.Network.Request;
 using PersonInfo = ZalvoLio.Protocol.Venus.PersonInfo;
 
 namespace ZalvoLio.Venus
@@ -65,15 +62,19 @@ namespace ZalvoLio.Venus
 
         void Start()
         {
-            GameContext.Current.RemovableEventManager.Append<PageAppearEventArgs>(this.OnShiftIn);
-            GameContext.Current.RemovableEventManager.Append<ZalvoLio.Cupid.Common.Event.ForbiddenEventArgs>(OnUserIsForbidden);
+            // The page that holds the list tells when it appears.
+            m_page = GetComponentInParent<Page>();
+            if (m_page != null) m_page.shiftedIn += this.OnShiftIn;
+            EventManager.GetInstance().onUserIsForbidden += OnUserIsForbidden;
         }
 
        void OnDestroy()
        {
-            GameContext.Current.RemovableEventManager.Remove<PageAppearEventArgs>(this.OnShiftIn);
-            GameContext.Current.RemovableEventManager.Remove<ZalvoLio.Cupid.Common.Event.ForbiddenEventArgs>(OnUserIsForbidden);
+            if (m_page != null) m_page.shiftedIn -= this.OnShiftIn;
+            EventManager.GetInstance().onUserIsForbidden -= OnUserIsForbidden;
        }
+
+        private Page m_page;
 
         void OnUserIsForbidden(object sender,ZalvoLio.Cupid.Common.Event.ForbiddenEventArgs args)
         {
@@ -83,11 +84,11 @@ namespace ZalvoLio.Venus
 
         public override void Load(DataStorage from)
         {
-            this.isLoading = true;
+            this.state = DataState.Loading;
             InitByDBCache();
             getDataCallback callback = new getDataCallback(delegate(List<AroundCardData> list, int errorCode)
             {
-                if (errorCode != (int)EErrorCode.ERROR_SUCCESS)
+                if (errorCode != (int)CupidErrorCode.ERROR_CODE_SUCC)
                 {
                     OnError(errorCode);
                 }
@@ -131,7 +132,7 @@ namespace ZalvoLio.Venus
         {
             getDataCallback callback = new getDataCallback(delegate(List<AroundCardData> list, int errorCode)
             {
-                if (errorCode != (int)EErrorCode.ERROR_SUCCESS)
+                if (errorCode != (int)CupidErrorCode.ERROR_CODE_SUCC)
                 {
                     OnError(errorCode);
                 }
@@ -147,30 +148,30 @@ namespace ZalvoLio.Venus
         {
             foreach (var data in list)
             {
-                m_personHash.Add(data.personInfo.innerId);
+                m_personHash.Add(data.personInfo.inner_id);
             }
             // Refresh replaces the list: old items are cleared before the new page is appended.
-            this.data.items.Clear();
-            this.onLoadedMore(list);
+            this.items = null;
+            this.BatchAppend(list);
+            InsertToDB(list);
             if (onRefreshed != null)
             {
                 onRefreshed(list.Count);
             }
-            this.isLoading = false;
+            this.state = DataState.Loaded;
         }
 
         void OnLoadMore(List<AroundCardData> list, int errorCode)
         {
             foreach (var data in list)
             {
-                if (!m_personHash.Contains(data.personInfo.innerId))
+                if (!m_personHash.Contains(data.personInfo.inner_id))
                 {
-                    m_personHash.Add(data.personInfo.innerId);
-                    this.data.items.Add(data);
-                    this.onLoadMoreSuccessed(1);
+                    m_personHash.Add(data.personInfo.inner_id);
+                    this.Append(data);
                 }
             }
-            this.isLoading = false;
+            this.state = DataState.Loaded;
         }
 
         /// <summary>
@@ -191,10 +192,11 @@ namespace ZalvoLio.Venus
             req.longitude = longitude;
             if (currentSex != 2)
             {
-                req.gender = (uint)currentSex;
+                req.sex = currentSex;
             }
 
-            NetService.GetInstance().SentUnreliableRequest(req, (ITMRequest result, bool sucess) =>
+            TMRequest<NearbyPersonReq, NearbyPersonRsp> request = new TMRequest<NearbyPersonReq, NearbyPersonRsp>();
+            request.ResultCallback = (ITMRequest result, bool sucess) =>
             {
 
                 List<AroundCardData> returnData = new List<AroundCardData>();
@@ -205,9 +207,9 @@ namespace ZalvoLio.Venus
                     // is empty the cursor stays -1 for the next call.
                     m_timeStamp = -1;
 
-                    var rsp = (NearbyPersonRsp)result.responseData;
+                    var rsp = (NearbyPersonRsp)result.response;
 
-                    if (rsp.items == null || rsp.items.Count <= 0)
+                    if (rsp.list_infos == null || rsp.list_infos.Count <= 0)
                     {
                         callback(returnData);
                         return;
@@ -215,7 +217,7 @@ namespace ZalvoLio.Venus
 
                     var ids = new List<ulong>();
                     var times = new List<long>();
-                    foreach (NearbyPerson nearbyPerson in rsp.items)
+                    foreach (PersonInfo nearbyPerson in rsp.list_infos)
                     {
                         ulong id = nearbyPerson.inner_id;
                         long time1 = nearbyPerson.timestamp;
@@ -227,11 +229,11 @@ namespace ZalvoLio.Venus
                             m_timeStamp = time1;
                     }
 
-                    User.GetInstance().BatchGetUserInfo(ids, (succ, infoRsp, errorCode) =>
+                    BatchUserManager.GetInstance().BatchGetUserInfo(ids, (succ, infoRsp, errorCode) =>
                     {
                         if (succ)
                         {
-                            foreach (var item in infoRsp.infos)
+                            foreach (var item in infoRsp.user_info)
                             {
 
                                 // Only profiles whose id was in this page's request are turned
@@ -239,8 +241,8 @@ namespace ZalvoLio.Venus
                                 var index = ids.IndexOf((ulong)item.inner_id);
                                 if (index >= 0)
                                 {
-                                    var persionInfo = new PersonInfo();
-                                    persionInfo.innerId = (ulong)item.inner_id;
+                                    // The reply's own record, so the card keeps its distance.
+                                    var persionInfo = rsp.list_infos[index];
 
                                     AroundCardData cardData = new AroundCardData(item, persionInfo);
                                     returnData.Add(cardData);
@@ -261,7 +263,8 @@ namespace ZalvoLio.Venus
                     //返回的错误码上报
                     callback(returnData, result.errorCode);
                 }
-            }, true);
+            };
+            request.DoRequest(req);
         }
 
         public void OnShiftIn()
@@ -271,7 +274,7 @@ namespace ZalvoLio.Venus
             if (isFirsEnter)
             {
                 isFirsEnter = false;
-                this.refresh();
+                this.Load(DataStorage.Server);
             }
         }
 
@@ -289,7 +292,7 @@ namespace ZalvoLio.Venus
                     AllUserInfo currentUserInfo = null;
                     foreach (var allUserInfo in allUserInfoList)
                     {
-                        if (personInfo.innerId == allUserInfo.inner_id)
+                        if (personInfo.inner_id == allUserInfo.inner_id)
                         {
                             currentUserInfo = allUserInfo;
                             break;
@@ -297,13 +300,13 @@ namespace ZalvoLio.Venus
                     }
                     AroundCardData cardData = new AroundCardData(currentUserInfo, personInfo);
                     datas.Add(cardData);
-                    m_personHash.Add(personInfo.innerId);
+                    m_personHash.Add(personInfo.inner_id);
                 }
                 // An empty cache leaves the current items in place instead of blanking the list.
                 if (datas.Count > 0)
                 {
-                    this.data.items.Clear();
-                    this.data.items.AddRange(datas);
+                    this.items = null;
+                    this.BatchAppend(datas);
                 }
             };
             StartCoroutine(this.personInfoPBDao.GetAllListAsync((item) =>
@@ -348,22 +351,41 @@ namespace ZalvoLio.Venus
         protected internal void Awake()
         {
             // Seeds the gender filter from the current user's saved preference before any request.
-            currentSex = User.GetInstance().mCurrentUserInfo.sex_filter;
+            currentSex = UserManager.instance.self.sex_filter;
         }
 
         private void OnError(int errorCode = 0)
         {
             // isLoading tells a failed Load from a failed LoadMore, so the matching failure event
             // is raised.
-            if (this.isLoading)
+            if (this.state == DataState.Loading)
             {
-                this.isLoading = false;
-                this.onLoadFailed(new ErrCodeInfo(errorCode));
+                this.TriggerErrorHappened(errorCode);
+                this.state = DataState.Failed;
             }
             else
             {
-                this.onLoadMoreFailed(new ErrCodeInfo(errorCode));
+                this.TriggerErrorHappened(errorCode);
             }
+        }
+
+        /// <summary>
+        /// The place the list is for; no province or city (0) filters nothing.
+        /// </summary>
+        private void filterCity(uint prvID, uint cityID, Action onFiltered)
+        {
+            onFiltered();
+        }
+
+        /// <summary>
+        /// A coroutine: on its next step it empties both cache tables, then calls back.
+        /// </summary>
+        private IEnumerator DeleteAroundPersonData(Action<object> callback)
+        {
+            yield return null;
+            this.personInfoPBDao.deleteAll();
+            this.allUserInfoPBDao.deleteAll();
+            callback(null);
         }
     }
 }

@@ -5,9 +5,9 @@ using ZalvoLio.Cupid;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Navigation;
-using ZalvoLio.Cupid.Common.Util;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Venus.Common.Util;
+using ZalvoLio.Venus.Manager;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio.Venus
 {
@@ -23,49 +23,54 @@ namespace ZalvoLio.Venus
 
         public override void Load(DataStorage dataSource)
         {
-            this.isLoading = true;
+            this.state = DataState.Loading;
 
-            var Page = PageController.page as Page;
-            var source = Page.from;
+            // The page that holds the list.
+            var Page = GetComponentInParent<Page>();
 
-            var req = new GetRelationListReq();
-            req.relation_type = (int)FriendType.FriendType_Black;
+            var req = new GetFriendListReq();
+            req.friend_type = (int)FriendType.kTypeBlack;
 
-            NetService.GetInstance().SentRequest(req, (result, success) =>
+            var request = new TMRequest<GetFriendListReq, GetFriendListRsp>();
+            request.ResultCallback = (result, success) =>
             {
                 // Drops the reply if the user navigated away while the request was pending.
-                if (Page != PageController.page)
+                if (Page != null && !Page.gameObject.activeInHierarchy)
                 {
                     return;
                 }
                 if (result.isError)
                 {
-                    this.onLoadFailed(new ErrCodeInfo(result.errorCode));
+                    this.TriggerErrorHappened(result.errorCode);
+                    this.state = DataState.Failed;
                     return;
                 }
 
-                GetRelationListRsp rsp = (GetRelationListRsp)result.responseData;
-                IEnumerable blacks = rsp.records;
+                GetFriendListRsp rsp = (GetFriendListRsp)result.response;
+                IEnumerable blacks = rsp.friends;
                 // The list is rebuilt from scratch on each load, so records are never doubled.
-                data.items.Clear();
+                this.items = null;
 
+                List<ulong> ids = new List<ulong>();
                 IEnumerator iter = blacks.GetEnumerator();
                 while (iter.MoveNext())
                 {
-                    data.items.Add((ZalvoLio.Protocol.Venus.Record)iter.Current);
+                    this.Append((FriendInfo)iter.Current);
+                    ids.Add(((FriendInfo)iter.Current).inner_id);
                 }
 
-                User.GetInstance().BatchGetUserInfoThenLoadImgResource(blacks, (o, r, i)=>{
-                    if(source)
+                BatchUserManager.GetInstance().BatchGetUserInfo(ids, (o, r, i)=>{
+                    if (!o)
                     {
-                        // Only when the page was opened from another page is that page's
-                        // transition reversed once profiles are loaded.
-                        source.Reverse(1f);
+                        this.TriggerErrorHappened(i);
+                        this.state = DataState.Failed;
+                        return;
                     }
-                    this.onLoaded(i);
-                    }, (a,b,c)=>{this.onLoadFailed(new ErrCodeInfo());});
+                    this.state = DataState.Loaded;
+                    });
 
-            },true);
+            };
+            request.DoRequest(req);
         }
 
         /// <summary>

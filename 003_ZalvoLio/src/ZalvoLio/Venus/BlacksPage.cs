@@ -25,7 +25,12 @@ namespace ZalvoLio.Venus
 
         public override void Resume()
         {
-
+            // The list is loaded when the page first comes up.
+            if (!m_firstResume)
+            {
+                m_firstResume = true;
+                m_refreshTrigger.TriggerRefresh();
+            }
         }
     }
 }

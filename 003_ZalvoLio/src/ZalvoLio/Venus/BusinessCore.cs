@@ -63,5 +63,23 @@ namespace ZalvoLio.Venus
     {
         public static readonly UIManager Instance = new UIManager();
         public GameObject uiRoot;
+
+        /// <summary>
+        /// Opens the interface prefab at a Resources path under the root and hands back its T (null,
+        /// with a warning, when there is no such prefab).
+        /// </summary>
+        public T OpenUI<T>(string path) where T : UnityEngine.Component
+        {
+            GameObject prefab = Resources.Load(path) as GameObject;
+            if (prefab == null)
+            {
+                Debug.LogWarning("UIManager: no interface at " + path);
+                return null;
+            }
+            GameObject ui = (GameObject)UnityEngine.Object.Instantiate(prefab);
+            if (uiRoot != null)
+                ui.transform.parent = uiRoot.transform;
+            return ui.GetComponent<T>();
+        }
     }
 }

@@ -1,17 +1,10 @@
 namespace ZalvoLio.Venus
 {
-    using DG.Tweening;
-    using New.UIAnimation;
     using ZalvoLio.Layouting;
     using UnityEngine;
-    using ZalvoLio.Venus.Text;
-    using ZalvoLio.Venus.UserInterface;
     using System.Collections;
-    using ZalvoLio.Venus.Localisation;
     using ZalvoLio.Venus.Manager;
-    using ZalvoLio.Venus.VFX;
     using ZalvoLio.Venus;
-    using ZalvoLio.Venus.Generic.UIViews;
 
     /// <summary>
     /// A simple view for rich text displaying. 
@@ -47,6 +40,14 @@ namespace ZalvoLio.Venus
         {
         }
 
+
+        /// <summary>
+        /// Sets the text to show (laid out by SetText).
+        /// </summary>
+        public string DelayText
+        {
+            set { SetText(value); }
+        }
 
         public void ClearText()
         {

@@ -1,6 +1,7 @@
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Protocol.Venus;
+using FriendInfo = ZalvoLio.Protocol.Venus.FriendInfo;
 
 namespace ZalvoLio.Cupid.CacheCenter
 {

@@ -1,6 +1,7 @@
 using UnityEngine;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.UnityNetwork;
+using ZalvoLio.Cupid.Network.Request;
 namespace ZalvoLio.Cupid.ChatUI
 {
     /// <summary>

@@ -7,12 +7,6 @@ namespace ZalvoLio.Cupid.ChatUI
     /// Panel ids start at 0, with no panel open. SetUIStatus takes a plain int, so the numbers must
     /// stay in sync with it.
     /// </summary>
-    public enum AttchUIType
-    {
-        NULL_PANEL = 0,
-        PICTURE_PANEL =1,
-        SHOCK_PANEL = 2,
-    }
     /// <summary>
     /// Chat attach UIManager.
     /// </summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using ZalvoLio.Layouting;
 using ZalvoLio.Cupid.ChatUI;
-using ZalvoLio.Cupid.Common.Utils;
 
 namespace ZalvoLio.Cupid.ChatUI
 {

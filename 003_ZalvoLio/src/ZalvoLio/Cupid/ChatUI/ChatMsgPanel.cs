@@ -1,9 +1,7 @@
 using System;
-using ZalvoLio.Cupid.Chat;
 using UnityEngine;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Layouting;
 

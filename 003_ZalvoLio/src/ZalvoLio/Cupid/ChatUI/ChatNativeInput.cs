@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ZalvoLio.Cupid.Chat;
 using ZalvoLio.Venus.Manager;
 
 namespace ZalvoLio.Cupid.ChatUI

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Common;

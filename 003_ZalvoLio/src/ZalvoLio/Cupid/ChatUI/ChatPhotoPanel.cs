@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Chat;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Common;
 

@@ -1,6 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Layout.Hintergrund;
-using ZalvoLio.Cupid.Chat;
 
 namespace ZalvoLio.Cupid.ChatUI
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Layout.Hintergrund;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Data;
 
 namespace ZalvoLio.Cupid.ChatUI

@@ -3,26 +3,14 @@ using System.Collections;
 using UnityEngine;
 using ZalvoLio.Cupid.Chat;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Cupid.Common.Utils;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Flower;
-using ZalvoLio.Net.Message;
-using ZalvoLio.Cupid.Config;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Cupid.Redeem;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Data.DataStorage;
-using ZalvoLio.Cupid.WebImageCachedDownload.Caching;
-using ZalvoLio.Cupid.Dialog;
 using ZalvoLio.Data;
 using ZalvoLio.Navigation;
-using ZalvoLio.ZalvolioIDSdk;
-using ZalvoLio.Protocol.Cupid;
-using ZalvoLio.Plugins.PureN3G;
-using ZalvoLio.Cupid.Message;
 
 namespace ZalvoLio.Cupid.ChatUI
 {

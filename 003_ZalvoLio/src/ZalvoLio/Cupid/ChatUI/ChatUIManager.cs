@@ -11,6 +11,10 @@ namespace ZalvoLio.Cupid.ChatUI
         Empty = 0,
         SelectPhoto = 1,
         Symbols = 2,
+        // The names ChatAttachUIManager uses for the same panels.
+        NULL_PANEL = Empty,
+        PICTURE_PANEL = SelectPhoto,
+        SHOCK_PANEL = Symbols,
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using ZalvoLio.Cupid.Common.Utils;
 
 namespace ZalvoLio.Cupid.ChatUI
 {

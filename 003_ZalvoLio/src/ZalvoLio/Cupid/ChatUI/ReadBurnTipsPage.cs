@@ -3,8 +3,6 @@ using UnityEngine;
 using ZalvoLio.Navigation;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Protocol.Cupid;
-using ZalvoLio.Net.Message;
 using ZalvoLio.Data;
 using ZalvoLio.Cupid.Data;
 

@@ -42,6 +42,10 @@ namespace ZalvoLio.Cupid.Common
 
 	public partial class HeadCacheInfoComparer : IComparer
 	{
+		public int Compare(object x, object y)
+		{
+			return ((HeadCacheInfo)x).CompareTo(y);
+		}
 	}
 
 	public partial class HeadCacheInfo : IComparable
@@ -53,6 +57,11 @@ namespace ZalvoLio.Cupid.Common
 		public UnityEngine.Object cacheContent;
 		public long lastUsedTime;
 		public int callTimes;
+
+		public int CompareTo(object obj)
+		{
+			return lastUsedTime.CompareTo(((HeadCacheInfo)obj).lastUsedTime);
+		}
 	}
 
 	public class HeadPhotoUrl

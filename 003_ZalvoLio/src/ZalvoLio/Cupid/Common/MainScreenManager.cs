@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using ZalvoLio.Navigation;
-using ZalvoLio.EasyTween;
 
 namespace ZalvoLio.Cupid.Common
 {
@@ -24,7 +23,8 @@ namespace ZalvoLio.Cupid.Common
 		private void Awake ()
 		{
 			DontDestroyOnLoad (gameObject);
-			s_navigator = ZalvoLio.Navigation.Navigator.Current;
+			_current = this;
+			s_navigator = ZalvoLio.Navigation.Navigator.top;
 		}
 
 		void OnDisable ()
@@ -54,7 +54,7 @@ namespace ZalvoLio.Cupid.Common
 			current.currentScreen = gotoScreen;
 
 			if (s_navigator != null) {
-				s_navigator.Jump (gotoScreen, null, data);
+				s_navigator.Goto (gotoScreen, data, historyAffecting);
 			}
 			return;
 		}

@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
-using Ionic.Zlib;
 using ProtoBuf;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Cupid.Util;
 using ZalvoLio.Venus;
 
 namespace ZalvoLio.Cupid.Common

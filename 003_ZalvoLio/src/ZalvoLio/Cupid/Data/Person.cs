@@ -31,5 +31,8 @@ namespace ZalvoLio.Cupid.Data
         public Person()
         {
         }
+
+        /// <summary>The person using this device.</summary>
+        public static Person LocalPerson = new Person();
     }
 }

@@ -4,13 +4,9 @@ using UnityEngine;
 
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Utilities;
-using ZalvoLio.Utilities.Collections;
-using ZalvoLio.Utilities.Logging;
-using ZalvoLio.Resources;
 using ZalvoLio.Layout;
 using ZalvoLio.Layouting;
 
-using ZalvoLio.Cupid.Common.Emoticon;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Manager;
@@ -77,8 +73,8 @@ namespace ZalvoLio.Cupid.EditTag
         {
             // The text is read before input is cleared; swapping these lines would post an empty
             // string.
-            tagController.onPostBtnClick(inputLabel.Text);
-            input = "";
+            tagController.onPostBtnClick(inputLabel.text);
+            inputLabel.text = "";
             Reset();
         }
 
@@ -87,7 +83,7 @@ namespace ZalvoLio.Cupid.EditTag
          */
         public void onRecommendTagClick(String text)
         {
-            input = "";
+            inputLabel.text = "";
             Reset();
         }
 

@@ -3,7 +3,6 @@ using System.Collections;
 
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Utilities.Logging;
 using ZalvoLio.Layouting;
 using ZalvoLio.Layout;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Utilities.Logging;
 using ZalvoLio.Layouting;
 using ZalvoLio.Layout;
 

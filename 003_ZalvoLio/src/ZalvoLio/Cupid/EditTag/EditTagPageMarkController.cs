@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZalvoLio.Utilities.Logging;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.EditTag

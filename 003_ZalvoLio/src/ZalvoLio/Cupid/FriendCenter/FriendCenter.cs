@@ -4,11 +4,8 @@ using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Manage;
-using Logic;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Client;
 
-using ZalvoLio.Venus.Common;
 
 namespace ZalvoLio.Cupid.FriendCenter
 {
@@ -43,14 +40,14 @@ namespace ZalvoLio.Cupid.FriendCenter
 			for (int i = historyPersonList.Count - 1; i >= 0; --i) {
 				HistoryPerson historyPerson = historyPersonList[i];
 				if (historyPerson == null) continue;
-				PersonInfo historyInfo = historyPerson.Info;
+				Person historyInfo = historyPerson.luckInLove.person;
 				// An entry without info is blanked to null in place rather than removed, keeping
 				// indexes stable during the walk; later passes skip it.
 				if (historyInfo == null) {
 					historyPersonList[i] = null;
 					continue;
 				}
-				if (historyInfo.baseUserInfo.uInnerID == innerId) {
+				if (historyInfo.id == innerId) {
 					historyPersonList.Remove(historyPerson);
 					return;
 				}
@@ -90,13 +87,13 @@ namespace ZalvoLio.Cupid.FriendCenter
 		
 		public void Update(HistoryPerson historyPerson) {
 			if (historyPerson == null) return;
-            PersonInfo info = historyPerson.Info;
+            Person info = historyPerson.luckInLove.person;
             if (info != null) {
-                FriendPageType newFriendPageType = ConvertToFriendPageType(info.FriendType);
+                FriendPageType newFriendPageType = ConvertToFriendPageType(historyPerson.luckInLove.ftype);
                 // The hashtable is read by info.Id but written under the page type's string name,
                 // so both key kinds share one table.
-                friendDataHashtable[newFriendPageType.ToString()] = this.friendDataHashtable[info.Id];
-                this.friendDataHashtable.Remove(info.FriendType);
+                friendDataHashtable[newFriendPageType.ToString()] = this.friendDataHashtable[info.id];
+                this.friendDataHashtable.Remove(historyPerson.luckInLove.ftype);
                 this.UpdateHistoryPerson((List<HistoryPerson>)friendDataHashtable[newFriendPageType.ToString()], historyPerson);
                 return;
             }
@@ -123,21 +120,21 @@ namespace ZalvoLio.Cupid.FriendCenter
 		/// A stranger type removes the person outright; otherwise the operation picks the id passed
 		/// to UpdatePersonInfo, and any operation other than the three below passes 0.
 		/// </summary>
-		public void ChangeFriendTypeById(ulong innerId, FriendType friendType, FriendOperator friendOperationType) {
-			if (friendType == FriendType.TYPE_STRANGER) {
+		public void ChangeFriendTypeById(ulong innerId, ZalvoLio.Protocol.Venus.FriendType friendType, FriendOperator friendOperationType) {
+			if (friendType == ZalvoLio.Protocol.Venus.FriendType.kTypeStranger) {
                 Remove(innerId);
 				return;
 			}
             ulong index = 0;
-            if (friendOperationType == FriendOperator.DISLIKE)
+            if (friendOperationType == FriendOperator.kDislike)
             {
                 index = Global.NO_1_ID;
             }
-            if (friendOperationType == FriendOperator.STANG)
+            if (friendOperationType == FriendOperator.kRetrieve)
             {
                 index = Global.NO_2_ID;
             }
-            if (friendOperationType == FriendOperator.LIKE)
+            if (friendOperationType == FriendOperator.kLike)
             {
                 index = Global.NO_4_ID;
             }
@@ -150,14 +147,14 @@ namespace ZalvoLio.Cupid.FriendCenter
 		public void DislikeOperation(HistoryPerson historyPerson) {
             if (historyPerson != null)
             {
-                UpdatePersonInfo(historyPerson.Info.Id, Global.NO_1_ID, historyPerson.FriendType);
+                UpdatePersonInfo(historyPerson.luckInLove.person.id, Global.NO_1_ID, historyPerson.luckInLove.ftype);
             }
 		}
 		
 		public void LikeOperation(HistoryPerson historyPerson) {
             if (historyPerson != null)
             {
-                UpdatePersonInfo(historyPerson.Info.Id, Global.NO_4_ID, historyPerson.FriendType);
+                UpdatePersonInfo(historyPerson.luckInLove.person.id, Global.NO_4_ID, historyPerson.luckInLove.ftype);
             }
 		}
 		
@@ -167,10 +164,56 @@ namespace ZalvoLio.Cupid.FriendCenter
 		public void RetrieveOperation(HistoryPerson historyPerson) {
             if (historyPerson != null)
             {
-                UpdatePersonInfo(historyPerson.Info.Id, Global.NO_1_ID, historyPerson.FriendType);
+                UpdatePersonInfo(historyPerson.luckInLove.person.id, Global.NO_1_ID, historyPerson.luckInLove.ftype);
             }
 		}
 		
+        /// <summary>
+        /// Takes the person with innerId off every page.
+        /// </summary>
+        private void Remove(ulong innerId) {
+            foreach (object list in friendDataHashtable.Values)
+                ((List<HistoryPerson>)list).RemoveAll(p => p != null && p.luckInLove.person.id == innerId);
+        }
+
+        public static FriendCenter Instance {
+            get {
+                if (instance == null) {
+                    instance = new FriendCenter();
+                    instance.friendDataHashtable = new Hashtable();
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// The page a friend type is listed on.
+        /// </summary>
+        private static FriendPageType ConvertToFriendPageType(ZalvoLio.Protocol.Venus.FriendType friendType) {
+            switch (friendType) {
+                case ZalvoLio.Protocol.Venus.FriendType.kTypeFollowed: return FriendPageType.LIKE;
+                case ZalvoLio.Protocol.Venus.FriendType.kTypeBlack: return FriendPageType.DISLIKE;
+                case ZalvoLio.Protocol.Venus.FriendType.kTypeMutualFollowed: return FriendPageType.CHAT;
+                default: return FriendPageType.MAIN;
+            }
+        }
+
+        /// <summary>
+        /// Gives the listed person with innerId the new friend type and moves it to that type's
+        /// page; operationId names the operation (Global.NO_*_ID).
+        /// </summary>
+        private void UpdatePersonInfo(ulong innerId, ulong operationId, ZalvoLio.Protocol.Venus.FriendType friendType) {
+            foreach (object list in friendDataHashtable.Values) {
+                foreach (HistoryPerson historyPerson in (List<HistoryPerson>)list) {
+                    if (historyPerson != null && historyPerson.luckInLove.person.id == innerId) {
+                        historyPerson.luckInLove.ftype = friendType;
+                        Update(historyPerson);
+                        return;
+                    }
+                }
+            }
+        }
+
         public void OnRecycle()
         {
         }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Cupid.Navigation;
 using ZalvoLio.Cupid.Common;
 
 namespace ZalvoLio.Cupid.Guard{

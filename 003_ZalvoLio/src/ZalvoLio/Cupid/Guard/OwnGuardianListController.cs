@@ -5,7 +5,6 @@ using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Cupid.Data.Request;
 
 namespace ZalvoLio.Cupid.Guard
 {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using ZalvoLio.Cupid.Protocol;
-using ZalvoLio.Cupid.Config;
-using ZalvoLio.Cupid.Config.Table;
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Common.UI;
 

@@ -5,10 +5,6 @@ using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Data.Request;
-using UniRx;
-using ZalvoLio.Cupid.Shake.Data.Request;
-using ZalvoLio.BI;
 
 namespace ZalvoLio.Cupid.Guard
 {

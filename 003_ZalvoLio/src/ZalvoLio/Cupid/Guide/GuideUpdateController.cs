@@ -1,13 +1,11 @@
 using UnityEngine;
 using System;
-using ZalvoLio.Cupid.Data.Request;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.BI;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Venus.UnityNetwork;
+using ZalvoLio.Cupid.Network.Request;
 namespace ZalvoLio.Cupid.Guide
 {
 	/// <summary>
@@ -43,7 +41,7 @@ namespace ZalvoLio.Cupid.Guide
 		private void OnCheckUpdate(object sender, EventArgs eventArgs)
 		{
 			// Only logs the installed version.
-			Debug.Log(PluginGlobals.AppVersion);
+			Debug.Log(Application.version);
 		}
 
 		public void ReqAppNewVersion(IRequestDataInterface<GetCurrentNewVersionRsp> requestCall)

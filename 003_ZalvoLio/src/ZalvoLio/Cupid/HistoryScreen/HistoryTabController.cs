@@ -1,5 +1,4 @@
 using System.Collections;
-using ZalvoLio.Cupid.Navigation;
 using ZalvoLio.Cupid.Common;
 using UnityEngine;
 

@@ -3,12 +3,11 @@ using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Cupid.Data.Request;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Data.Request;
 using ZalvoLio.Venus.Manager;
 using UnityEngine;
+using ZalvoLio.UnityNetwork;
 
 namespace ZalvoLio.Cupid.HistoryScreen
 {

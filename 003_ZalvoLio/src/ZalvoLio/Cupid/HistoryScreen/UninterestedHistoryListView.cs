@@ -3,13 +3,10 @@ using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Cupid.Data.Request;
-using ZalvoLio.Cupid.Manager.Sinker;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Data.Request;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.UnityNetwork;
 using UnityEngine;
+using ZalvoLio.UnityNetwork;
 
 namespace ZalvoLio.Cupid.HistoryScreen
 {

@@ -1,6 +1,5 @@
 using System;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Shake.Data;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.HistoryScreen

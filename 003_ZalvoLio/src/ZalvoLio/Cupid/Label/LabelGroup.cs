@@ -1,7 +1,7 @@
 using ZalvoLio.Cupid.Store;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.UnityNetwork;
+using ZalvoLio.Cupid.Network.Request;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Label
@@ -32,11 +32,12 @@ namespace ZalvoLio.Cupid.Label
 
 		public void SetOnLabelChangedListener(OnLableChangedListener listener)
 		{
+			onLableChangedListener = listener;
 		}
 
 		public void Init()
 		{
-			
+			new TMRequestHelper<GetOwnerProfileTagReq, GetOwnerProfileTagRsp>().Request(new GetOwnerProfileTagReq(), this);
 		}
 		
 
@@ -52,7 +53,7 @@ namespace ZalvoLio.Cupid.Label
 
 		private void setSpriteImage(bool visible,UISprite sprite)
 		{
-			
+			sprite.enabled = visible;
 		}
 		
 		private void setLabelsText(System.Collections.Generic.List<Label> labels, System.Collections.Generic.List<Tag> tags)
@@ -63,14 +64,14 @@ namespace ZalvoLio.Cupid.Label
 			{
 				if(i < tags.Count)
 				{
-					// The dot is shown only for tags that have a source.
-					if (tags[i].source != null) {
+					// The dot is shown only for tags the profile shows.
+					if (tags[i].status == TagStatus.kTagShow) {
 						setSpriteImage (true, labels[i].dot);
 					} else {
 						setSpriteImage (false, labels[i].dot);
 					}
 					setLabelColor(true, labels[i].label);
-					labels[i].label.text = tags[i].tagString;
+					labels[i].label.text = tags[i].name;
 				}
 				else
 				{
@@ -91,6 +92,11 @@ namespace ZalvoLio.Cupid.Label
 		
 		public void OnSuccess(GetOwnerProfileTagRsp rsp)
 		{
+			// The first row takes as many tags as it has labels, the second row the rest.
+			int first = System.Math.Min(labels0.Count, rsp.tag_list.Count);
+			setLabelsText(labels0, rsp.tag_list.GetRange(0, first));
+			setLabelsText(labels1, rsp.tag_list.GetRange(first, rsp.tag_list.Count - first));
+			OnLabelChanged(rsp.tag_list.Count);
 		}
 		
 		public void OnFailed(ZalvoLio.UnityNetwork.MsgInfo msgInfos)
@@ -107,7 +113,7 @@ namespace ZalvoLio.Cupid.Label
 				Debug.Log("OnLableChangedListener is null");
 				return;
 			}
-			onLableChangedListener(activeTagLabel, count);
+			onLableChangedListener.OnLabelChanged(count);
 		}
 		
 		public void OnActiveTagClick()
@@ -117,7 +123,7 @@ namespace ZalvoLio.Cupid.Label
 				Debug.Log("OnLableChangedListener is null");
 				return;
 			}
-			onLableChangedListener(activeTagLabel, -1);
+			onLableChangedListener.OnLabelChanged(-1);
 		}
 	}
 

@@ -1,6 +1,5 @@
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.UnityNetwork;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.PersonalData;
 using UnityEngine;

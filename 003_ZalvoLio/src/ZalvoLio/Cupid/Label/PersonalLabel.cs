@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.Cupid.PopupTips;
-using ZalvoLio.Cupid.PopupTips.Toast;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.UnityNetwork;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Label

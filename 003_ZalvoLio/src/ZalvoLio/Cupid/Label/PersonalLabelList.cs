@@ -1,12 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using ZalvoLio.BI;
-using ZalvoLio.BI.MTAProducts.Business;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Common.Util;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.UnityNetwork;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Label

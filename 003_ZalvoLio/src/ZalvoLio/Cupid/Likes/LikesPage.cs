@@ -1,8 +1,5 @@
-using ZalvoLio.BI;
-using ZalvoLio.BI.MTAProducts.Business;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Navigation;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Likes

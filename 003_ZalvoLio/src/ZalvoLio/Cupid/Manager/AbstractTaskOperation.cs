@@ -1,9 +1,7 @@
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Venus.SData;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Handler;
 using ZalvoLio.Venus.Manager;
 
 namespace ZalvoLio.Cupid.Manager

@@ -3,7 +3,6 @@ using UnityEngine;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Cupid.Protocol;
-using ZalvoLio.Cupid.UICommon;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;

@@ -1,5 +1,8 @@
+using System;
 using System.Collections;
+using System.IO;
 using System.Text;
+using LitJson;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.UnityNetwork;
 using UnityEngine;
@@ -15,8 +18,68 @@ namespace ZalvoLio.Cupid.Manager
 		/// </summary>
 		private Hashtable mHashtable;
 
+		public static FileUploadManager instance
+		{
+			get
+			{
+				if (_instance == null)
+					_instance = new FileUploadManager();
+				return _instance;
+			}
+		}
+
 		public FileUploadManager()
 		{
+			mHashtable = new Hashtable();
+		}
+
+		/// <summary>
+		/// Uploads a nearby feed picture; success gets the uploader holding the url the server
+		/// answered, failed the error code.
+		/// </summary>
+		public void UploadNearbyImage(byte[] data, Action<FileUploader> success, Action<int> failed, Action<long, long> progress)
+		{
+			FileUploader uploader = new FileUploader();
+			uploader.type = UploadType.nearBy;
+			uploader.bodyHead = CreateNearby_file_overwritev3;
+			uploader.resultCallBack = NearbyUploadResultDataProcess;
+			uploader.onSuccess = success;
+			uploader.onFailed = failed;
+			Upload(uploader, data);
+		}
+
+		private void Upload(FileUploader uploader, byte[] data)
+		{
+			uploader.fileName = System.IO.Path.GetTempFileName();
+			File.WriteAllBytes(uploader.fileName, data);
+			StringBuilder sb = new StringBuilder();
+			uploader.bodyHead(ref sb, NetworkService.instance.getHttpBoundary(), uploader.fileName);
+			// Held while sending, so a quick reply waits until the uploader is stored.
+			lock (mHashtable)
+			{
+				mHashtable[NetworkService.instance.uploadWithUrl(UploadUrl(), this, uploader.fileName, sb.ToString())] = uploader;
+			}
+		}
+
+		/// <summary>
+		/// Where files go: the HTTP server of the setting, env ZALVOLIO_HTTP_HOST (default 127.0.0.1)
+		/// and ZALVOLIO_HTTP_PORT (default 18601).
+		/// </summary>
+		private static string UploadUrl()
+		{
+			string host = Environment.GetEnvironmentVariable("ZALVOLIO_HTTP_HOST");
+			string port = Environment.GetEnvironmentVariable("ZALVOLIO_HTTP_PORT");
+			return "http://" + (string.IsNullOrEmpty(host) ? "127.0.0.1" : host) + ":" + (string.IsNullOrEmpty(port) ? "18601" : port) + "/upload";
+		}
+
+		private FileUploader TakeUploader(uint seqID)
+		{
+			lock (mHashtable)
+			{
+				FileUploader uploader = mHashtable[seqID] as FileUploader;
+				mHashtable.Remove(seqID);
+				return uploader;
+			}
 		}
 
 		public void httpReceivedData(byte[] data, long fileLength, uint seqID)
@@ -25,10 +88,16 @@ namespace ZalvoLio.Cupid.Manager
 
 		public void httpRequestFinished(uint seqID, string retData)
 		{
+			FileUploader uploader = TakeUploader(seqID);
+			if (uploader != null)
+				uploader.resultCallBack(uploader, retData);
 		}
 
 		public void httpRequestFailed(int errCode, uint seqID)
 		{
+			FileUploader uploader = TakeUploader(seqID);
+			if (uploader != null)
+				uploader.onFailed(errCode);
 		}
 
 		public void httpSendProgress(long curlen, long fileLength, uint seqID)
@@ -49,7 +118,9 @@ namespace ZalvoLio.Cupid.Manager
 		/// </summary>
 		public static void CreateNearby_file_overwritev3(ref StringBuilder sb, string strBoundary, string fileNameAndPath)
 		{
-			return;
+			sb.Append("--" + strBoundary + "\r\n");
+			sb.Append("Content-Disposition: form-data; name=\"file\"; filename=\"" + System.IO.Path.GetFileName(fileNameAndPath) + "\"\r\n");
+			sb.Append("Content-Type: application/octet-stream\r\n\r\n");
 		}
 
 		public static void CreateChatPic_file_overwritev3(ref StringBuilder sb, string strBoundary, string fileNameAndPath)
@@ -71,6 +142,8 @@ namespace ZalvoLio.Cupid.Manager
 
 		public static void NearbyUploadResultDataProcess(FileUploader uploder, string retData)
 		{
+			uploder.url = (string)JsonMapper.ToObject(retData)["url"];
+			uploder.onSuccess(uploder);
 		}
 
 		public static void ChatImageUploadResultDataProcess(FileUploader uploder, string retData)

@@ -1,6 +1,5 @@
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Cupid.Common.Info;
 using ZalvoLio.Protocol.Venus;
 
 namespace ZalvoLio.Cupid.Manager

@@ -3,7 +3,6 @@ using ZalvoLio.Venus.Manager;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
 using Venik = ZalvoLio.Protocol.Venus;
-using ZalvoLio.Cupid.UICommon;
 
 namespace ZalvoLio.Cupid.Manager
 {

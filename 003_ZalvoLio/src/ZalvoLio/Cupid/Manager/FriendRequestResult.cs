@@ -9,5 +9,9 @@ namespace ZalvoLio.Cupid.Manager
     public class FriendRequestResult : FriendOperationResult
     {
         public List<HistoryPerson> resultList = null;
+
+        public FriendRequestResult(bool isSuccess, ZalvoLio.UnityNetwork.MsgInfo msgInfo) : base(isSuccess, msgInfo)
+        {
+        }
     }
 }

@@ -1,11 +1,10 @@
 using UnityEngine;
 
-using ZalvoLio.Venus.Common;
-using ZalvoLio.Venus.Gameplay;
 using ZalvoLio.Venus.Manage;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Client;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio.Cupid.Manager
 {

@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Runtime.Serialization.Formatters.Binary;
-using SimpleJson;
 
 namespace ZalvoLio.Cupid.Manager
 {

@@ -1,10 +1,8 @@
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Cupid.Common.Info;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Protocol.Venus;
 
 using UnityEngine;
-using ZalvoLio.Cupid.DataPresentation;
 
 namespace ZalvoLio.Cupid.Manager
 {

@@ -1,5 +1,4 @@
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Cupid.Common.Info;
 
 namespace ZalvoLio.Cupid.Manager
 {

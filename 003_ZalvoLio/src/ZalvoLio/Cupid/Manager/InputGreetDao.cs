@@ -1,5 +1,4 @@
 using ZalvoLio.Cupid.Storage;
-using ZalvoLio.Cupid.Utils;
 
 namespace ZalvoLio.Cupid.Manager
 {

@@ -1,6 +1,5 @@
 using ZalvoLio.Cupid.FriendCenter;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Cupid.DataPresentation;
 
 namespace ZalvoLio.Cupid.Manager
 {

@@ -1,14 +1,10 @@
-using SQLite;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ZalvoLio.Cupid.Data;
-using ZalvoLio.Cupid.Event;
-using ZalvoLio.Diagnostics;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.Storage;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Manager

@@ -49,6 +49,16 @@ namespace ZalvoLio.Cupid.Manager
             }
         }
 
+        public void deleteAll()
+        {
+            using (SqliteConnection connection = Open())
+            using (SqliteCommand command = connection.CreateCommand())
+            {
+                command.CommandText = "DELETE FROM " + config.tableName;
+                command.ExecuteNonQuery();
+            }
+        }
+
         /// <summary>
         /// A coroutine: on its next step it reads every row and hands the list to callback.
         /// </summary>

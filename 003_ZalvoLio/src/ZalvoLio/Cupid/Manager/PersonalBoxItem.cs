@@ -79,6 +79,11 @@ namespace ZalvoLio.Cupid.Manager
 			
 		private int mPersonSex;
 		#endregion
+
+		public int CompareTo(object obj)
+		{
+			return ((PersonalBoxItem)obj).mMessageTimeStamp.CompareTo(mMessageTimeStamp);
+		}
 		
 				
 		

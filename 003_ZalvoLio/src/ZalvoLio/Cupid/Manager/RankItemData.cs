@@ -68,8 +68,13 @@ namespace ZalvoLio.Cupid.Manager {
         /// <value>The index of the rank.</value>
         public uint RankIndex
         {
+            get
+            {
+                return mIndex;
+            }
             set
             {
+                mIndex = value;
             }
         }
 
@@ -79,8 +84,13 @@ namespace ZalvoLio.Cupid.Manager {
         /// <value>The name of the user.</value>
         public string UserName
         {
+            get
+            {
+                return mUserName;
+            }
             set
             {
+                mUserName = value;
             }
         }
 

@@ -66,6 +66,9 @@ public class RankItemView : ListItemView {
     {
         set
         {
+            mRankItemData = value;
+            UserName.text = value.UserName;
+            SetupRankIndex(value.RankIndex);
         }
     }
     #endregion
@@ -76,6 +79,8 @@ public class RankItemView : ListItemView {
     /// <param name="rankIndex">Rank index.</param>
     private void SetupRankIndex(uint rankIndex)
     {
+        RankIndex.text = rankIndex.ToString();
+        ShowCup(rankIndex);
     }
 	
 	//时间排序没有Cup的情况下调用
@@ -102,14 +107,13 @@ public class RankItemView : ListItemView {
 				item.gameObject.SetActive(false);
 			}
 			
-			// Ranks map onto indices 0-2 in steps of three. For example rank 5 gives index 1, the
-			// same cup as ranks 2 and 8.
+			// Ranks 1-9 each have their own cup, at index rank - 1.
 			if(rankIndex >= 1 && rankIndex <=3){
 				CupSpriteList[((int)rankIndex)-1].gameObject.SetActive(true);
 			}else if(rankIndex >= 4 && rankIndex <=6){
-				CupSpriteList[((int)rankIndex)-4].gameObject.SetActive(true);	
+				CupSpriteList[((int)rankIndex)-1].gameObject.SetActive(true);	
 			}else if(rankIndex >= 7 && rankIndex <=9){
-				CupSpriteList[((int)rankIndex)-7].gameObject.SetActive(true);	
+				CupSpriteList[((int)rankIndex)-1].gameObject.SetActive(true);	
 			}else{
 				// Any other rank up to 999 uses index 9, so the list needs at least 10 entries.
 				CupSpriteList[9].gameObject.SetActive(true);
@@ -125,6 +129,7 @@ public class RankItemView : ListItemView {
     /// <param name="dataContext">Data context.</param>
     protected internal override void SyncWithDataContext(object dataContext)
     {
+        RankItemData = (RankItemData)dataContext;
     }
     
     /// <summary>

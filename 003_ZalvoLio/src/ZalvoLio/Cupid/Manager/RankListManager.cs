@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using ZalvoLio;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Common.Utility.Collections;
-using ZalvoLio.Cupid.Common.Window;
+using ZalvoLio.Cupid.Network.Request;
 using ZalvoLio.Cupid.Question;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.Net;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus;
@@ -56,6 +54,11 @@ public class RankListManager : IRecycle
     /// </summary>
     private RankListManager()
     {
+    }
+
+    public static RankListManager Instance
+    {
+        get { return instance ?? (instance = new RankListManager()); }
     }
 
     #region Public Callback
@@ -132,15 +135,16 @@ public class RankListManager : IRecycle
         // Runs when the request finishes; result tells success or failure.
         request.ResultCallback = delegate(ITMRequest resultRequest, bool result)
         {
+            rankListCallback(result, (GetTopRankUserRsp)resultRequest.response);
         };
 
         // startIndex and totalNumber are sent unchanged as the page window. rankType is cast to
         // uint for the protocol field.
         request.DoRequest(new GetTopRankUserReq
         {
-            startIndex = startIndex,
-            totalNumber = totalNumber,
-            rankType = (uint)rankType
+            begin_idx = startIndex,
+            num = totalNumber,
+            rank_type = (uint)rankType
         });
     }
 

@@ -6,9 +6,6 @@ using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Venus.FriendsIntimacy;
-using ZalvoLio.Venus.TalentExhibition;
-using ZalvoLio.Protocol.Cupid;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Data;
 
@@ -60,12 +57,22 @@ namespace ZalvoLio.Cupid.Manager
 
         public override void Load(DataStorage from)
         {
-
+            startIndex = 0;
+            state = DataState.Loading;
+            RankListManager.Instance.GetTopRankListInNet(CurrentRankType, startIndex, EACH_PAGE_NUMBER, delegate(bool result, GetTopRankUserRsp rsp)
+            {
+                if (result)
+                    HandlerLoadResult(rsp, true);
+                else
+                    state = DataState.Failed;
+            });
         }
 
         private void HandlerLoadResult(GetTopRankUserRsp rsp, bool firstTime)
         {
-
+            // The server lists the users in rank order from the asked index on.
+            items = rsp.list.user_list.Select(user => new RankItemData { RankIndex = ++startIndex, UserName = user.base_user_info.nick }).ToList();
+            state = DataState.Loaded;
         }
 
         private void SetupListViewState()

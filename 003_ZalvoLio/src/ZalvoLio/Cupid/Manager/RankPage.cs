@@ -2,26 +2,16 @@ using System.Collections.Generic;
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Cupid.Photos;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Register;
 using ZalvoLio.Data;
 using ZalvoLio.Navigation;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Protocol.Cupid;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Venus.Intimacy;
-using ZalvoLio.Venus.UnitTest;
-using ZalvoLio.Venus.UserInterface;
 using ZalvoLio.Venus;
 using ZalvoLio.Cupid.Data;
 using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
 using ZalvoLio.Cupid.Vip;
-using ZalvoLio.Venus.Extension;
-using ZalvoLio.Venus.Localisation;
-using ZalvoLio.Venus.Utils;
-using ZalvoLio.Venus.ViewModel;
-using ZalvoLio.Cupid.Utils;
 
 namespace ZalvoLio.Cupid.Manager
 {

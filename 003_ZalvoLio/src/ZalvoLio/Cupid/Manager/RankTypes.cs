@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using ZalvoLio.Cupid.Data;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio.Cupid.Manager
 {
@@ -16,5 +18,5 @@ namespace ZalvoLio.Cupid.Manager
         WeekRichMan = 4
     }
 
-    public delegate void RequestFriendCallback(NotifyResult<List<ChatItemData>> result);
+    public delegate void RequestFriendCallback(NotifyResult<List<ChatMessage>> result);
 }

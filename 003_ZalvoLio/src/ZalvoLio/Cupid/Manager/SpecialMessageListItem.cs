@@ -1,11 +1,8 @@
 using System;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Common.UIEventHandler;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Protocal;
 using ZalvoLio.Venus;
-using ZalvoLio.Venus.RenderSystem.HtmlParser.Node;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.Manager
@@ -42,10 +39,10 @@ namespace ZalvoLio.Cupid.Manager
 		}
 		private void UpdateItemView (ChatMessage value)
 		{
-			// A null message leaves the row as it was, and only type 7 is drawn here; every other
-			// type keeps whatever the row showed before.
+			// A null message leaves the row as it was, and only a gift notice is drawn here; every
+			// other source keeps whatever the row showed before.
 			if(value != null) {
-				if (value.Type == 7)
+				if (value.messageSource == MessageSoure.GiftNotifyMessage)
 				{
 					GiftMessageComming ();
 				}
@@ -58,7 +55,7 @@ namespace ZalvoLio.Cupid.Manager
 		private void CommmentMessageComming ()
 		{
 			this.Content.DelayText = SpecialMessageListItem.DefaultCommentBoxMessage;
-			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.MsgTimestamp);
+			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.timeStamp);
 			this.InputMessageLogo.SetActiveState (false);
 			this.OutputMessageLogo.SetActiveState (false);
 			this.CommentLogo.SetActiveState (true);
@@ -85,7 +82,7 @@ namespace ZalvoLio.Cupid.Manager
 		private void OutputMessageComming ()
 		{
 			this.Content.DelayText = SpecialMessageListItem.DefaultOutputBoxMessage;
-			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.MsgTimestamp);
+			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.timeStamp);
 			this.InputMessageLogo.SetActiveState (false);
 			this.OutputMessageLogo.SetActiveState (true);
 			this.CommentLogo.SetActiveState (false);
@@ -103,7 +100,7 @@ namespace ZalvoLio.Cupid.Manager
 		private void InputMessageComming ()
 		{
 			this.Content.DelayText = SpecialMessageListItem.DefaultInputBoxMessage;
-			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.MsgTimestamp);
+			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.timeStamp);
 			this.InputMessageLogo.SetActiveState (true);
 			this.OutputMessageLogo.SetActiveState (false);
 			this.CommentLogo.SetActiveState (false);
@@ -135,7 +132,7 @@ namespace ZalvoLio.Cupid.Manager
 		private void GiftMessageComming ()
 		{
 			this.Content.DelayText = SpecialMessageListItem.DefaultGiftNotifyMessage;
-			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.MsgTimestamp);
+			this.Date.text = TimestampHelper.ChagetimestampToTime (this.mChatMessage.timeStamp);
 			this.InputMessageLogo.SetActiveState (false);
 			this.OutputMessageLogo.SetActiveState (false);
 			this.CommentLogo.SetActiveState (false);

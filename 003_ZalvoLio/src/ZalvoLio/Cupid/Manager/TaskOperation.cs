@@ -2,10 +2,8 @@ using System.Collections;
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
-using ZalvoLio.Venus.SData;
 using ZalvoLio.Cupid.Manager;
 using System;
-using ZalvoLio.Cupid.Handler;
 using ZalvoLio.Venus.Manager;
 
 namespace ZalvoLio.Cupid.Manager

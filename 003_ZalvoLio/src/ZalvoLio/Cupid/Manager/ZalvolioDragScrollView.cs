@@ -8,7 +8,7 @@ namespace ZalvoLio.Cupid.Manager
     /// </summary>
     public class ZalvolioDragScrollView : MonoBehaviour
     {
-        public DragOrientation Orientation = DragOrientation.ALL;
+        public DragOrientation Orientation = DragOrientation.Both;
         public UIScrollView scrollView;
 
         [SerializeField, HideInInspector]
@@ -20,7 +20,7 @@ namespace ZalvoLio.Cupid.Manager
         bool mStarted = false;
         bool isFirstDrag = false;
 
-        private DragOrientation mDragOrientation = DragOrientation.ALL;        
+        private DragOrientation mDragOrientation = DragOrientation.Both;        
 
         void OnEnable()
         {
@@ -87,12 +87,6 @@ namespace ZalvoLio.Cupid.Manager
         void OnDragStart()
         {
             // Save the drag direction
-            if (Orientation == DragOrientation.HORIZONTAL)
-            {
-                // The public field itself is rewritten, so a horizontal setting reads ALL from the
-                // first drag on.
-                Orientation = DragOrientation.ALL;
-            }
             // The mode is latched per drag; changing Orientation mid-drag takes effect at the next
             // drag start.
             mDragOrientation = Orientation;
@@ -114,18 +108,18 @@ namespace ZalvoLio.Cupid.Manager
         {
             if (scrollView != null)
             {
-                // Masks the unused axis: delta (5, 8) under VERTICAL becomes (0, 8).
+                // Masks the unused axis: delta (5, 8) under Vertical becomes (0, 8).
                 switch (mDragOrientation)
                 {
-                    case (DragOrientation.ALL):
+                    case (DragOrientation.Both):
                         {
                             scrollView.Drag(delta);
                         } break;
-                    case (DragOrientation.VERTICAL):
+                    case (DragOrientation.Vertical):
                         {
                             scrollView.Drag(new Vector2(0, delta.y));
                         } break;
-                    case (DragOrientation.HORIZONTAL):
+                    case (DragOrientation.Horizontal):
                         {
                             scrollView.Drag(new Vector2(delta.x, 0));
                         } break;
@@ -146,17 +140,17 @@ namespace ZalvoLio.Cupid.Manager
                 float fDelta = -delta * 100f;
                 switch (mDragOrientation)
                 {
-                    case (DragOrientation.ALL):
+                    case (DragOrientation.Both):
                         {
                             scrollView.Scroll(fDelta);
                         } break;
                     // Axis-limited modes apply the scaled wheel amount as a drag along that axis
                     // instead of calling Scroll.
-                    case (DragOrientation.VERTICAL):
+                    case (DragOrientation.Vertical):
                         {
                             scrollView.Drag(new Vector2(0, fDelta));
                         } break;
-                    case (DragOrientation.HORIZONTAL):
+                    case (DragOrientation.Horizontal):
                         {
                             scrollView.Drag(new Vector2(fDelta, 0));
                         } break;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZalvoLio.Cupid.CacheCenter.DataInfo;
+using ZalvoLio.Protocol.Venus;
 
 namespace ZalvoLio.Cupid.Nearby
 {
@@ -90,7 +90,7 @@ namespace ZalvoLio.Cupid.Nearby
     public struct NearbyCommentNotifyContext
     {
         public NearbyCommentCollection collection;
-        public NearbyComment comment;
+        public Comment comment;
     }
 
     public struct NearbyLikeNotifyContext

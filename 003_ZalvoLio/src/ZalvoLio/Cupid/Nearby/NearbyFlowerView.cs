@@ -1,14 +1,10 @@
 using UnityEngine;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Navigation;
-using ZalvoLio.Cupid.Dialog;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.DataPresentation;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio.Cupid.Nearby
 {

@@ -2,10 +2,7 @@ using System;
 using UnityEngine;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 
 namespace ZalvoLio.Cupid.Nearby
 {
@@ -54,34 +51,32 @@ namespace ZalvoLio.Cupid.Nearby
 
         public NearbyGuessData(Article article)
         {
-            this.articleId = article.id;
-            this.authorInnerId = article.authorInnerId;
+            this.articleId = article.article_id;
+            this.authorInnerId = article.inner_id;
 
-            // Only the last picture's URL is kept; with no pictures imageUrl stays null.
-            foreach (var picture in article.pictures)
-            {
-                this.imageUrl = picture.url;
-            }
+            // The article's one picture; the guess text rides with it in normal_article.
+            NormalArticle guessInfo = article.normal_article;
+            this.imageUrl = guessInfo.picture_url;
 
-            this.alreadyAnswerNum = article.guessInfo.alreadyAnswerNum;
-            this.correctAnswerNum = article.guessInfo.correctAnswerNum;
-            this.answerStatus = article.guessInfo.answerStatus;
+            this.alreadyAnswerNum = article.already_answer_num;
+            this.correctAnswerNum = article.correct_answer_num;
+            this.answerStatus = article.answer_status;
 
             // Optional protobuf fields fall back to empty strings, never null.
-            if (article.guessInfo.hasCorrectAnswer)
-                this.correctAnswer = article.guessInfo.correctAnswer;
+            if (guessInfo.correct_answerSpecified)
+                this.correctAnswer = guessInfo.correct_answer;
             else
                 this.correctAnswer = string.Empty;
 
-            if (article.guessInfo.hasCandidateAnswer)
-                this.candidateAnswer = article.guessInfo.candidateAnswer;
+            if (guessInfo.candidate_answerSpecified)
+                this.candidateAnswer = guessInfo.candidate_answer;
             else
                 this.candidateAnswer = string.Empty;
 
 
             // With no character count sent, the answer is taken as one character long.
-            if (article.guessInfo.hasAnswerCharacterNum)
-                this.answerCharacterNum = (int)(article.guessInfo.answerCharacterNum);
+            if (guessInfo.answer_character_numSpecified)
+                this.answerCharacterNum = (int)(guessInfo.answer_character_num);
             else
                 this.answerCharacterNum = 1;
         }

@@ -1,17 +1,12 @@
 using System.Collections;
-using UniRx;
 using UnityEngine;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.DataPresentation.Common;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Component;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus;
 
 namespace ZalvoLio.Cupid.Nearby

@@ -2,14 +2,7 @@ using System;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Nearby;
-using ZalvoLio.Cupid.Common.Manager;
-using ZalvoLio.Cupid.Event;
-using ZalvoLio.EventSystem;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
 
 
@@ -29,7 +22,7 @@ namespace ZalvoLio.Cupid.Nearby
         [SerializeField]
         private UInt64 likeId;
         [SerializeField]
-        private List<NearbyAuthor> likedUserList;
+        private List<AuthorInfo> likedUserList;
 
         public UInt64 articleId;
         public UInt64 authorInnerId;

@@ -1,23 +1,18 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Event;
-using ZalvoLio.Cupid.ReddotList;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Utilities;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Helper;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
-using UniLinq;
+using ZalvoLio.Venus.Component;
+using ZalvoLio.Venus.Request;
 
 
 namespace ZalvoLio.Cupid.Nearby
@@ -47,16 +42,15 @@ namespace ZalvoLio.Cupid.Nearby
 
         void Awake()
         {
-            // Registered here and removed in OnDestroy; the confirm listener is removed there too.
-            Messenger<object>.AddListener(TmEvent.CLEAR_ALL_MSG, OnClearFeeds, false);
+            ClearButton.onClick = OnClearFeeds;
+            BackButton.onClick = OnBackButton;
         }
 
         void OnClearFeeds(object obj)
         {
             //询问用户是否清空消息
-            Messenger<TmUftFramework.BossDialog.CardConfirm>.Broadcast(TmEvent.SHOW_CONFIRM_ON_DIALOG, "确定要清空所有消息么？", "取消", "清空");
-            // Clearing happens only after the user confirms, when CLEAR_ALLMSGACTION fires.
-            Messenger.AddListener(TmEvent.CLEAR_ALLMSGACTION, ClearServerFeeds);
+            // Clearing happens only after the user confirms.
+            Popup.ShowDialog("确定要清空所有消息么？", "清空", "取消", yes => { if (yes) ClearServerFeeds(); }, Color.black);
         }
 
         void OnBackButton(object obj)
@@ -83,13 +77,10 @@ namespace ZalvoLio.Cupid.Nearby
         {
             mMessageList.Clear();
             listView.Clear();
-            LinqUtility.Each(listView.TotalElements, itemView => itemView.SetContainer(null));
             ClearReddotState();
         }
         void OnDestroy()
         {
-            Messenger.RemoveListener(TmEvent.CLEAR_ALLMSGACTION, ClearServerFeeds);
-            Messenger<object>.RemoveListener(TmEvent.CLEAR_ALL_MSG, OnClearFeeds);
         }
 
         public void OnFailed(MsgInfo msgInfos)
@@ -114,9 +105,9 @@ namespace ZalvoLio.Cupid.Nearby
                 return;
             }
             //更新最大消息ID
-            if (mMessageList[mMessageList.Count - 1].feedsId > mLocalMaxFeedID)
+            if (mMessageList[mMessageList.Count - 1].feeds_id > mLocalMaxFeedID)
             {
-                mLocalMaxFeedID = mMessageList[mMessageList.Count - 1].feedsId;
+                mLocalMaxFeedID = mMessageList[mMessageList.Count - 1].feeds_id;
             }
 
             //如果拉去过更新的消息，则清除小红点
@@ -130,24 +121,23 @@ namespace ZalvoLio.Cupid.Nearby
         public void OnSuccess(GetFeedsRsp result)
         {
             ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_MESSAGE_PAGE, false, null);
-            mMessageList = result.feedsInfo;
+            mMessageList = result.feeds_info_list;
             //过滤掉作者不存在的的信息
-            mMessageList = mMessageList.Where(t => null != t.nick && "" != t.nick).ToList();
+            mMessageList = mMessageList.Where(t => null != t.author_info && null != t.author_info.nickname && "" != t.author_info.nickname).ToList();
 
             if (mMessageList.Count == 0)
             {
                 return;
             }
-            NearbyMessageItem nearbyMessageItem = NearbyItem.GetComponent<NearbyMessageItem>();
             foreach (FeedsInfo item in mMessageList)
             {
-                // Data is written into the prefab's component first, then the prefab is cloned.
-                nearbyMessageItem.data = item;
                 GameObject newItem = (GameObject)Instantiate(NearbyItem);
-                NGUIUtility.Add(listView.Table.gameObject,newItem);
+                newItem.transform.parent = listView.table.transform;
+                newItem.GetComponent<NearbyMessageItem>().data = item;
             }
             // One reposition after all rows are added, not once per row.
             listView.Reposition();
+            mIsGetNewFeeds = true;
             ClearReddotState();
         }
         //等待状态
@@ -184,11 +174,11 @@ namespace ZalvoLio.Cupid.Nearby
 
         public int Compare(FeedsInfo x, FeedsInfo y)
         {
-            if (x.feedsId > y.feedsId)
+            if (x.feeds_id > y.feeds_id)
             {
                 return 1;
             }
-            else if (x.feedsId == y.feedsId)
+            else if (x.feeds_id == y.feeds_id)
             {
                 return 0;
             }

@@ -3,20 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Common.Media;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Event;
-using ZalvoLio.Cupid.ReddotList;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
+using ZalvoLio.Venus;
+using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 
 namespace ZalvoLio.Cupid.Nearby
 {
@@ -46,9 +41,10 @@ namespace ZalvoLio.Cupid.Nearby
         private FeedsInfo m_data;
         void Awake()
         {
-            // mComment must already exist here, because Awake subscribes its handler.
-            ZalvoLioCupidModelManager.UserInfo.OnUserDataChanged += mComment.OnDataChanged;
-            TappableEvent.clickableByEvent(portraitButtonBehaviour.gameObject, TmEvent.BUTTON_ACTION, OnPortraitClick, portraitButtonBehaviour);
+            mComment = new NearbyCommentMessage();
+            EventManager.GetInstance().personalDataChangedEventHandler += mComment.OnDataChanged;
+            portraitButtonBehaviour.onClick = OnPortraitClick;
+            ItemButton.onClick = ShowArticle;
         }
 
         void OnPortraitClick(object obj)
@@ -56,10 +52,12 @@ namespace ZalvoLio.Cupid.Nearby
             ZalvoLioCupidDataManager manager = ZalvoLioCupidDataManager.GetInstance();
 
             // 必须copy一个新的allUserInfo，否则会在TiMiCupidDataManager.GetAllUserInfo被更新
-            AllUserInfo allUserInfo = CHelper.getInfoFromCache<CachedAllUserInfo>(m_data.authorInnerId.ToString(), ZalvoLioCupidModelManager.AllUserInfo);
-            OtherAllUserInfo otherAllUserInfo = new OtherAllUserInfo();
-            ZalvoLioCupidDataManager.CopyProperties<OtherAllUserInfo, AllUserInfo>(otherAllUserInfo, allUserInfo);
-            List<OtherAllUserInfo> userList = new List<OtherAllUserInfo>();
+            AllUserInfo allUserInfo;
+            if (!manager.AllUserListData.users.TryGetValue(m_data.author_info.inner_id, out allUserInfo))
+                allUserInfo = ZalvoLioCupidModelManager.AllUserInfo;
+            AllUserInfo otherAllUserInfo = new AllUserInfo();
+            ZalvoLioCupidDataManager.CopyProperties<AllUserInfo, AllUserInfo>(otherAllUserInfo, allUserInfo);
+            List<AllUserInfo> userList = new List<AllUserInfo>();
             userList.Add(otherAllUserInfo);
 
             Hashtable pagedata = new Hashtable();
@@ -90,10 +88,10 @@ namespace ZalvoLio.Cupid.Nearby
         void ShowArticle(object obj)
         {
             //如果是点赞时，不做处理
-            if (m_data.type == 3)
+            if (m_data.feeds_type == 3)
             {
                 //如果有评论，则进入回答的界面；否则进入回答界面
-                if (m_data.commentContent != "")
+                if (m_data.comment != null && m_data.comment.content != "")
                 {
                     Hashtable dic = new Hashtable();
                     dic.Add("NearbyID", mComment.ArticleID);
@@ -107,41 +105,39 @@ namespace ZalvoLio.Cupid.Nearby
 
             // The article is fetched first; its page opens in the callback, once NearbyCard holds
             // it.
-            NearbyArticleManager.GetArticle(m_data.articleId, delegate(NearbyArticle article)
+            NearbyArticleManager.GetArticle(m_data.article_id, delegate(NearbyArticle article)
             {
                 NearbyCard nearbyCard = Facade.GetModel<NearbyCard>(ModelID.NearbyCard);
                 nearbyCard.Article = article;
                 
                 //如果是点赞时，不做处理
-                if (m_data.type == 3)
+                if (m_data.feeds_type == 3)
                 {
                     //如果有评论，则进入回答的界面；否则进入回答界面
-                    if (m_data.commentContent != "")
+                    if (m_data.comment != null && m_data.comment.content != "")
                     {
                         nearbyCard.FromScene = "NearbyMessagePage";
                         nearbyCard.ShowComment = "NearbyCommentInput";
 
-                        Messenger.Broadcast(TmEvent.AUTO_SHOW_COMMENT);
                         ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_DETAIL_PAGE);
                     }
                     else
                     {
                         ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_DETAIL_PAGE);
-                        Messenger.Broadcast(TmEvent.NEARBY_DETAIL_READY);
                     }
                 }
-                else if (m_data.type == 1)
+                else if (m_data.feeds_type == 1)
                 {
                     nearbyCard.Article = article;
                     ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.TOPIC_GUESS_PAGE);
                 }
-                else if (m_data.type == 2)
+                else if (m_data.feeds_type == 2)
                 {
                     //如果是分享，登录用户自己的话，则打开个人中心页面；如果是他人的话，则直接打开文章页面
                     AllUserInfo allUserInfo = ZalvoLioCupidModelManager.AllUserInfo;
-                    if (allUserInfo.innerId == m_data.authorInnerId)
+                    if (allUserInfo.inner_id == m_data.author_info.inner_id)
                     {
-                        Messenger<UInt64>.Broadcast(TmEvent.ALBUM_POST_IMAGE, m_data.articleId);
+                        ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.ALBUM_PAGE, new Hashtable { { "ArticleId", m_data.article_id } });
                     }
                     else
                     {
@@ -150,7 +146,7 @@ namespace ZalvoLio.Cupid.Nearby
 
                         // The author's user list is requested before the page is shifted in, so
                         // the page can fill in when the reply arrives.
-                        UInt64[] userIdList = { m_data.authorInnerId };
+                        UInt64[] userIdList = { m_data.author_info.inner_id };
                         ZalvoLioCupidGateManager.Instance.QueryAllUserListReq(userIdList, allUserListManager);
 
                         ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_DETAIL_PAGE);
@@ -167,43 +163,44 @@ namespace ZalvoLio.Cupid.Nearby
         /// </summary>
         void SetMessageData(FeedsInfo msgData)
         {
+            AuthorInfo author = msgData.author_info;
+            // The one who answered, commented or liked.
+            AuthorInfo other = msgData.comment != null ? msgData.comment.from_user : msgData.like_info != null ? msgData.like_info.from_user : msgData.answer_info;
             //设置用户昵称
-            Nickname.text = msgData.nick;
-            mComment.AuthorName = msgData.nick;
+            Nickname.text = author.nickname;
+            mComment.AuthorName = author.nickname;
             //设置时间戳
-            Timestamp.text = ZalvoLioCupidUtility.GetLocalTime((long)msgData.timestamp);
+            Timestamp.text = TimestampHelper.ChagetimestampToTime((long)author.time);
             //设置封面图
-            SetArticleImage(msgData.coverUrl);
+            SetArticleImage(msgData.picture_url);
             //设置头像
-            GetPortrait(msgData.articleAuthorUrl);
+            GetPortrait(author.head_url);
             //设置作者ID
-            mComment.AuthorInnerId = msgData.authorInnerId;
+            mComment.AuthorInnerId = author.inner_id;
             //设置文章ID
-            mComment.ArticleID = msgData.articleId;
+            mComment.ArticleID = msgData.article_id;
 
             //得到评论类型：回答1、评论2、赞3
-            int msgType = msgData.type;
+            int msgType = msgData.feeds_type;
             //如果有评论和表情
             if (msgType == 1 || msgType == 2)
             {
-                mComment.Comment = msgData.commentContent;
-                mComment.Emotion = msgData.emotionId;
+                mComment.Comment = msgData.comment.content;
             }
 
-            //发送人对他人消息的后续操作
-            mComment.FollowUp = msgData.authorFollowerAction;
-            //发送人是接受消息人的粉丝
-            mComment.IsFollower = msgData.isFollower;
-            //发出人的ID
-            mComment.OtherAuthorInnerId = msgData.commentAuthorInnerId;
-            //发送人的昵称
-            mComment.OtherAuthorName = msgData.commentAuthorNick;
-            //发送人签名链接
-            mComment.OtherAuthorPortraitUrl = msgData.commentAuthorUrl;
+            if (other != null)
+            {
+                //发出人的ID
+                mComment.OtherAuthorInnerId = other.inner_id;
+                //发送人的昵称
+                mComment.OtherAuthorName = other.nickname;
+                //发送人签名链接
+                mComment.OtherAuthorPortraitUrl = other.head_url;
+            }
             //切换状态
             mComment.SwitchToState(msgType);
             //时间戳
-            mComment.Timestamp = msgData.timestamp;
+            mComment.Timestamp = author.time;
         }
 
         /// <summary>
@@ -213,7 +210,7 @@ namespace ZalvoLio.Cupid.Nearby
         {
             if (url != null)
             {
-                ArticleImage.RemoteTexture = url;
+                ArticleImage.url = url;
             }
         }
 
@@ -224,7 +221,7 @@ namespace ZalvoLio.Cupid.Nearby
         {
             if (url != "")
             {
-                UIPortrait.LoadRemoteTextureRaw(url);
+                UIPortrait.Load(url);
             }
         }
     }

@@ -3,13 +3,8 @@ using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.DataPresentation.Common;
-using ZalvoLio.DataPersistence;
-using ZalvoLio.Cupid.Dialog;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
 
 namespace ZalvoLio.Cupid.Nearby

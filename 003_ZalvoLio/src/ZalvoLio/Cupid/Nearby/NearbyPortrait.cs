@@ -1,18 +1,12 @@
 using System;
-using ZalvoLio.DataPersistence;
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Event;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Component;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
+using ZalvoLio.Protocol.Venus;
 
 namespace ZalvoLio.Cupid.Nearby
 {
@@ -36,18 +30,18 @@ namespace ZalvoLio.Cupid.Nearby
         /// <summary>
         /// Author and article are held so the portrait can redraw when author data changes.
         /// </summary>
-        NearbyAuthor author;
+        AuthorInfo author;
         NearbyArticle article;
         public string fromPage;
 
-        public NearbyAuthor Author
+        public AuthorInfo Author
         {
             set
             {
             }
         }
 
-        public void SetNearbyCard(NearbyAuthor author, NearbyArticle article)
+        public void SetNearbyCard(AuthorInfo author, NearbyArticle article)
         {
         }
 

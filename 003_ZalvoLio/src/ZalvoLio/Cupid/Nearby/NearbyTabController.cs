@@ -1,21 +1,16 @@
 using ZalvoLio.Cupid.Common;
 using System.Collections;
-using Nearby;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Event;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 using ZalvoLio.Utilities;
-using ZalvoLio.Venus.Component;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Venus.Component;
+using ZalvoLio.Venus.Helper;
 using UnityEngine;
 
 
@@ -28,7 +23,7 @@ namespace ZalvoLio.Cupid.Nearby
 
         void Awake()
         {
-
+            addButton.onClick = ShowPublish;
         }
 
         void OnDestroy()

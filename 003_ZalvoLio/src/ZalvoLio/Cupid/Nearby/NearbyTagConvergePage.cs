@@ -1,8 +1,6 @@
 using UnityEngine;
-using ZalvoLio.DataPresentation.Common;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
 
 namespace ZalvoLio.Cupid.Nearby

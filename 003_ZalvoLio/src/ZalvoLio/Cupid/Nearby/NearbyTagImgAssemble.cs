@@ -5,15 +5,9 @@ using ZalvoLio.Cupid;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Common.UI;
-using ZalvoLio.Cupid.Common.Manager;
 using ZalvoLio.Cupid.Nearby;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Component;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 

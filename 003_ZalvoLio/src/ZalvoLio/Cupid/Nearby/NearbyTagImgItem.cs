@@ -1,12 +1,7 @@
 using UnityEngine;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Helper;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
-using TmUftFramework;
 
 namespace ZalvoLio.Cupid.Nearby
 {

@@ -51,6 +51,7 @@ namespace ZalvoLio.Cupid.Nearby
 		
 		protected internal void Awake()
 		{
+			m_items = new List<ArticlePicture>();
 		}
 		
 		/// <summary>
@@ -61,6 +62,7 @@ namespace ZalvoLio.Cupid.Nearby
 		/// </param>
 		public override void Load (DataStorage from)
 		{
+			LoadMore();
 		}
 		
 		public override void LoadMore ()
@@ -71,14 +73,17 @@ namespace ZalvoLio.Cupid.Nearby
 				// request is not sent twice for the same page.
 				if( mLocalMaxIndex<=m_items.Count )
 				{
-					GetTagImages( mTagName,TagImageSortType.SortByMda );
+					GetTagImages( mTagName,TagImageSortType.TimeSort );
 				}
 			}
 		}
 		
 		private void GetTagImages( string tagName,TagImageSortType sortType)
 		{
-			
+			SearchTagReq req = new SearchTagReq { tag_name = tagName, begin_idx = mLocalMaxIndex, num = mPageMaxNum, sort_type = (int)sortType };
+			mLocalMaxIndex += mPageMaxNum;
+			state = DataState.Loading;
+			new TMRequestHelper<SearchTagReq, SearchTagRsp>().Request(req, this);
 		}
 		
 		public void OnStart()
@@ -91,14 +96,19 @@ namespace ZalvoLio.Cupid.Nearby
 		
 		public void OnSuccess( SearchTagRsp result )
 		{
-			mTotalNum = result.totalNum;
+			mTotalNum = result.total_num;
+			List<ArticlePicture> pictures = result.article_picture_list;
+			m_items.AddRange(pictures);
+			// One row of the grid for each mLineMaxNum pictures.
+			for (int i = 0; i < pictures.Count; i += mLineMaxNum)
+				Append(pictures.GetRange(i, Math.Min(mLineMaxNum, pictures.Count - i)));
+			state = DataState.Loaded;
 			
-			// A total below one page means nothing more will come, so paging stops; this compares
-			// against 18 directly rather than mPageMaxNum.
-			if( result.totalNum< 18)
+			// A total below one page means nothing more will come, so paging stops.
+			if( result.total_num< mPageMaxNum)
 			{
 				mIsLoad = false;
-				ListEnded = true;
+				state = DataState.AllLoaded;
 			}
 		}
 		
@@ -108,8 +118,7 @@ namespace ZalvoLio.Cupid.Nearby
 		public void OnFailed( ZalvoLio.UnityNetwork.MsgInfo msgInfos )
 		{
 			mIsLoad = false;
-			ListEnded = true;
-			ListLoading = false;
+			state = DataState.AllLoaded;
 		}
 		
 	}

@@ -35,7 +35,7 @@ namespace ZalvoLio.Cupid.Nearby
 		/// </summary>
 		[SerializeField] private static Dictionary<NearbyCardConfigKey,bool> config = new Dictionary<NearbyCardConfigKey, bool>
 		{
-			{NearbyCardConfigKey.NearbyCard_ShowUser,false}
+			{NearbyCardConfigKey.ShowAuthorPortrait,false}
 		};
 		
 		public int StartWithIndex
@@ -76,7 +76,7 @@ namespace ZalvoLio.Cupid.Nearby
 				LoadBatching();
 				
 				// The whole list is set at once, so no further paging is needed.
-				ListEnded = true;
+				state = DataState.AllLoaded;
 			}
 		}
 		
@@ -102,6 +102,8 @@ namespace ZalvoLio.Cupid.Nearby
 		protected internal void Awake()
 		{
 			m_items = new List<object>();
+			m_plainTagList = new List<ArticlePicture>();
+			m_loadedArticle = new Dictionary<int, bool>();
 		}
 		
 		protected internal void OnDestroy()
@@ -176,7 +178,7 @@ namespace ZalvoLio.Cupid.Nearby
 					if( !firstLoaded )
 					{
 						// For a start index of 5 this asks for the articles at 4 through 6.
-						Load(ListUtils.Range(m_startWithIndex-1, m_startWithIndex+1 ));
+						Load(new List<int> { m_startWithIndex-1, m_startWithIndex, m_startWithIndex+1 });
 						firstLoaded = true;
 					}
 					
@@ -207,21 +209,19 @@ namespace ZalvoLio.Cupid.Nearby
 			if(indexRange.Count==0)
 				return;
 			
-			List<long> objectIdList = new List<long>();
+			BatchGetArticleInfoReq req = new BatchGetArticleInfoReq();
 			
 			indexRange.ForEach(delegate(int obj) {
 					// Indexes must be valid positions in m_plainTagList or this throws.
-					objectIdList.Add(m_plainTagList[obj].objectId);
+					req.article_id.Add(m_plainTagList[obj].article_id);
+					req.author_inner_id.Add(m_plainTagList[obj].inner_id);
 			});
 			
-			RequestClient.Instance.SendRequest( NetworkCommand.BatchGetArticleInfoCmd,
-			                                   new BatchGetArticleInfoReq()
-			                                   {
-													objectIdList = objectIdList,
-													selfId = UserManager.GetMyInnerId(),
-			                                   	},
-			                                   new MsgHandler<BatchGetArticleInfoReq,BatchGetArticleInfoRsp>( OnLoad )
-			);
+			TMRequest<BatchGetArticleInfoReq,BatchGetArticleInfoRsp> request = new TMRequest<BatchGetArticleInfoReq,BatchGetArticleInfoRsp>();
+			request.ResultCallback = delegate(ITMRequest done, bool success) {
+				OnLoad( req, (BatchGetArticleInfoRsp)done.response, success );
+			};
+			request.DoRequest( req );
 		}
 		
 		/// <summary>
@@ -232,12 +232,10 @@ namespace ZalvoLio.Cupid.Nearby
 		{
 			if( success )
 			{
-				for( int i=0;i<rsp.articleList.Count;i++ )
+				for( int i=0;i<rsp.author_article_list.Count;i++ )
 				{
-					ArticlePicturesThumbnail plain = rsp.articleList[i];
-					// The binary search assumes m_plainTagList is sorted in the order the search
-					// compares by.
-					m_items[ m_plainTagList.GetIndexBinarySearch( plain ) ] = plain;
+					ArticlePicturesThumbnail plain = new ArticlePicturesThumbnail( rsp.author_article_list[i] );
+					m_items[ m_plainTagList.FindIndex( picture => picture.article_id == plain.articleId ) ] = plain;
 				}
 			}
 		}

@@ -20,7 +20,7 @@ namespace ZalvoLio.Cupid.PersonData
 	
 		void GoToTargetPage(object obj)
 		{
-			Page.Push(this.targetPageName);
+			GetComponentInParent<Navigator>().Goto(this.targetPageName);
 		}
 	}
 }

@@ -8,7 +8,6 @@ using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Navigation;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Layouting;
-using ZalvoLio.AddressBook;
 using ZalvoLio.Cupid.Common.Event;
 using ProtoBuf;
 using ZalvoLio.Cupid.Data;
@@ -59,12 +58,12 @@ namespace ZalvoLio.Cupid.PersonData
 		/// <summary>
 		/// Working copy that the pickers write into.
 		/// </summary>
-		private AllUserInfo modifiedUserInfo;
+		private ZalvoLio.Protocol.Venus.AllUserInfo modifiedUserInfo;
 		
 		/// <summary>
 		/// Copy as loaded, used as the base for comparison.
 		/// </summary>
-		private AllUserInfo originalUserInfo;
+		private ZalvoLio.Protocol.Venus.AllUserInfo originalUserInfo;
 		
 		private string fromScreen;
 
@@ -95,7 +94,7 @@ namespace ZalvoLio.Cupid.PersonData
 		{
 		}
 		
-	    private void updateUI(AllUserInfo userInfo)
+	    private void updateUI(ZalvoLio.Protocol.Venus.AllUserInfo userInfo)
 	    {
 	    }
 		
@@ -136,7 +135,7 @@ namespace ZalvoLio.Cupid.PersonData
 		private void updateInterests(FlowLayout layout)
 		{
 		}
-		private void notifyUserInfo (AllUserInfo allUserInfo)
+		private void notifyUserInfo (ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo)
 		{
 			
 		}
@@ -146,7 +145,7 @@ namespace ZalvoLio.Cupid.PersonData
 		/// <summary>
 		/// Checks the server reply to a profile change.
 		/// </summary>
-		private static void CheckModifyUserInfo(ModifyUserInfoRsp userVersion)
+		private static void CheckModifyUserInfo(ZalvoLio.Protocol.Venus.ModifyUserInfoRsp userVersion)
 		{
 		}
 	}

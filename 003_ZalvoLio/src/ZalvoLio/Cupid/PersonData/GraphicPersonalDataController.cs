@@ -20,6 +20,7 @@ using ProtoBuf;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Navigation;
 using ZalvoLio.Cupid.PersonalData;
+using ZalvoLio.Cupid.Vip;
 
 namespace ZalvoLio.Cupid.PersonData
 {
@@ -79,11 +80,11 @@ namespace ZalvoLio.Cupid.PersonData
 		/// </summary>
 		public void updateVipLevel(int level)
 		{
-			this.GetComponent<BasePersonBaseInfoView>().UpdateVipLevel(level);
+			this.GetComponent<VipMarkController>().setVipLevel(level);
 
             //  更新 文章 分享处的 vip 头像
 			GameObject shareBtnObj = this.transform.Find("MainScreen_PersonalData_GraphicInfo_Page_Pink(Clone)/ShareButton").gameObject;
-			shareBtnObj.GetComponent<PersonalShare>().UpdateShareButtonVipMark(level);
+			shareBtnObj.GetComponent<VipMarkController>().setVipLevel(level);
 		}
 
 		private void refreshData()
@@ -99,7 +100,7 @@ namespace ZalvoLio.Cupid.PersonData
 		/// </summary>
 		private void OnDestroy()
 		{
-			UserPersonalDataManager.Instance.RemoveListener (this.OnPersonalDataChanged);
+			EventManager.GetInstance().personalDataChangedEventHandler -= this.OnPersonalDataChanged;
 		}
 		
 		/// <summary>

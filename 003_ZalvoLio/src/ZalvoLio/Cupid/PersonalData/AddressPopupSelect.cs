@@ -2,7 +2,6 @@ using UnityEngine;
 using ZalvoLio.Cupid.Common;
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Select;
-using ZalvoLio.AddressBook;
 using ZalvoLio.Layouting;
 
 namespace ZalvoLio.Cupid.PersonalData
@@ -26,6 +25,7 @@ namespace ZalvoLio.Cupid.PersonalData
 		KeyValuePair<string, string> mSelectedProvince;
 		public KeyValuePair<string, string> SelectedProvince
 		{
+			get { return mSelectedProvince; }
 			set
 			{
 				mSelectedProvince = value;
@@ -37,6 +37,7 @@ namespace ZalvoLio.Cupid.PersonalData
 		KeyValuePair<string, string> mSelectedCity;
 		public KeyValuePair<string, string> SelectedCity
 		{
+			get { return mSelectedCity; }
 			set
 			{
 				this.mSelectedCity = value;

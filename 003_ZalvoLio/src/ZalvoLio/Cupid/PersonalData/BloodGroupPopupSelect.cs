@@ -1,5 +1,6 @@
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
+using System.Collections.Generic;
 
 namespace ZalvoLio.Cupid.PersonalData
 {
@@ -8,6 +9,11 @@ namespace ZalvoLio.Cupid.PersonalData
 	/// </summary>
 	public class BloodGroupPopupSelect : PopupSelect
 	{
+		protected override Dictionary<string, string> GenerateOptions()
+		{
+			return new Dictionary<string, string>();
+		}
+
 		public void SelectById(string id)
 		{
 		}

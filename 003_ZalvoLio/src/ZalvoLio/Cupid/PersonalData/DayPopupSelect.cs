@@ -27,6 +27,14 @@ namespace ZalvoLio.Cupid.PersonalData
 				this.dateLabel.text = value;
 			}
 		}
+
+		/// <summary>
+		/// The date shown.
+		/// </summary>
+		public string Value
+		{
+			get { return this.dateLabel.text; }
+		}
 		
 		void OnClick()
 		{
@@ -45,5 +53,10 @@ namespace ZalvoLio.Cupid.PersonalData
 	{
 		public YearPopupSelect yearPopupSelect;
 		public MonthPopupSelect monthPopupSelect;
+
+		protected override Dictionary<string, string> GenerateOptions()
+		{
+			return new Dictionary<string, string>();
+		}
 	}
 }

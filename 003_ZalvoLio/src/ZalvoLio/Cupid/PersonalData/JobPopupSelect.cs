@@ -1,5 +1,6 @@
 using UnityEngine;
 using ZalvoLio.Cupid.Common;
+using System.Collections.Generic;
 using ZalvoLio.Cupid.Select;
 
 namespace ZalvoLio.Cupid.PersonalData
@@ -9,6 +10,11 @@ namespace ZalvoLio.Cupid.PersonalData
 	/// </summary>
 	public class JobPopupSelect : PopupSelect
 	{
+		protected override Dictionary<string, string> GenerateOptions()
+		{
+			return new Dictionary<string, string>();
+		}
+
 		public void SelectById(string id)
 		{
 		}

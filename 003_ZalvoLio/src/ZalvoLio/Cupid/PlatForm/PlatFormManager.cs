@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ZalvoLio.Cupid.Manager;
 
@@ -12,7 +14,12 @@ namespace ZalvoLio.Cupid.PlatForm
 		private string mPersistentDataPath;
 		private SplashConfig splashcfg;
 
-		public static PlatFormManager instance;
+		public static PlatFormManager instance = new PlatFormManager();
+
+		/// <summary>
+		/// The downloads running, by url (LoaderQueue starts them and hands them on when done).
+		/// </summary>
+		public Dictionary<string, WWWEntity> wwwTable = new Dictionary<string, WWWEntity>();
 
 		private static string idFilterList;
 
@@ -151,5 +158,14 @@ namespace ZalvoLio.Cupid.PlatForm
 		[DllImport("__Internal")]
 		private static extern void _jumpToSetting();
 		#endregion
+
+		/// <summary>
+		/// How much of the memory available is in use, in percent.
+		/// </summary>
+		public double GetRecycleMemRatio(bool isRecycle)
+		{
+			GCMemoryInfo info = GC.GetGCMemoryInfo();
+			return info.MemoryLoadBytes * 100.0 / info.TotalAvailableMemoryBytes;
+		}
 	}
 }

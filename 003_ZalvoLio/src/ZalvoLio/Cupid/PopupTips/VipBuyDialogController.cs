@@ -54,17 +54,17 @@ namespace ZalvoLio.Cupid.PopupTips {
             // Discount components are added only on the first call. Reopening the dialog reuses
             // them instead of stacking duplicates.
             if(mIsCreateDiscount == false){
-                mOneMonthDiscountCom = oneMonth.gameObject.AddComponent("StoreVipDiscount") as StoreVipDiscount;
-                mThreeMonthDiscountCom = threeMonth.gameObject.AddComponent("StoreVipDiscount") as StoreVipDiscount;
-                mSixMonthDiscountCom = sixMonth.gameObject.AddComponent("StoreVipDiscount") as StoreVipDiscount;
-                mOneYearDiscountCom = oneYear.gameObject.AddComponent("StoreVipDiscount") as StoreVipDiscount;
+                mOneMonthDiscountCom = oneMonth.gameObject.AddComponent<StoreVipDiscount>();
+                mThreeMonthDiscountCom = threeMonth.gameObject.AddComponent<StoreVipDiscount>();
+                mSixMonthDiscountCom = sixMonth.gameObject.AddComponent<StoreVipDiscount>();
+                mOneYearDiscountCom = oneYear.gameObject.AddComponent<StoreVipDiscount>();
             }
             mOneMonthDiscountCom.setData(discountList[3]);
             mThreeMonthDiscountCom.setData(discountList[0]);
             mSixMonthDiscountCom.setData(discountList[1]);
             mOneYearDiscountCom.setData(discountList[2]);
             // The discount tip depends only on the one-month entry's icons.
-            if (discountList[3].DiscountIcon.Count == 0)
+            if (discountList[3].discount == 0)
                 DiscountTipsGo.SetActive(false);
             else
                 DiscountTipsGo.SetActive(true);
@@ -117,6 +117,21 @@ namespace ZalvoLio.Cupid.PopupTips {
             oneYear.color = new Color(1f/255,206f/255,255f/255);
         }
         
+        public int getVipLevel()
+        {
+            return currentVipLevel;
+        }
+
+        public int getMonth()
+        {
+            return currentMonth;
+        }
+
+        public int getCost()
+        {
+            return currentCost;
+        }
+
         private void resetColor()
         {
             oneMonth.color = new Color(1,1,1);

@@ -1,5 +1,4 @@
 namespace ZalvoLio.Cupid.Question {
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common.UI;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus.Data;

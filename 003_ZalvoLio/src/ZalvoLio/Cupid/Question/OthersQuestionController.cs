@@ -2,7 +2,6 @@ namespace ZalvoLio.Cupid.Question {
     using System.Collections;
     using ZalvoLio.Cupid;
     using ZalvoLio.Cupid.Common;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.Navigation;
     using UnityEngine;
 

@@ -3,12 +3,10 @@ namespace ZalvoLio.Cupid.Question {
     using System.Collections.Generic;
     using ZalvoLio.Cupid;
     using ZalvoLio.Cupid.Common;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.Cupid.Manager;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Layout;
-    using ZalvoLio.Net;
     using ZalvoLio.UnityNetwork;
     using ZalvoLio.Venus.Data;
     using ZalvoLio.Venus.Manager;

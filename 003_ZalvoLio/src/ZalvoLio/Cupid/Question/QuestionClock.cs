@@ -1,7 +1,6 @@
 namespace ZalvoLio.Cupid.Question {
     using ZalvoLio.Cupid.Common.UI;
     using ZalvoLio.Cupid.Manager;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.Protocol.Venus;
     using UnityEngine;
 

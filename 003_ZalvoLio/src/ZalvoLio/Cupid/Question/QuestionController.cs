@@ -1,12 +1,9 @@
 namespace ZalvoLio.Cupid.Question {
     using System.Collections;
     using ZalvoLio.Cupid;
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.Cupid.Manager;
     using ZalvoLio.Cupid.Question;
-    using ZalvoLio.Net;
     using ZalvoLio.Venus.Manager;
     using ZalvoLio.Navigation;
     using UnityEngine;

@@ -1,9 +1,7 @@
 namespace ZalvoLio.Cupid.Question {
     using System.Collections.Generic;
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Manager;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.DataPresentation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Layout;

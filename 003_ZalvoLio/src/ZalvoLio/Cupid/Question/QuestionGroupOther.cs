@@ -1,5 +1,4 @@
 namespace ZalvoLio.Cupid.Question {
-using ZalvoLio.Cupid.Analytics;
 using ZalvoLio.Cupid.Manager;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Protocol.Venus;

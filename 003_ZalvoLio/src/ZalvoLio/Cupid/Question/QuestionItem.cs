@@ -1,6 +1,5 @@
 namespace ZalvoLio.Cupid.Question {
     using System.Collections.Generic;
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common.UI;
     using ZalvoLio.Cupid.Manager;
     using ZalvoLio.Protocol.Venus;

@@ -1,12 +1,9 @@
 namespace ZalvoLio.Cupid.Question {
     using System;
     using System.Collections.Generic;
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.Cupid.Manager;
     using ZalvoLio.Cupid.Question;
-    using ZalvoLio.Net;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Layout;
     using ZalvoLio.UnityNetwork;
@@ -14,6 +11,8 @@ namespace ZalvoLio.Cupid.Question {
     using ZalvoLio.Venus.Data;
     using ZalvoLio.Venus.Manager;
     using ZalvoLio.Navigation;
+    using ZalvoLio.Net;
+    using ZalvoLio.Cupid.Network.Request;
     using UnityEngine;
 
     using ZalvoLio = global::ZalvoLio;
@@ -164,9 +163,8 @@ namespace ZalvoLio.Cupid.Question {
 
             GetOwnerQuestionListReq req = new GetOwnerQuestionListReq();
             // Asks for one group starting at beginIndex, with up to 5 questions in it.
-            req.start = (uint)beginIndex;
-            req.countPerGroup = 5;
-            req.count = 1;
+            req.begin_index = beginIndex;
+            req.end_index = beginIndex + 1;
             // beginIndex now points past the requested group, so the next page request continues
             // from 1.
             beginIndex += 1;
@@ -245,6 +243,7 @@ namespace ZalvoLio.Cupid.Question {
         /// <param name="rsp">服务器返回结果.</param>
         public void OnSuccess(GetOwnerQuestionListRsp rsp)
         {
+            CreatQuestionList(rsp);
         }
 
         /// <summary>
@@ -262,6 +261,11 @@ namespace ZalvoLio.Cupid.Question {
         /// <param name="rsp">Rsp.</param>
         private void CreatQuestionList(GetOwnerQuestionListRsp rsp)
         {
+            foreach (QuestionGroupBase group in rsp.group_base_list)
+                questionGroupsAnswered.Add(new QuestionGroupData { questionGroupId = group.id, questionGroupTitle = group.name, questionGroupType = group.type });
+            // 问题列表为空的时候的提示条.
+            reminderWidget.gameObject.SetActive(questionGroupsAnswered.Count == 0);
+            createQuestionGroups(questionGroupsAnswered);
         }
 
         /// <summary>
@@ -296,7 +300,7 @@ namespace ZalvoLio.Cupid.Question {
             // On finish the load-more button is replaced by the finish banner, so the two are
             // never shown together.
             if (loadMoreButtonObject != null) Destroy(loadMoreButtonObject);
-            finishBannerObject = Instantiate(resources.GetPrefab("Prefabs/FinishQuestionBanner")) as GameObject;
+            finishBannerObject = Instantiate(Resources.Load("Prefabs/FinishQuestionBanner")) as GameObject;
             // The banner is parented into the layout so the layout's reposition covers it.
             finishBannerObject.transform.parent = questionGroupList.transform;
             finishBannerObject.layer = gameObject.layer;
@@ -307,7 +311,7 @@ namespace ZalvoLio.Cupid.Question {
             NGUITools.AddWidgetCollider(finishBannerObject);
             // Reparenting can leave a non-unit scale; it is reset to match the list.
             finishBannerObject.transform.localScale = Vector3.one;
-            questionGroupList.arrangement = LinearLayout.Arrangement.Vertical;
+            questionGroupList.orientation = LinearLayout.Orientation.Vertical;
             // The layout waits 2 frames before updating, giving the new banner's widgets time to
             // get their sizes.
             questionGroupList.delayUpdateByFrames = 2;

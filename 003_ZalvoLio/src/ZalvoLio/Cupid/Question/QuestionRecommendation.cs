@@ -2,17 +2,11 @@ namespace ZalvoLio.Cupid.Question {
     using System.Collections;
     using System.Collections.Generic;
     using ZalvoLio.Cupid;
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Common.UI;
     using ZalvoLio.Cupid.Manager;
-    using ZalvoLio.Cupid.Common.Window;
-    using ZalvoLio.Cupid.Self;
     using ZalvoLio.DataPresentation;
-    using ZalvoLio.Env;
     using ZalvoLio.Navigation;
-    using ZalvoLio.Net;
-    using ZalvoLio.Protocol.Passport;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.UnityNetwork;
     using ZalvoLio.Venus;

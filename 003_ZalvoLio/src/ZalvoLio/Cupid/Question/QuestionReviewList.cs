@@ -2,18 +2,12 @@ namespace ZalvoLio.Cupid.Question {
     using System.Collections;
     using System.Collections.Generic;
     using ZalvoLio.Cupid;
-    using ZalvoLio.Cupid.Analytics;
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Common.UI;
-    using ZalvoLio.Cupid.Chat;
-    using ZalvoLio.Cupid.Chat.Protocol;
-    using ZalvoLio.Cupid.HomeMatch.Controller;
     using ZalvoLio.Cupid.Manager;
-    using ZalvoLio.Cupid.Common.Window;
     using ZalvoLio.Cupid.Question;
     using ZalvoLio.DataPresentation;
     using ZalvoLio.Navigation;
-    using ZalvoLio.Net;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.UnityNetwork;
     using ZalvoLio.Venus;

@@ -4,8 +4,6 @@ using ZalvoLio.DataPresentation;
 using ZalvoLio.Navigation;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.Venus.FriendsIntimacy;
-using ZalvoLio.Venus.TalentExhibition;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Cupid;

@@ -3,15 +3,11 @@ namespace ZalvoLio.Cupid.Register
 	using ZalvoLio.Cupid.Common;
 	
 	
-	using ZalvoLio.InitConfig;
 	using ZalvoLio.Navigation;
-	using s3 = ZalvoLio.InitConfig.GameInitConfig.EnumInitConfigKey;
 	using UnityEngine;
 	using ZalvoLio.Cupid.Data;
+	using ZalvoLio.Venus.Data;
 	using ZalvoLio.Venus;
-	using Venus.Utils;
-	using ZalvoLio.Protocol.Cupid;
-	using ZalvoLio.Descriptors;
 	using ZalvoLio.Protocol.Venus;
 	
 	/// <summary>
@@ -22,5 +18,10 @@ namespace ZalvoLio.Cupid.Register
 		public GenderPopupSelect()
 		{
         }
+
+		protected override System.Collections.Generic.Dictionary<string, string> GenerateOptions()
+		{
+			return new System.Collections.Generic.Dictionary<string, string> { { ((int)Gender.Male).ToString(), "男" }, { ((int)Gender.Female).ToString(), "女" } };
+		}
     }
 }

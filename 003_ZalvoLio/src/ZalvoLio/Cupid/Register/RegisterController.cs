@@ -7,32 +7,19 @@ namespace ZalvoLio.Cupid.Register
     using UnityEngine;
     using ZalvoLio.Cupid.Common.Event;
     using ZalvoLio.Venus.Manager;
-    using ZalvoLio.Venus.Utils;
-    using ZalvoLio.Protocol.Cupid;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus;
 
     using ZalvoLio.Navigation;
-    using ZalvoLio.Venus.UserInterface;
     using ZalvoLio.Cupid.PersonalData;
     using PushData = ZalvoLio.Cupid.PushedData;
-    using ZalvoLio.InitConfig;
     using ZalvoLio.Cupid.Store;
     using ZalvoLio.UnityNetwork;
 
 
     using PrefCode = CommonPreferenCode;
 
-    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
-    using s2 = ZalvoLio.Cupid.CommonPreferenCode.AutoLogin;
-    using s3 = ZalvoLio.InitConfig.GameInitConfig.EnumInitConfigKey;
     using ZalvoLio.Cupid.Data;
-    using ZalvoLio.Cupid.Logic;
-    using ZalvoLio.Venus.Algorithm;
-    using ED = ZalvoLio.Cupid.CommonPreferenCode.EmotionDetial;
-    using ZalvoLio.CupidData;
-    using ZalvoLio.Cupid.Generic.Data;
-    using ZalvoLio.Venus.Generic.UIViews;
 
     /// <summary>
     /// Collects the sign-up fields and photos, validates them and submits the registration.
@@ -76,10 +63,10 @@ namespace ZalvoLio.Cupid.Register
             if (userInfo == null)
             {
                 // Keeps an existing userInfo so data filled in before Start is not replaced.
-                userInfo = new AllUserInfo();
+                userInfo = new AllUserInfo { base_user_info = new BaseUserInfo() };
             }
             this.lbsEventHandler = new ZalvoLio.Venus.Manager.LocationRegisterEventHandler(updateCity);
-            LocationRegisterEvent.getInstance().onLocationRegisterHandler += this.lbsEventHandler;
+            EventManager.GetInstance().locationRegisterEventHandler += this.lbsEventHandler;
         }
 
         public override void OnResume(Hashtable data)
@@ -87,20 +74,17 @@ namespace ZalvoLio.Cupid.Register
         }
 
         /// <summary>
-        /// Passes the located address id on as a one-item list and asks for its city description;
-        /// the result goes to the callback carried by the event.
+        /// The located region becomes the chosen address.
         /// </summary>
         public void updateCity(object sender, LocationRegisterEventArgs eventArgs)
         {
-            Debugger.Log("eventArgs.AddressId " + eventArgs.AddressId);
-            List<string> localIds = new List<string>();
-            localIds.Add(eventArgs.AddressId);
-            Singletons.Get<ZalvoLio.Venus.Manager.ManagerCenter>().User.GetDescInfo(localIds, eventArgs.Callback, KeyAppear.City);
+            Debug.Log("eventArgs.cityID " + eventArgs.cityID);
+            addressPopupSelect.SelectById(eventArgs.provinceID.ToString(), eventArgs.cityID.ToString());
         }
 
         private void OnDestroy()
         {
-            LocationRegisterEvent.getInstance().onLocationRegisterHandler -= this.lbsEventHandler;
+            EventManager.GetInstance().locationRegisterEventHandler -= this.lbsEventHandler;
         }
 
 
@@ -111,17 +95,16 @@ namespace ZalvoLio.Cupid.Register
         private void OnClickPhoto(object obj)
         {
             var index = (int)obj;
-            Debugger.Log("OnClickPhoto index:" + index);
+            Debug.Log("OnClickPhoto index:" + index);
             Action<List<Texture2D>, List<string>, int> callback = (textures, retDatas, a) =>
             {
                 // Hides the loading indicator one second after this call rather than at once.
                 Action hideLoading = () =>
                 {
-                    var worker = (Scheduler.Once(() =>
+                    StartCoroutine(DelayCall(() =>
                     {
                         App.instance.Loading.Hide();
                     }, 1f));
-                    worker.Start();
                 };
                 // No texture means the pick failed; the first returned message chooses which error
                 // to show, matched by substring in this order.
@@ -157,14 +140,14 @@ namespace ZalvoLio.Cupid.Register
                 {
                     Debug.LogError("Photo type: " + textures[0].GetType());
                     // Only the first texture is saved and uploaded; further ones are ignored.
-                    UpLoadPhoto.SavePhotoToPhotoAlbum(textures[0], (succeed, idx, errorMessage, photoId) =>
+                    App.instance.AlbumManager.SavePhotoToPhotoAlbum(textures[0], (succeed, idx, errorMessage, photoId) =>
                     {
                         if (succeed)
                         {
                             Debug.LogError("Photo url: " + errorMessage);
                             // The loading indicator is hidden whether or not setting the photo
                             // succeeds.
-                            Person.GetInstance().setUserPhoto((uint)index, photoId, () =>
+                            App.instance.AlbumManager.setUserPhoto((uint)index, photoId, () =>
                             {
                                 // Do not care about the success status
                                 hideLoading();
@@ -193,13 +176,12 @@ namespace ZalvoLio.Cupid.Register
                 // update the photo
                 if (textures != null && textures.Count > 0)
                 {
-                    photos[index].Texture = textures[0];
+                    photos[index].mainTexture = textures[0];
                 }
-                Table.RemoveTableCache("PhotoArea");
                 submitButton.Activate = isValidParameter();
             };
             // Only registers the callback; everything above runs when the album manager returns.
-            ManagerCenter.Instance.AlbumManager.GetPhotoFromServiceAreaWithCallback((int)ActionsType.ActionType.UseMine, callback, false);
+            App.instance.AlbumManager.GetPhotoFromServiceAreaWithCallback(App.AlbumService.USE_MINE, callback, false);
         }
         /// <summary>
         /// Blocks submit while any field is invalid and sends the user back to the nickname input
@@ -232,7 +214,7 @@ namespace ZalvoLio.Cupid.Register
                 }
                 return;
             }
-            App.instance.Navigator.Navigate(ZalvoLio.Cupid.PageName.UserInputName,
+            App.instance.Navigator.Goto(ZalvoLio.Cupid.PageName.UserInputName,
                 new Hashtable { { PrefCode.CurrentNick, nickLabel.text } });
         }
         /// <summary>
@@ -242,25 +224,25 @@ namespace ZalvoLio.Cupid.Register
         {
             this.popupLoading();
             // save the registered user data.
-            Debugger.Log(nickLabel.text);
-            userInfo.Nickname = nickLabel.text;
-            userInfo.Sex = (uint)(genderToggle.value ? Constant.Gender.MALE : Constant.Gender.FEMALE);
-            userInfo.Birthday = birthdayPopupSelect.Value;
-            userInfo.LocationID = addressPopupSelect.Value;
+            Debug.Log(nickLabel.text);
+            userInfo.base_user_info.nick = nickLabel.text;
+            userInfo.base_user_info.sex = (int)(genderToggle.value ? ZalvoLio.Venus.Data.Gender.Male : ZalvoLio.Venus.Data.Gender.Female);
+            userInfo.base_user_info.birthday = birthdayPopupSelect.Value;
+            userInfo.base_user_info.province = int.Parse(addressPopupSelect.SelectedProvince.Key);
+            userInfo.base_user_info.city = int.Parse(addressPopupSelect.SelectedCity.Key);
             // Parses the height text as float then truncates to uint, so "170.9" becomes 170; text
             // that is not a number throws here.
-            userInfo.Height = (uint)float.Parse(heightPopupSelect.Value);
-            userInfo.FavouriteType_PushParamList_UserPush = ageRangePopupSelect.Value;
-            userInfo.UserID = ManagerCenter.Instance.UserInstance.Uin;
-            PhotoBaseInfo photo = App.instance.AlbumManager.GetPhotoInfo((int)ActionsType.ActionType.UseMine);
-            // Without a photo an empty SceneInfo is sent instead of null.
+            userInfo.base_user_info.height = (int)float.Parse(heightPopupSelect.Value);
+            userInfo.inner_id = ZalvoLio.Venus.Data.User.loggedIn != null ? ZalvoLio.Venus.Data.User.loggedIn.id : 0;
+            string photo = App.instance.AlbumManager.GetPhotoInfo(App.AlbumService.USE_MINE);
+            // Without a photo an empty head url is sent instead of null.
             if (photo != null)
             {
-                userInfo.PhotoInfo = photo.Info.SNSConfig;
+                userInfo.base_user_info.head_url = photo;
             }
             else
             {
-                userInfo.PhotoInfo = new SceneInfo();
+                userInfo.base_user_info.head_url = "";
             }
 
             App.instance.UserManager.StartRegister(userInfo, (result) =>
@@ -273,18 +255,13 @@ namespace ZalvoLio.Cupid.Register
                     // is sent alongside without waiting.
                     App.instance.AlbumManager.UpdateUserAlbumFromServer((r) =>
                     {
-                        NavigateNextPage(PageName.StoryOpening);
+                        App.instance.Navigator.Goto(PageName.StoryOpening);
                     });
-                    App.instance.UserManager.ModifyUserLocation(
-                        new ModifyLocationReq
-                        {
-                            UserLocation = new UserLocation
-                            {
-                                LocationId = userInfo.LocationID,
-                                Longitude = (float)LocationManager.getInstance().GetLBSInfo().longitude,
-                                Latitude = (float)LocationManager.getInstance().GetLBSInfo().latitude
-                            }
-                        });
+                    LBSManager.instance.GetLocationByCoroutine(location =>
+                    {
+                        if (location != null)
+                            LBSManager.instance.uploadLBSInfo(userInfo.inner_id, location.latitude, location.longitude, location.accuray);
+                    });
                 }
             });
         }
@@ -297,21 +274,21 @@ namespace ZalvoLio.Cupid.Register
         {
             Alert(AppDescripter.getInstance().getDescriptorDetailByCode("Common_AbandonedRegistrationInformationTips"), () =>
             {
-                App.instance.UserManager.SetState(LoginState.Unknow);
-
-                string loginAccount = CommonFacility.GetLoginAccountForRelogin(); ;
-                // Only clears the account when one is stored and UserID has a field by that name.
-                if (loginAccount != null && loginAccount != "")
-                {
-                    UserID user = new UserID();
-                    if (user.HasField(loginAccount))
-                    {
-                        user[loginAccount] = "";
-                        CommonFacility.KeepLoginAccountBeforeLoginOut(user);
-                    }
-                }
-                App.instance.Navigator.Replace(PageName.Start, null);
+                App.instance.SpeServiceManage.resetAccount();
+                App.instance.Navigator.Goto(PageName.Start, null, false);
             });
+        }
+
+        /// <summary>
+        /// Every field the registration needs is filled: nickname, birthday, city and height.
+        /// </summary>
+        private bool isValidParameter()
+        {
+            return App.instance.UserManager.CheckNickNameMatch(nickLabel.text)
+                && nickLabel.text != AppDescripter.getInstance().getDescriptorDetailByCode("Cupid_RegisterData_Nick")
+                && !string.IsNullOrEmpty(birthdayPopupSelect.Value)
+                && !string.IsNullOrEmpty(addressPopupSelect.SelectedCity.Key)
+                && !string.IsNullOrEmpty(heightPopupSelect.Value);
         }
 
         private void popupLoading()

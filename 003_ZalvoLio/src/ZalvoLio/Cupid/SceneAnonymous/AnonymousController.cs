@@ -5,11 +5,8 @@ namespace ZalvoLio.Cupid.SceneAnonymous
     using ZalvoLio.Navigation;
     using ZalvoLio.Venus;
     using UnityEngine;
-    using PageName = ZalvoLio.Cupid.PageName;
     using ZalvoLio.Venus.Manager;
     using ZalvoLio.Cupid.Common.Event;
-    using ZalvoLio.Venus.Speciality;
-    using SpecialityType = Specialty.SpecialityType;
 
 
     /// <summary>

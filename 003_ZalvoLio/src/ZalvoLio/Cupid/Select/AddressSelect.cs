@@ -3,7 +3,6 @@ namespace ZalvoLio.Cupid.Select
 	using System.Collections.Generic;
 	using UnityEngine;
 	using ZalvoLio.Cupid.Common;
-	using DG.Tweening;
 	
 	/// <summary>
 	/// Two-column picker for province then city, each centred on its chosen child.

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using DG.Tweening;
-using DG.Tweening.Core;
 using ZalvoLio.Cupid.Common;
 
 namespace ZalvoLio.Cupid.Select

@@ -7,17 +7,9 @@ namespace ZalvoLio.Cupid.SettingScreen
     using ZalvoLio.Cupid.PersonalData;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
-    using ZalvoLio.Venus.HotfixDemo;
-    using ZalvoLio.Venus.UserInterface;
     using ZalvoLio.Venus;
-    using ZalvoLio.Venus.Patcher;
-    using ZalvoLio.Protocol.Cupid;
-    using Social = ZalvoLio.Cupid.Social;
     using Version = System.Version;
     using UnityEngine;
-    using ZalvoLio.Venus.Upgrade;
-    using ZalvoLio.Cupid.ThirdParty;
-    using ZalvoLio.InitConfig;
 
 
     /// <summary>

@@ -1,19 +1,12 @@
 namespace ZalvoLio.Cupid.SettingScreen
 {
     using ZalvoLio.Cupid.Common;
-    using ZalvoLio.Cupid.ThirdParty;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
-    using ZalvoLio.Venus.HotfixDemo;
-    using ZalvoLio.Venus.UserInterface;
     using ZalvoLio.Venus;
     using UnityEngine;
-    using SNS = ZalvoLio.Cupid.Social;
-    using ZalvoLio.Venus.Patcher;
-    using CommonPreferenCode = ZalvoLio.Cupid.CommonPreferenCode;
     using System.Runtime.InteropServices;
     using ZalvoLio.Venus.Manager;
-    using ZalvoLio.Generic;
 
     /// <summary>
     /// Share sheet for inviting friends through WeChat friends, WeChat timeline or QQ.
@@ -26,7 +19,7 @@ namespace ZalvoLio.Cupid.SettingScreen
         /// Callback with a ref flag for default handling and a share type defaulting to the
         /// agreed-share value.
         /// </summary>
-        public delegate void InviteCallback(ref bool useDefault, [Optional][DefaultParameterValue(SendFlowerType.SEND_FLOWER_TYPE_AGREED_SHARE)] SendFlowerType type);
+        public delegate void InviteCallback(ref bool useDefault, [Optional][DefaultParameterValue(SendFlowerType.kSendFlowerShareFriend)] SendFlowerType type);
 
         public ButtonBehaviour cancelButton;
 
@@ -64,12 +57,12 @@ namespace ZalvoLio.Cupid.SettingScreen
 
         public UISprite QQShareSprite;
 
-        private ShareComponentData shareData;
+        private NearbyShareData shareData;
 
         /// <summary>
         /// Write-only; the share data is read only inside this class.
         /// </summary>
-        public ShareComponentData ShareData
+        public NearbyShareData ShareData
         {
             set
             {

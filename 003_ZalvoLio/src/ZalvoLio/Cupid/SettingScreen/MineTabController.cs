@@ -5,7 +5,6 @@ namespace ZalvoLio.Cupid.SettingScreen
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Common.Event;
     using ZalvoLio.Cupid.Data;
-    using ZalvoLio.Cupid.Photos;
     using ZalvoLio.Cupid.Protocol;
     using ZalvoLio.Cupid.Select;
     using ZalvoLio.Cupid.Store;
@@ -13,9 +12,6 @@ namespace ZalvoLio.Cupid.SettingScreen
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.UnityNetwork;
-    using ZalvoLio.Venus.AdvancedDebug;
-    using ZalvoLio.Venus.Localisation;
-    using ZalvoLio.Venus.UserInterface;
     using ZalvoLio.Venus;
     using ZalvoLio.Venus.Manage;
     using ZalvoLio.Venus.Manager;
@@ -26,7 +22,6 @@ namespace ZalvoLio.Cupid.SettingScreen
     using Environment = System.Environment;
     using Activation = System.Activator;
     using ZalvoLio.Cupid.Manager;
-    using ZalvoLio.Cupid.Common.Converters;
 
 
     /// <summary>
@@ -116,7 +111,7 @@ namespace ZalvoLio.Cupid.SettingScreen
         /// <summary>
         /// Fills the labels from the user info.
         /// </summary>
-        private void initData(AllUserInfo userInfo)
+        private void initData(ZalvoLio.Cupid.Protocol.AllUserInfo userInfo)
         {
         }
 

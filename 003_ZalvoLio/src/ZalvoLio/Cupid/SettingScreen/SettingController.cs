@@ -5,32 +5,20 @@ namespace ZalvoLio.Cupid.SettingScreen
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Data;
     using ZalvoLio.Cupid.Protocol;
-    using ZalvoLio.Cupid.ThirdParty;
     using ZalvoLio.Cupid.Vip;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.UnityNetwork;
-    using ZalvoLio.Venus.HotfixDemo;
-    using ZalvoLio.Venus.Localisation;
-    using ZalvoLio.Venus.UserInterface;
     using ZalvoLio.Venus;
     using ZalvoLio.Venus.Manager;
-    using ZalvoLio.Venus.Patcher;
-    using MissionToDoProxy = ZalvoLio.Venus.MissionToDo.MissionToDoProxy;
-    using Social = ZalvoLio.Cupid.Social;
+    using ZalvoLio.Cupid.PopupTips;
+    using UnityEngine;
     using Name = System.Text.Encoding;
     using Database = System.Data.DataRowState;
-    using ZalvoLio.InitConfig;
 
 
-    using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
 
-    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
-    using s2 = ZalvoLio.Cupid.CommonPreferenCode.AutoLogin;
-    using s3 = ZalvoLio.InitConfig.GameInitConfig.EnumInitConfigKey;
     using ZalvoLio.Cupid.Data;
-    using ZalvoLio.Cupid.Logic;
-    using ZalvoLio.Cupid.Hotfix;
 
     public partial class SettingController : MonoBehaviour
     {
@@ -96,10 +84,15 @@ namespace ZalvoLio.Cupid.SettingScreen
                     // Logs out before replacing the page with Start, then logs out of the extra
                     // service last.
                     App.instance.UserManager.Logout();
-                    App.instance.Navigator.Replace(PageName.Start, null);
-                    App.instance.SpeServiceManage.LogOut();
+                    App.instance.Navigator.Goto(PageName.Start, null, false);
+                    App.instance.SpeServiceManage.OnLoginOut();
                 }
             });
+        }
+
+        private void Alert(string message, DialogCallBack callback)
+        {
+            PopupDialogManager.ShowConfirmDialog(null, message, callback);
         }
 
         private void PopupWithHeart(int numOfHeart)

@@ -3,19 +3,13 @@ namespace ZalvoLio.Cupid.Store
     using System.Collections.Generic;
     using ZalvoLio.Cupid.Data;
     using ZalvoLio.Cupid.Register;
-    using ZalvoLio.InitConfig;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus;
-    using ZalvoLio.Venus.Utils;
     using UnityEngine;
-    using s3 = ZalvoLio.InitConfig.GameInitConfig.EnumInitConfigKey;
     using ZalvoLio.Cupid.Common.Event;
-    using Cupid.Common;
-    using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
-    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
-    using Venus.Constant;
     using ZalvoLio.Venus.Manager;
+    using Cupid.Common;
 
     /// <summary>
     /// Defines the ExchangePopupSelect type. 
@@ -36,6 +30,11 @@ namespace ZalvoLio.Cupid.Store
        /// Option keys mapped to display text.
        /// </summary>
        private Dictionary<string,string> mDictionary;
+
+        protected override Dictionary<string, string> GenerateOptions()
+        {
+            return mDictionary;
+        }
 
         protected override void OnClick()
         {

@@ -5,24 +5,15 @@ namespace ZalvoLio.Cupid.Store
     using ZalvoLio.Cupid.Data;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus.Data;
-    using ZalvoLio.Venus.Localisation;
     using ZalvoLio.Venus.Manager;
     using ZalvoLio.Venus;
-    using ZalvoLio.Venus.Utils;
     using UnityEngine;
-    using ZalvoLio.Venus.Descriptors;
-    using UserID = ZalvoLio.Venus.Constant.UserID;
+    using ZalvoLio.UnityNetwork;
 
 
-    using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
 
-    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
-    using s2 = ZalvoLio.Cupid.CommonPreferenCode.AutoLogin;
-    using s3 = ZalvoLio.Cupid.CommonPreferenCode.BlackList;
     using ZalvoLio.Venus.Manager;
     using ZalvoLio.Navigation;
-    using ZalvoLio.Cupid.UnlockChat;
-    using ZalvoLio.Descriptors;
 
     /// <summary>
     /// Exchange page: sends the chosen gift and its price with a QQ number to the server.

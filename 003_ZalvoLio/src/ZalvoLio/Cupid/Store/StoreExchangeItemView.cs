@@ -5,21 +5,17 @@ namespace ZalvoLio.Cupid.Store
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Data;
     using ZalvoLio.Cupid.Protocol;
-    using ZalvoLio.Cupid.UnlockChat;
     using ZalvoLio.Layouting;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus;
-    using ZalvoLio.Venus.Localisation;
 	using ZalvoLio.Venus.Manager;
 	using UnityEngine;
 
 
 	using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
 
-    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
 
-	using ZalvoLio.InitConfig;
 	using Argument = System.Attribute;
 	using Data = System.Data;
 	
@@ -43,15 +39,14 @@ namespace ZalvoLio.Cupid.Store
         void Start()
         {  
             // Subscribed in Start with no removal here.
-            mExchangeQBButton.OnClick += OnExchange;
+            mExchangeQBButton.OnClickEvent += OnExchange;
            
         }
 
         private void OnExchange(object obj)
         {
             // Uses mGift set by SetData; tapping before SetData throws.
-            mExchangePage.Parameters = new System.Collections.Hashtable() { { PrefCode.QBNum, mGift.Price } , { PrefCode.GiftType, mGift.Id } };
-            mExchangePage.Navigate(AppDescripter.getInstance().getDescriptorDetailByCode("alert_delay_text"));
+            GetComponentInParent<Navigator>().Goto(mExchangePage, new System.Collections.Hashtable() { { PrefCode.QBNum, mGift.coin_num } , { PrefCode.GiftType, mGift.gift_id } });
         }
 		
         public void SetData(GiftInfo gift)

@@ -3,20 +3,15 @@ namespace ZalvoLio.Cupid.Store
     using System;
     using ZalvoLio.Cupid.Common;
     using ZalvoLio.Cupid.Protocol;
-    using ZalvoLio.Cupid.UnlockChat;
     using ZalvoLio.Layouting;
     using ZalvoLio.Navigation;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus;
-    using ZalvoLio.Venus.Localisation;
 	using ZalvoLio.Venus.Manager;
 	using UnityEngine;
 
-	using Prefer = ZalvoLio.Cupid.CommonPreferenCode;
 
-    using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
 
-	using ZalvoLio.InitConfig;
 	using Argument = System.Attribute;
 	using Data = System.Data;
 	

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Manager;
 
-using ZalvoLio.Protocol.LFTP;
 using Cupid = ZalvoLio.Cupid.Protocol;
 using Venus = ZalvoLio.Venus.Data;
 using VenusProtocol = ZalvoLio.Protocol.Venus;
@@ -196,7 +195,7 @@ namespace ZalvoLio.Cupid.Store
         /// <summary>
         /// Runs when the logged-in user changes, so point counts can be refreshed.
         /// </summary>
-        private void OnCurrentUserChanged(LoggedInUser user, ZalvoLio.Data.DataStorage.Single<LoggedInUser> from)
+        private void OnCurrentUserChanged(LoggedInUser user, ZalvoLio.Data.DataStorage.Single from)
         {
         }
     }

@@ -3,13 +3,13 @@ using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Protocol.Venus;
 using System.Collections.Generic;
-using ZalvoLio.Cupid.Plugins.IAPComponent;
 using ZalvoLio.Cupid.PopupTips;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Cupid.Protocol;
-using AssetSystem;
 using Stream = ZalvoLio.Venus.Service.Stream;
 using System.Collections;
+using ZalvoLio.Cupid.Plugins.IAPComponent;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio.Cupid.Store {
     /// <summary>
@@ -80,20 +80,9 @@ namespace ZalvoLio.Cupid.Store {
         /// </summary>
         private void updateVipInfo()
         {
-            var userInfo = Stream.Current.GetService("sso").GetMetadata<AllUserInfo>();
+            var userInfo = Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>();
            
-            if (userInfo.Vip3Info != null) {
-                var vipInfo = userInfo.Vip3Info;
-                UpdateExpireTime(vipInfo);
-            }
-
-            if (userInfo.Vip2Info != null){
-                var vipInfo = userInfo.Vip2Info;
-                UpdateExpireTime(vipInfo);
-            }
-
-            if (userInfo.Vip1Info != null){
-                var vipInfo = userInfo.Vip1Info;
+            foreach (VipInfo vipInfo in userInfo.vip_info) {
                 UpdateExpireTime(vipInfo);
             }
         }
@@ -175,23 +164,23 @@ namespace ZalvoLio.Cupid.Store {
         private void UpdateExpireTime(VipInfo info)
         {
             // Levels other than 1 to 3 leave every label untouched.
-            switch ((uint)info.Level)
+            switch ((uint)info.level)
             {
                 case 3:
-                    if (info.ExpireTime != 0)
-                        vip3ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(info.ExpireTime).ToLocalTime().ToString("yyyy/MM/dd");
+                    if (info.expire_time != 0)
+                        vip3ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(info.expire_time).ToLocalTime().ToString("yyyy/MM/dd");
                     else
                         vip3ExpireTime.text = "";
                     break;
                 case 2:
-                    if (info.ExpireTime != 0)
-                        vip2ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(info.ExpireTime).ToLocalTime().ToString("yyyy/MM/dd");
+                    if (info.expire_time != 0)
+                        vip2ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(info.expire_time).ToLocalTime().ToString("yyyy/MM/dd");
                     else
                         vip2ExpireTime.text = "";
                     break;
                 case 1:
-                    if (info.ExpireTime != 0)
-                        vip1ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(info.ExpireTime).ToLocalTime().ToString("yyyy/MM/dd");
+                    if (info.expire_time != 0)
+                        vip1ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(info.expire_time).ToLocalTime().ToString("yyyy/MM/dd");
                     else
                         vip1ExpireTime.text = "";
                     break;
@@ -223,8 +212,8 @@ namespace ZalvoLio.Cupid.Store {
             // only successes.
             FunplusStat.event_5055(1, System.String.Empty, System.String.Empty, System.String.Empty, costDiamond, vipLev);
             // The diamond cost sent is the one shown in the dialog.
-            var vipBuyer = new VipBuyer(vipLev, monthNum, costDiamond, StoreConst.REQUEST_BUY_VIP);
-            RequestManager.SendRequest(vipBuyer, this);
+            var vipBuyer = new BuyVipReq { level = vipLev, month = monthNum, diamond_num = costDiamond };
+            new TMRequestHelper<BuyVipReq, BuyVipRsp>().Request(vipBuyer, this);
         }
         
         #region net callback
@@ -246,18 +235,17 @@ namespace ZalvoLio.Cupid.Store {
         /// </summary>
         public void OnSuccess(BuyVipRsp result) {
              PopupDialogManager.ShowTipsDialog("Vip购买成功");
-             MessageBroadcaster.Send (this, CommonConst.NOTIFY_USER_DIAMOND_BALANCE_CHANGE, result.Balance);
-             var vipInfo = result.VipInfo;
-                    if (vipInfo != null) {
-                        switch ((uint)vipInfo.Level) {
+             MessageBroadcaster.Send (this, CommonConst.NOTIFY_USER_DIAMOND_BALANCE_CHANGE, result.diamond_num);
+             foreach (var vipInfo in result.vipinfo_list) {
+                        switch ((uint)vipInfo.level) {
                             case 1:
-                                vip1ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(vipInfo.ExpireTime).ToLocalTime().ToString("yyyy/MM/dd");
+                                vip1ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(vipInfo.expire_time).ToLocalTime().ToString("yyyy/MM/dd");
                                 break;
                             case 2:
-                                vip2ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(vipInfo.ExpireTime).ToLocalTime().ToString("yyyy/MM/dd");
+                                vip2ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(vipInfo.expire_time).ToLocalTime().ToString("yyyy/MM/dd");
                                 break;
                             case 3:
-                                vip3ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(vipInfo.ExpireTime).ToLocalTime().ToString("yyyy/MM/dd");
+                                vip3ExpireTime.text = System.DateTimeOffset.FromUnixTimeSeconds(vipInfo.expire_time).ToLocalTime().ToString("yyyy/MM/dd");
                                 break;
                         }
                     }
@@ -266,7 +254,7 @@ namespace ZalvoLio.Cupid.Store {
         }
 
         public void OnFailed(MsgInfo msgInfos) {
-            int errorCode = msgInfos.code;
+            int errorCode = msgInfos.ErrorCode;
             // Only the insufficient-diamond code opens a dialog, and its answer is not acted on.
             if (errorCode == BUY_VIP_DIAMON_NOT_ENOUGH)
                 PopupDialogManager.ShowGotoChargeTopUpDialog("提示", "钻石余额过低，请购买钻石后再购买VIP", (flag) => {
@@ -279,19 +267,21 @@ namespace ZalvoLio.Cupid.Store {
         /// </summary>
         public void OnSuccess(GetGoodListRsp result)
         {
-            Dictionary<uint, Commodity> dictCommondity = result.Commoditys;
+            Dictionary<uint, VipPrice> dictCommondity = new Dictionary<uint, VipPrice>();
+            foreach (VipPrice goods in result.good_list.vip_list)
+                dictCommondity[goods.vip_level] = goods;
             if(dictCommondity.ContainsKey(CommodityId.VIP_3)) {
-                 var vip3Goodid = result.Commoditys[CommodityId.VIP_3].GoodsId;
+                 var vip3Goodid = dictCommondity[CommodityId.VIP_3];
                  IAPManager.current.WarmUp(vip3Goodid);
             }
            
             if(dictCommondity.ContainsKey(CommodityId.VIP_2)) {
-                 var vip2Goodid = result.Commoditys[CommodityId.VIP_2].GoodsId;
+                 var vip2Goodid = dictCommondity[CommodityId.VIP_2];
                  IAPManager.current.WarmUp(vip2Goodid);
             }
             
             if(dictCommondity.ContainsKey(CommodityId.VIP_1)) {
-                var vip1Goodid = result.Commoditys[CommodityId.VIP_1].GoodsId;
+                var vip1Goodid = dictCommondity[CommodityId.VIP_1];
                 IAPManager.current.WarmUp(vip1Goodid);
             }
         }

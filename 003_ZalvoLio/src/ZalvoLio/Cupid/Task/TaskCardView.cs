@@ -45,23 +45,23 @@ namespace ZalvoLio.Cupid.Task
 			// A context that is not a UserTask leaves mCurTask null and the next line throws.
 			mCurTask = dataContext as UserTask;
 			
-			TaskNameLabel.text = mCurTask.taskname;
+			TaskNameLabel.text = mCurTask.name;
 			AwardNumLabel.text = "";
 			TaskButtonLabel.text = "";
-			TaskDescLabel.text = mCurTask.taskdesc;
+			TaskDescLabel.text = mCurTask.desc;
 			
 			TaskButtonLabel.text = "";
 			// Assigned on each sync so a reused row never keeps the click of an earlier task.
 			TaskButton.onClick = OnClick;
 			
 			// Any other server state leaves the button blank from the resets above.
-			if (mCurTask.taskstate == UserTaskData.STARTING)
+			if (mCurTask.status == (uint)TaskStatus.STARTING)
 			{
 				SetTaskState( TaskStatus.STARTING );
-			}else if (mCurTask.taskstate == UserTaskData.FINISHED)
+			}else if (mCurTask.status == (uint)TaskStatus.FINISHED)
 			{
 				SetTaskState( TaskStatus.FINISHED );
-			}else if (mCurTask.taskstate == UserTaskData.RECEIVED)
+			}else if (mCurTask.status == (uint)TaskStatus.RECEIVED)
 			{
 				SetTaskState( TaskStatus.RECEIVED );
 			}

@@ -1,12 +1,9 @@
 using UnityEngine;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Service;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Utilities;
 using ZalvoLio.Cupid.PopupTips;
-using ZalvoLio.Utility;
-using ZalvoLio.Api;
 using ZalvoLio.UnityNetwork;
+using ZalvoLio.Cupid.Utilities;
 
 namespace ZalvoLio.Cupid.UploadPhotos {
     /// <summary>

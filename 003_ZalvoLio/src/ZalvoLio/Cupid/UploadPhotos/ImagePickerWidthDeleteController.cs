@@ -1,10 +1,7 @@
 using UnityEngine;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Utilities;
 using ZalvoLio.Cupid.PopupTips;
-using ZalvoLio.Utility;
-using ZalvoLio.Api;
 
 
 namespace ZalvoLio.Cupid.UploadPhotos {

@@ -1,5 +1,4 @@
 using ZalvoLio.Cupid.Common;
-using Util;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.UploadPhotos {

@@ -6,20 +6,10 @@ using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Manager;
-using ZalvoLio.Venus.Service;
 using ZalvoLio.Cupid.Protocol;
 using UnityEngine;
-using Util;
-using com.IvanKuroy;
-using ZalvoLio.Cupid.Utilities;
-using NativeInterface;
-using ZalvoLio.Cupid.ParsingTools;
 using Stream = ZalvoLio.Venus.Service.Stream;
-using ZalvoLio.Api;
 using ZalvoLio.Cupid.Picture;
-using ZalvoLio.Cupid.MutuallyMatchData;
-using ZalvoLio.Cupid.Home;
-using ZalvoLio.Cupid.ProfileManagement;
 
 namespace ZalvoLio.Cupid.UploadPhotos {
 
@@ -99,12 +89,12 @@ namespace ZalvoLio.Cupid.UploadPhotos {
             // Slot 0 always opens the picker with delete and preview, even when empty. Other slots
             // open the plain picker when empty and the delete picker when filled.
             if (index == 0) {
-                ImagePickerWidthDeleteController imageController = UIManager.current.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
+                ImagePickerWidthDeleteController imageController = ZalvoLio.Venus.UIManager.Instance.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
                 imageController.onDeleteCallback = () => {
                     OnDeletePhoto(obj);
                 };
                 imageController.onPreviewCallback = () => {
-                    OPPhotoFullscreen opPhotoFullscreen = UIManager.current.OpenUI<OPPhotoFullscreen>("Picture/OPPhotoFullscreen");
+                    OPPhotoFullscreen opPhotoFullscreen = ZalvoLio.Venus.UIManager.Instance.OpenUI<OPPhotoFullscreen>("Picture/OPPhotoFullscreen");
                     opPhotoFullscreen.photoList.Add(photoUrls[index]);
                 };
                 imageController.takedPictureCallback = () => {
@@ -120,7 +110,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                 }, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
             } else {
                 if (string.IsNullOrEmpty(photoUrls[index])) {
-                    ImagePickerController imageController = UIManager.current.OpenUI<ImagePickerController>("UploadPhotos/ImagePickerController");
+                    ImagePickerController imageController = ZalvoLio.Venus.UIManager.Instance.OpenUI<ImagePickerController>("UploadPhotos/ImagePickerController");
                     imageController.isShowTips = false;
                     imageController.takedPictureCallback = () => {
                         LayoutPhotos();
@@ -136,13 +126,13 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                         photoUrls[index] = url;
                     }, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
                 } else {
-                    ImagePickerWidthDeleteController imageController = UIManager.current.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
+                    ImagePickerWidthDeleteController imageController = ZalvoLio.Venus.UIManager.Instance.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
                     imageController.onDeleteCallback = () => {
                         OnDeletePhoto(obj);
                     };
 
                     imageController.onPreviewCallback = () => {
-                        OPPhotoFullscreen opPhotoFullscreen = UIManager.current.OpenUI<OPPhotoFullscreen>("Picture/OPPhotoFullscreen");
+                        OPPhotoFullscreen opPhotoFullscreen = ZalvoLio.Venus.UIManager.Instance.OpenUI<OPPhotoFullscreen>("Picture/OPPhotoFullscreen");
                         opPhotoFullscreen.photoList.Add(photoUrls[index]);
                     };
 
@@ -169,6 +159,10 @@ namespace ZalvoLio.Cupid.UploadPhotos {
             CompatibleBackToController(UploadPhotosConst.UPLOAD_CONTROLLER, null, asGlobal: true);
         }
 
+        private void Submit(object obj) {
+            SubmitData();
+        }
+
         /// <summary>
         /// 提交数据
         /// </summary>
@@ -182,8 +176,8 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         private void LoadPhotos() {
             // Takes at most six pictures in server order, one per slot.
             int index = 0;
-            foreach (Profile userPicture in Stream.Current.GetService("sso").GetMetadataWithId<UserPictures>(0).Pictures) {
-                photoUrls.Add(userPicture.Url);
+            foreach (ZalvoLio.Cupid.Protocol.HeadUrlInfo userPicture in Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo) {
+                photoUrls.Add(userPicture.url);
                 loadPhoto(index);
                 if (++index >= 6)
                     break;
@@ -198,13 +192,9 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         private void loadPhoto(int index) {
             // An empty path shows the default head image instead of fetching from the network.
             if (photoUrls[index].Equals(string.Empty)) {
-                photos[index].SetImage(new Texture2D(0, 0), ThirdPartyUtility.GenDefaultHeadImagePath(0, 1), false, (result, error) => {
-                    handelPhotoError(error, index);
-                });
+                photos[index].mainTexture = new Texture2D(0, 0);
             } else {
-                photos[index].SetVenusImage(photoUrls[index], "UploadPhotosController V2", width: 0, height: 0, func: (result, error) => {
-                    handelPhotoError(error, index);
-                });
+                photos[index].Load(photoUrls[index]);
             }
         }
 
@@ -225,12 +215,12 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                     PopupLoadingManager.HideLoadingDialog();
                     PopupDialogManager.ShowConfirmDialog("会话过期", "登录会话已过期，请点击确认跳转到登录界面", delegate(bool yes) {
                         if (yes) {
-                            GameApplication.Instance.RestartClient();
+                            ZalvoLio.Venus.App.instance.Navigator.Goto(PageName.Start, null, false);
                         }
                     });
                 } else {
                     // 图片丢失
-                    photos[index].SetImage(new Texture2D(0, 0), ThirdPartyUtility.GenDefaultHeadImagePath(0, 1), false, null);
+                    photos[index].mainTexture = new Texture2D(0, 0);
                     PopupLoadingManager.HideLoadingDialog();
                 }
             }
@@ -244,17 +234,16 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         /// 显示图
         /// </summary>
         private void LayoutPhotos() {
-            // Places the first PHOTO_COUNT_FIVE paths in reverse order. If it is 5, path 0 fills
-            // slot 4 and path 4 fills slot 0. photoUrls needs at least that many entries, or
-            // GetRange throws.
+            // Places one path per slot in reverse order: path 0 fills the last slot and the last
+            // path slot 0. photoUrls needs an entry per slot, or GetRange throws.
             var first = true;
             var position = 0;
-            foreach (var url in photoUrls.GetRange(0, DataConst.PHOTO_COUNT_FIVE)) {
-                var slot = DataConst.PHOTO_COUNT_FIVE - position - 1;
+            foreach (var url in photoUrls.GetRange(0, photos.Count)) {
+                var slot = photos.Count - position - 1;
                 position++;
                 // default(string) is null, so both null and empty mean no photo.
                 if (url != "" && url != default(string)) {
-                    photos[slot].SetVenusImage(url, "UploadPhotosController V1", width: 0, height: 0);
+                    photos[slot].Load(url);
                     photoAreaList[slot].tags = slot;
                     photoAreaList[slot].enabled = true;
                     photoDeleteButtons[slot].tags = slot;
@@ -271,7 +260,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                         photoDeleteButtons[slot].gameObject.SetActive(false);
                         first = false;
                     } else {
-                        photos[slot].SetImage(new Texture2D(0, 0), BasicDataUtil.plusCreatePhotoUrl);
+                        photos[slot].mainTexture = new Texture2D(0, 0);
                         photoAreaList[slot].tags = slot;
                         // Placeholder slots have their tap area disabled.
                         photoAreaList[slot].enabled = false;

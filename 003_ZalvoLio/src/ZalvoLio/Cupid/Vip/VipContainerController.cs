@@ -6,7 +6,6 @@ using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Cupid.Store;
 using ZalvoLio.Cupid.PopupTips;
-using ZalvoLio.Api;
 using ZalvoLio.UnityNetwork;
 using System.Collections;
 

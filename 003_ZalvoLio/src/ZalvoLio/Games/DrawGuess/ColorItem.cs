@@ -1,6 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Games.Item;
-using ZalvoLio.Cupid.Item;
 
 namespace ZalvoLio.Games.DrawGuess
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Utils;
 
 namespace ZalvoLio.Games.DrawGuess
 {

@@ -3,6 +3,7 @@ using UnityEngine;
 namespace ZalvoLio.Games.DrawGuess
 {
     using ZalvoLio.Cupid.Nearby;
+    using ZalvoLio.Cupid.Network.Request;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.UnityNetwork;
     using ZalvoLio.Venus.Data;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Cupid.Image;
 using ZalvoLio.Games.Shared;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Cupid.Manager;
@@ -10,11 +9,8 @@ using ZalvoLio;
 
 namespace ZalvoLio.Games.DrawGuess
 {
-    using ZalvoLio.Cupid.Item;
     using ZalvoLio.UnityNetwork;
-    using ZalvoLio.Venus.HTTP;
     using ZalvoLio.Venus.Manager;
-    using ZalvoLio.Venus.Protocol;
 
     /// <summary>
     /// 猜画游戏Panel上的回调

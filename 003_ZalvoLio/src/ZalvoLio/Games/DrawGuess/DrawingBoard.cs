@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Cupid.Resource;
 using System.Collections.Generic;
 
 namespace ZalvoLio.Games.DrawGuess

@@ -3,7 +3,6 @@ using UnityEngine;
 using ZalvoLio.Venus.Login;
 using ZalvoLio.Cupid.Common;
 #if MACOS
-using ZalvoLio.Cupid.Common.Helpers;
 #endif
 
 namespace ZalvoLio.Venus.Login

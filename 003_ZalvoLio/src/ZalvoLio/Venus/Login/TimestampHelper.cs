@@ -11,5 +11,13 @@ namespace ZalvoLio.Venus
 		{
 			return DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 		}
+
+		/// <summary>
+		/// The local date and time of a timestamp in seconds, as a message row shows it.
+		/// </summary>
+		public static string ChagetimestampToTime(long timestamp)
+		{
+			return DateTimeOffset.FromUnixTimeSeconds(timestamp).ToLocalTime().ToString("yyyy/MM/dd HH:mm");
+		}
 	}
 }

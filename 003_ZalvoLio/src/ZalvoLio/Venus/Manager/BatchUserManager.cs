@@ -14,7 +14,6 @@ using ZalvoLio.Venus.Storage;
 
 namespace ZalvoLio.Venus.Manager
 {
-    using ZalvoLio.Venus.UI;
     using ZalvoLio.Cupid.Manager;
     
     
@@ -34,6 +33,12 @@ namespace ZalvoLio.Venus.Manager
         
         private BatchUserManager()
         {
+        }
+
+        public static BatchUserManager GetInstance()
+        {
+            if (instance == null) instance = new BatchUserManager();
+            return instance;
         }
         
         /// <summary>

@@ -42,7 +42,11 @@ namespace ZalvoLio.Venus.Manager
         
         private LocationInfo mCacheLbsInfo;
         
-        public static LBSManager instance;
+        public static LBSManager instance = new LBSManager();
+
+        /// <summary>The address and city of the last fix, once looked up (empty until then).</summary>
+        public string m_strAddress;
+        public string m_strCity;
         
         private LBSManager()
         {
@@ -105,6 +109,8 @@ namespace ZalvoLio.Venus.Manager
         /// </summary>
         public void GetLocationByCoroutine(Action<LocationInfo> callback)
         {
+            // No location service runs here: the last fix known (null when none) is handed on.
+            callback(mCacheLbsInfo);
         }
         
         public void GetLocationByCoroutine(Action<LocationInfo> callback, Action failedCallback)

@@ -28,6 +28,9 @@ namespace ZalvoLio.Venus.Manager
         {
             public string uid;
 
+            /// <summary>The gender the nearby list is filtered by; 2 filters none.</summary>
+            public int sex_filter = 2;
+
             public void setUserUid(string uid)
             {
                 this.uid = uid;
@@ -92,6 +95,54 @@ namespace ZalvoLio.Venus.Manager
                 callback(null, msg.ErrorCode);
         }
         
+        /// <summary>
+        /// Signs the user out: everyone told of the logout forgets the logged-in user, and the
+        /// session's data goes.
+        /// </summary>
+        public void Logout()
+        {
+            EventManager.GetInstance().OnLogout(System.EventArgs.Empty);
+            ZalvoLio.Venus.Service.SessionManager.RemoveSession();
+        }
+
+        /// <summary>
+        /// Whether nick can be a nickname: not empty.
+        /// </summary>
+        public bool CheckNickNameMatch(string nick)
+        {
+            return !string.IsNullOrEmpty(nick) && nick.Trim().Length > 0;
+        }
+
+        /// <summary>
+        /// Sends the new user's profile to the server (CMD_NEW_REGISTER); callback gets whether it
+        /// was taken.
+        /// </summary>
+        public void StartRegister(AllUserInfo userInfo, System.Action<bool> callback)
+        {
+            var request = new ZalvoLio.Cupid.Network.Request.TMRequest<NewRegisterReq, NewRegisterRsp>();
+            request.ResultCallback = delegate(ZalvoLio.Cupid.Network.Request.ITMRequest result, bool success) { callback(success); };
+            request.DoRequest(new NewRegisterReq { user_info = userInfo });
+        }
+
+        /// <summary>
+        /// The signed-in user's VIP level: the highest of the session's VIP grants whose expiry is
+        /// still ahead, 0 when there is none.
+        /// </summary>
+        public static int GetMyDiamondVIPLevel()
+        {
+            ZalvoLio.Cupid.Protocol.AllUserInfo info = ZalvoLio.Venus.Service.Stream.Current.GetService(ZalvoLio.Venus.Service.SessionManager.SESSION_SERVICE).GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>();
+            int level = 0;
+            if (info != null)
+            {
+                foreach (ZalvoLio.Cupid.Protocol.VipInfo vip in info.vip_info)
+                {
+                    if (vip.expire_time > System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() && vip.level > level)
+                        level = vip.level;
+                }
+            }
+            return level;
+        }
+
         public delegate void ModifyUserInfoCallback(ModifyUserInfoRsp userVersion);
 
         /// <summary>

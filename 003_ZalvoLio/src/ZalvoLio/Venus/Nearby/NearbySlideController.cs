@@ -4,24 +4,14 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using UnityEngine;
 using ZalvoLio.DataPresentation;
-using ZalvoLio.DataPresentation.Common;
-using ZalvoLio.DataPersistence;
-using XiaoMo;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Common.Media;
-using ZalvoLio.Cupid.Dialog;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Cupid.ChatUI;
-using ZalvoLio.Cupid.Common.Manager;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus;
-using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Data;
-using ZalvoLio.Venus.Request;
-using ZalvoLio.Venus.Request.Response;
 using ZalvoLio.Protocol.Venus;
+using ZalvoLio.Venus.Component;
 
 
 namespace ZalvoLio.Venus.Nearby
@@ -67,6 +57,9 @@ namespace ZalvoLio.Venus.Nearby
                 // Dragging stays on even when the content fits, so one page can still be swiped.
                 ScrollView.disableDragIfFits = false;
             }
+            // The drags that OnEnable switches off: those of the slide's items and of the list it sits in.
+            mSlideScrollView = GetComponentsInChildren<UIDragScrollView>(true);
+            mNearbyListView = NGUITools.FindInParents<UIDragScrollView>(gameObject);
         }
 
         void Start()
@@ -120,10 +113,10 @@ namespace ZalvoLio.Venus.Nearby
             // 2 gives 3 dots.
             if (mTotalPage % mShowPage > 0)
             {
-                PageMark.SetTotalNum((int)(mTotalPage / mShowPage) + 1);
+                PageMark.InitMarks((int)(mTotalPage / mShowPage) + 1);
             }
             else
-                PageMark.SetTotalNum((int)(mTotalPage / mShowPage));
+                PageMark.InitMarks((int)(mTotalPage / mShowPage));
 
             //设置page的高度
             UIGrid.GetComponent<UIGrid>().cellHeight = ImagePage.GetComponent<UISprite>().height;

@@ -1,8 +1,6 @@
 using UnityEngine;
 
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Common.Manager;
-using ZalvoLio.EventSystem;
 using ZalvoLio.Utilities;
 
 namespace ZalvoLio.Venus.Nearby

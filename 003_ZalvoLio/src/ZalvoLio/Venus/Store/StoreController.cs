@@ -6,42 +6,18 @@ namespace ZalvoLio.Venus.Store
 	using ZalvoLio.Cupid.Common;
 	using ZalvoLio.Cupid.Common.Event;
 	using ZalvoLio.Cupid.Data;
-	using ZalvoLio.Cupid.PlayerPref;
 	using ZalvoLio.Cupid.Protocol;
 	using ZalvoLio.Cupid.Store;
-	using ZalvoLio.Cupid.ThirdPartJar.DataCollect;
 	using ZalvoLio.Cupid.Vip;
-	using ZalvoLio.Cupid.Vip.Logic;
-	using ZalvoLio.InitConfig;
-	using ZalvoLio.OperationActivity;
 	using ZalvoLio.Protocol.Venus;
 	using ZalvoLio.UnityNetwork;
-	using ZalvoLio.Venus.Localisation;
-	using ZalvoLio.Venus.Utils;
 	using UnityEngine;
-	using LuaInterface;
 	using ZalvoLio.Data;
 	using ZalvoLio.Venus.Data;
 	using ZalvoLio.Venus.Manage;
 
-	using LevelPrefCode = ZalvoLio.Cupid.CommonPreferenCode.LevelMessage;
-	using PaymentConstants = ZalvoLio.Cupid.Store.PaymentConstants;
-	using PendingData = Data.PendingData;
 	using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
-	using s1 = ZalvoLio.Cupid.CommonPreferenCode.PreferKey;
-	using UserInstance = ZalvoLio.Venus.Constant.UserInstance;
-	using UserPhotoInfo = ZalvoLio.Cupid.CommonPreferenCode.UserPhotoInfo;
-	using Venus.Constant;
 	using ZalvoLio.Venus.Manager;
-	using Type = ZalvoLio.AsyncJob.Type;
-	using Cupid.Manager;
-	using Manager = ZalvoLio.Venus.Manager.Manager;
-	using ZalvoLio.Venus.Localizer;
-	using ZalvoLio.Cupid.Generic.Data;
-	using ZalvoLio.Cupid.Vip.UI;
-	using ZalvoLio.Tools.Attributes;
-	using ZalvoLio.Descriptors;
-	using ZalvoLio.GameResources;
 
 
 	/// <summary>

@@ -4,19 +4,8 @@ namespace ZalvoLio.Venus.Store
     using ZalvoLio.Cupid.Common.Event;
     using ZalvoLio.Protocol.Venus;
     using ZalvoLio.Venus.Manager;
-    using PayPlatform = ZalvoLio.Cupid.Protocol.ASPurchasePlatform;
     using UnityEngine;
-    using GameInitConfig = ZalvoLio.InitConfig.GameInitConfig;
-    using ZalvoLio.Venus.Landmine;
-    using ZalvoLio.Venus.Utils;
-    using ZalvoLio.Cupid.Vip.Logic;
-    using BillingError = Venus.Constant.VenusBillingError;
-    using PaymentConstants = ZalvoLio.Cupid.Store.PaymentConstants;
-    using ZalvoLio.Cupid.ThirdPartJar.DataCollect;
-    using ZalvoLio.Venus.Localisation;
-    using ZalvoLio.Venus.AssetsManagement.CoveredBundle;
     using ZalvoLio.Cupid.Manager;
-    using ZalvoLio.Protocol.Cupid;
 
     /// <summary>
     /// Store UI.

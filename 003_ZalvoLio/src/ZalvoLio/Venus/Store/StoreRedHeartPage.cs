@@ -1,11 +1,9 @@
 using UnityEngine;
 using ZalvoLio.Navigation;
 using ZalvoLio.UnityNetwork;
-using ZalvoLio.IAP;
 using Cupid = ZalvoLio.Cupid.Protocol;
 using Venus = ZalvoLio.Venus.Data;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Protocol.LFTP;
 using ZalvoLio.Data;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Manager;
@@ -211,7 +209,7 @@ namespace ZalvoLio.Venus.Store
         /// <summary>
         /// Runs when the logged-in user changes, so counts can be refreshed for the new user.
         /// </summary>
-        private void OnCurrentUserChanged(LoggedInUser user, ZalvoLio.Data.DataStorage.Single<LoggedInUser> from)
+        private void OnCurrentUserChanged(LoggedInUser user, ZalvoLio.Data.DataStorage.Single from)
         {
 
         }

@@ -1,11 +1,9 @@
 using Cupid = ZalvoLio.Cupid.Protocol;
 using Venus = ZalvoLio.Venus.Data;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Protocol.LFTP;
 using ZalvoLio.Data;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Venus.Manage;
-using ZalvoLio.IAP;
 using UnityEngine;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.UnityNetwork;

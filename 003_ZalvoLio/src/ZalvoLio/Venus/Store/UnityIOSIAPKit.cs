@@ -1,8 +1,8 @@
-using AssetSystem;
 using UnityEngine;
 using System.Runtime.InteropServices;
-using ZalvoLio.Cupid.Plugins.IAPComponent;
 using ZalvoLio.Cupid;
+using ZalvoLio.Cupid.Plugins.IAPComponent;
+using StoreKit;
 
 namespace ZalvoLio.Venus.Store {
     public partial class UnityIOSIAPKit : MonoBehaviour {
@@ -17,24 +17,34 @@ namespace ZalvoLio.Venus.Store {
         
         #region purchase interface
         /// <summary>
-        /// "__Internal" binds to native code linked into the iOS app, so these calls resolve only
-        /// in iOS player builds.
+        /// The iOS plug-in's calls, which the billing stand-in (stubs/StoreKit) answers here; it
+        /// tells each purchase's outcome as a completed or failed transaction.
         /// </summary>
-        [DllImport("__Internal")]
-        private static extern void _startup();
+        private static void _startup() { StoreKitPlugin.Startup(paid => OnTransactionCompleted(paid ? IAPMsgType.TransactionCompleted : IAPMsgType.TransactionFailed)); }
 
-        [DllImport("__Internal")]
-        private static extern void _iniStore();
+        private static void _iniStore() { StoreKitPlugin.InitStore(); }
 
-        [DllImport("__Internal")]
-        private static extern bool _canProcessPayments();
+        private static bool _canProcessPayments() { return StoreKitPlugin.CanProcessPayments(); }
 
-        [DllImport("__Internal")]
-        private static extern bool _isProcessPayments();
+        private static bool _isProcessPayments() { return StoreKitPlugin.IsProcessPayments(); }
 
-        [DllImport("__Internal")]
-        private static extern void _purchaseItem(string identifier);
+        private static void _purchaseItem(string identifier) { StoreKitPlugin.PurchaseItem(identifier); }
         #endregion
+
+        /// <summary>
+        /// The kit registers itself when its object wakes.
+        /// </summary>
+        void Awake() {
+            _current = this;
+        }
+
+        private static UnityIOSIAPKit CurrentInstance {
+            get {
+                if (_current == null)
+                    new GameObject("UnityIOSIAPKit").AddComponent<UnityIOSIAPKit>();
+                return _current;
+            }
+        }
         
         #region public method
         private static void Initialize() {

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System;
-using ZalvoLio.Utilities.Logging;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Protocol.Venus;
-using ZalvoLio.Protocol.Venus.PBVenus;
 using ZalvoLio.Utilities;
 using ZalvoLio.Cupid.Common;
 

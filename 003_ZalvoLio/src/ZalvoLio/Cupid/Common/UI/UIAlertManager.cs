@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Common;
-using ZalvoLio.Cupid.Handler;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Layout;
 

@@ -28,7 +28,7 @@ namespace ZalvoLio.Cupid.Common.UI
 		{
 		}
 		
-		private void SetupBorder(UIBorder model, UIBorderPosition position)
+		private void SetupBorder(BoxModel.Border model, UIBorderPosition position)
 		{
 		}
 		

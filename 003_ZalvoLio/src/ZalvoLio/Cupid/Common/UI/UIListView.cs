@@ -135,5 +135,19 @@ namespace ZalvoLio.Cupid.Common.UI
 		private void _OnPositionChange()
 		{
 		}
+
+		/// <summary>
+		/// Removes every row of the table at the end of the frame.
+		/// </summary>
+		public void Clear()
+		{
+			foreach (Transform row in table.transform)
+				Destroy(row.gameObject);
+		}
+
+		public void Reposition()
+		{
+			table.Reposition();
+		}
 	}
 }

@@ -3,7 +3,6 @@ using UnityEngine;
 using ZalvoLio.Cupid.Common.UI;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Manager;
-using ZalvoLio.Cupid.Util;
 using ZalvoLio.Cupid.Common;
 using ZalvoLio.Cupid.Common.Event;
 

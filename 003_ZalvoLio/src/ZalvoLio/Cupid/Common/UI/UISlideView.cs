@@ -78,7 +78,7 @@ namespace ZalvoLio.Cupid.Common.UI
 		{
 		}
 
-		protected internal override void PressUp()
+		protected override void PressUp()
 		{
 		}
 

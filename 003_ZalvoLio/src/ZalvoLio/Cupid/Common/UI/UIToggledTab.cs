@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using ZalvoLio.Navigation;
-using ZalvoLio.Venus.Widget;
 
 namespace ZalvoLio.Cupid.Common.UI
 {

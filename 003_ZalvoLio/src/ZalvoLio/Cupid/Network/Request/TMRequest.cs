@@ -109,6 +109,32 @@ namespace ZalvoLio.Cupid.Network.Request
     }
 
     /// <summary>
+    /// The older form, kept in a named table of pending requests: the action added for a
+    /// sequence id runs, with whether it succeeded, when that sequence is answered.
+    /// </summary>
+    public class TMRequest
+    {
+        public readonly string table;
+        private readonly Dictionary<uint, Action<TMRequest, bool>> m_afterActions = new Dictionary<uint, Action<TMRequest, bool>>();
+
+        public TMRequest(string table)
+        {
+            this.table = table;
+        }
+
+        public void AddAfterAction(uint seq, Action<TMRequest, bool> action)
+        {
+            m_afterActions[seq] = action;
+        }
+
+        public void Answer(uint seq, bool success)
+        {
+            Action<TMRequest, bool> action;
+            if (m_afterActions.TryGetValue(seq, out action)) action(this, success);
+        }
+    }
+
+    /// <summary>
     /// Sends a request and reports it to an IRequestDataInterface: OnStart, then OnSuccess with
     /// the reply or OnFailed with the failed message, then OnEnd.
     /// </summary>

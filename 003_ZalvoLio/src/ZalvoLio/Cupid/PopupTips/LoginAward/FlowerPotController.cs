@@ -1,5 +1,4 @@
 using UnityEngine;
-using ZalvoLio.Audio;
 
 namespace ZalvoLio.Cupid.PopupTips.LoginAward
 {

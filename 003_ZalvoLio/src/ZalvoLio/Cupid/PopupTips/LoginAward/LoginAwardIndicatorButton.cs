@@ -19,8 +19,8 @@ namespace ZalvoLio.Cupid.PopupTips.LoginAward
 		/// </summary>
 		private static Dictionary<TimeType, string> sIndicatorSpriteNames = new Dictionary<TimeType, string>
 		{
-			{TimeType.Completed, "login_award_ovals_green"},
-			{TimeType.NotArrived, "login_award_ovals_grey"},
+			{TimeType.Passed, "login_award_ovals_green"},
+			{TimeType.Future, "login_award_ovals_grey"},
 			{TimeType.Today, "login_award_target_green"}
 		};
 		

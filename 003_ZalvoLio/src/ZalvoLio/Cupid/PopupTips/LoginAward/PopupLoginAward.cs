@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZalvoLio.Cupid.Labs;
 using UnityEngine;
 
 namespace ZalvoLio.Cupid.PopupTips.LoginAward

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using ZalvoLio.Cupid.PopupTips;
+using ZalvoLio.Cupid.Utilities;
+
+namespace ZalvoLio.Venus
+{
+	/// <summary>
+	/// The app's services as the screens reach them (App.instance).
+	/// </summary>
+	public class App
+	{
+		public static readonly App instance = new App();
+
+		public readonly LoadingService Loading = new LoadingService();
+		public readonly DialogService Alert = new DialogService();
+		public readonly AlbumService AlbumManager = new AlbumService();
+
+		public DialogService DialogManager
+		{
+			get { return Alert; }
+		}
+
+		public Manager.UserManager UserManager
+		{
+			get { return Manager.UserManager.instance; }
+		}
+
+		public Navigation.Navigator Navigator
+		{
+			get { return Navigation.Navigator.top; }
+		}
+
+		/// <summary>
+		/// The login service kept apart from the user's data.
+		/// </summary>
+		public Login.CommLoginManager SpeServiceManage
+		{
+			get { return Login.CommLoginManager.Instance; }
+		}
+
+		public class LoadingService
+		{
+			public PopupLoadingView Show(string message, string cancelLabel, Action onCancel)
+			{
+				return PopupLoadingManager.ShowLoadingDialog(message);
+			}
+
+			public void Hide()
+			{
+				PopupLoadingManager.HideLoadingDialog();
+			}
+		}
+
+		public class DialogService
+		{
+			public void Show(string message, string okLabel, DialogCallBack callback)
+			{
+				PopupDialogManager.ShowConfirmDialog(null, message, callback);
+			}
+
+			public void PopupDialog(string message)
+			{
+				PopupDialogManager.ShowTipsDialog(message);
+			}
+		}
+
+		/// <summary>
+		/// The user's photos: picked from the device for a use, then kept per photo slot.
+		/// </summary>
+		public class AlbumService
+		{
+			/// <summary>The use of a photo of the user's own.</summary>
+			public const int USE_MINE = 0;
+
+			private readonly Dictionary<Texture2D, string> mPickedFiles = new Dictionary<Texture2D, string>();
+			private readonly Dictionary<uint, string> mSlotPhotos = new Dictionary<uint, string>();
+
+			/// <summary>
+			/// Picks a photo from the library: the callback gets its texture and file, or nulls when
+			/// none was picked, with the use.
+			/// </summary>
+			public void GetPhotoFromServiceAreaWithCallback(int use, Action<List<Texture2D>, List<string>, int> callback, bool fromCamera)
+			{
+				Action<string> picked = delegate(string path)
+				{
+					if (string.IsNullOrEmpty(path))
+					{
+						callback(null, null, use);
+						return;
+					}
+					Texture2D texture = new Texture2D(0, 0);
+					texture.LoadImage(File.ReadAllBytes(path));
+					mPickedFiles[texture] = path;
+					callback(new List<Texture2D> { texture }, new List<string> { path }, use);
+				};
+				if (fromCamera)
+					PhotoSelectHelper.SelectPhotoFromCamera(picked);
+				else
+					PhotoSelectHelper.SelectPhotoFromPhotoLibrary(picked);
+			}
+
+			/// <summary>
+			/// Keeps a picked photo: the callback gets success, an error index (1: the photo's file is
+			/// not kept), the photo's address and its id.
+			/// </summary>
+			public void SavePhotoToPhotoAlbum(Texture2D texture, Action<bool, int, string, string> callback)
+			{
+				string path;
+				if (!mPickedFiles.TryGetValue(texture, out path))
+				{
+					callback(false, 1, null, null);
+					return;
+				}
+				callback(true, 0, path, path);
+			}
+
+			public void setUserPhoto(uint slot, string photoId, Action done)
+			{
+				mSlotPhotos[slot] = photoId;
+				done();
+			}
+
+			/// <summary>
+			/// Reads the user's info (with its photos) from the server again; done gets whether it
+			/// came.
+			/// </summary>
+			public void UpdateUserAlbumFromServer(Action<bool> done)
+			{
+				Manager.UserManager.instance.GetUserInfo(0, delegate(ZalvoLio.Protocol.Venus.AllUserInfo userInfo, int errorCode) { done(userInfo != null); });
+			}
+
+			/// <summary>
+			/// The photo kept for the first slot, null when none.
+			/// </summary>
+			public string GetPhotoInfo(int use)
+			{
+				string photo;
+				return mSlotPhotos.TryGetValue(0, out photo) ? photo : null;
+			}
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace ZalvoLio.Venus.Component
+{
+    /// <summary>The models the screens share through Facade.GetModel.</summary>
+    public enum ModelID
+    {
+        NearbyCard
+    }
+}

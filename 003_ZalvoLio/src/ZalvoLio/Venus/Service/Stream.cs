@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+
+namespace ZalvoLio.Venus.Service
+{
+	/// <summary>
+	/// The running app's services by name ("sso": the signed-in session), each keeping metadata by
+	/// type and id.
+	/// </summary>
+	public class Stream
+	{
+		public static readonly Stream Current = new Stream();
+
+		private readonly Dictionary<string, Service> mServices = new Dictionary<string, Service>();
+
+		public Service GetService(string name)
+		{
+			lock (mServices)
+			{
+				Service service;
+				if (!mServices.TryGetValue(name, out service))
+					mServices[name] = service = new Service();
+				return service;
+			}
+		}
+
+		public class Service
+		{
+			private readonly Dictionary<string, object> mMetadata = new Dictionary<string, object>();
+
+			private static string Key(Type type, int id)
+			{
+				return type.FullName + "#" + id;
+			}
+
+			/// <summary>default(T) when none is kept.</summary>
+			public T GetMetadataWithId<T>(int id)
+			{
+				lock (mMetadata)
+				{
+					object value;
+					return mMetadata.TryGetValue(Key(typeof(T), id), out value) ? (T)value : default(T);
+				}
+			}
+
+			public T GetMetadata<T>()
+			{
+				return GetMetadataWithId<T>(0);
+			}
+
+			public void SetMetadataWithId<T>(int id, T value)
+			{
+				lock (mMetadata)
+					mMetadata[Key(typeof(T), id)] = value;
+			}
+
+			public void SetMetadata<T>(T value)
+			{
+				SetMetadataWithId(0, value);
+			}
+
+			public void Clear()
+			{
+				lock (mMetadata)
+					mMetadata.Clear();
+			}
+		}
+	}
+}

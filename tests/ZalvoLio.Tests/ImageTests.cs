@@ -1,0 +1,158 @@
+extern alias server;
+using System;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+using ZalvoLio.Cupid.Manager;
+using ZalvoLio.Protocol.Venus;
+using GameServer = server::ZalvoLio.Server.GameServer;
+using HttpSide = server::ZalvoLio.Server.HttpSide;
+using static ZalvoLio.Tests.Running;
+
+namespace ZalvoLio.Tests
+{
+    // Images and caches: the layered cache, images shown on views from the HTTP side of the
+    // server stand-in, and uploads to it.
+    [Collection("engine")]
+    public class ImageTests
+    {
+        static string Folder()
+        {
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zl-cache-" + Guid.NewGuid().ToString("N"));
+        }
+
+        static GetUserInfoReq Row(ulong id)
+        {
+            return new GetUserInfoReq { visit_inner_id = id };
+        }
+
+        // Reads synchronously; the status and the object read.
+        static Tuple<int, GetUserInfoReq> Read(CacheManager<GetUserInfoReq> cache, string key)
+        {
+            Tuple<int, GetUserInfoReq> got = null;
+            cache.Read(new CacheTask<GetUserInfoReq>(key, (status, result, data) => got = Tuple.Create(status, result)), true);
+            return got;
+        }
+
+        // The header of a PNG of the given size (what the engine stand-in reads of it).
+        static byte[] Png(byte width, byte height)
+        {
+            return new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte)'I', (byte)'H', (byte)'D', (byte)'R', 0, 0, 0, width, 0, 0, 0, height, 8, 6, 0, 0, 0 };
+        }
+
+        [Fact]
+        public void AWriteReachesEachLayerAndAReadGoesMemoryThenFile()
+        {
+            string folder = Folder();
+            var cache = new CacheManager<GetUserInfoReq>(folder, 2);
+            cache.Write("a", Row(1));
+            Assert.Equal(1UL, Read(cache, "a").Item2.visit_inner_id);
+            Assert.Equal(1, cache.ObjectMemoryCacheCount);
+
+            // A cache over the same folder holds nothing in memory: the queued read finds the file.
+            var again = new CacheManager<GetUserInfoReq>(folder, 2);
+            Tuple<int, GetUserInfoReq> got = null;
+            again.Read(new CacheTask<GetUserInfoReq>("a", (status, result, data) => got = Tuple.Create(status, result)));
+            Assert.True(SpinWait.SpinUntil(() => got != null, 5000));
+            Assert.Equal((int)ResultStatus.SUCCESS, got.Item1);
+            Assert.Equal(1UL, got.Item2.visit_inner_id);
+            Assert.Equal(1, again.FileCacheCount);
+            Assert.True(again.ObjectMemoryCache.Contains("a"));
+        }
+
+        [Fact]
+        public void TheLeastRecentlyUsedLeavesMemoryAndAKeyNeverWrittenIsAMiss()
+        {
+            var cache = new CacheManager<GetUserInfoReq>(Folder(), 2);
+            cache.Write("a", Row(1));
+            cache.Write("b", Row(2));
+            Read(cache, "a");
+            cache.Write("c", Row(3));
+            Assert.True(cache.ObjectMemoryCache.Contains("a"));
+            Assert.False(cache.ObjectMemoryCache.Contains("b"));
+            Assert.Equal(2UL, Read(cache, "b").Item2.visit_inner_id);
+
+            Tuple<int, GetUserInfoReq> miss = Read(cache, "z");
+            Assert.Equal((int)ResultStatus.CACHE_MISS, miss.Item1);
+            Assert.Null(miss.Item2);
+            Assert.Equal(1, cache.CacheMiss);
+        }
+
+        // The program started against the server stand-in, with its HTTP side.
+        static void WithServer(Action<HttpSide> test)
+        {
+            GameServer stand = StartWithServer();
+            var side = new HttpSide();
+            side.Start(0);
+            try
+            {
+                test(side);
+            }
+            finally
+            {
+                side.Stop();
+                Stop(stand);
+            }
+        }
+
+        [Fact]
+        public void AViewShowsTheImageOfItsUrlAndASecondViewTakesItFromTheCache()
+        {
+            WithServer(side =>
+            {
+                string url = side.Hold(Png(3, 2));
+                var first = new GameObject("first").AddComponent<AsyncImageView>();
+                first.Url = url;
+                RunUntil(() => first.mainTexture != null);
+                Texture texture = first.mainTexture;
+                Assert.Equal(3, texture.width);
+
+                side.Stop();
+                var second = new GameObject("second").AddComponent<AsyncImageView>();
+                second.Url = url;
+                Assert.Same(texture, second.mainTexture);
+
+                // Its one reference released, the texture is recycled.
+                first.Release();
+                Assert.Null(first.mainTexture);
+                Assert.True(texture == null);
+            });
+        }
+
+        [Fact]
+        public void AFailedDownloadShowsTheFailImage()
+        {
+            WithServer(side =>
+            {
+                var view = new GameObject("view").AddComponent<AsyncImageView>();
+                view.asyncOptions.failImage = new Texture2D(4, 4);
+                view.Url = "http://127.0.0.1:" + side.Port + "/files/none";
+                RunUntil(() => view.mainTexture != null);
+                Assert.Same(view.asyncOptions.failImage, view.mainTexture);
+            });
+        }
+
+        [Fact]
+        public void AnUploadAnswersTheUrlThatServesItsBytes()
+        {
+            var side = new HttpSide();
+            Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
+            try
+            {
+                byte[] picture = Png(5, 5);
+                FileUploader done = null;
+                FileUploadManager.instance.UploadNearbyImage(picture, uploader => done = uploader, error => { }, (sent, length) => { });
+                Assert.True(SpinWait.SpinUntil(() => done != null, 5000));
+
+                var www = new WWW(done.url);
+                Assert.True(SpinWait.SpinUntil(() => www.isDone, 5000));
+                Assert.Null(www.error);
+                Assert.Equal(picture, www.bytes);
+            }
+            finally
+            {
+                side.Stop();
+            }
+        }
+    }
+}
