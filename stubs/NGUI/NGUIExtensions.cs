@@ -8,4 +8,10 @@ public static class NGUIExtensions
 	{
 		if (go != null) go.SetActive(state);
 	}
+
+	/// <summary>Activates or deactivates the component's object.</summary>
+	public static void SetActiveState(this Component comp, bool state)
+	{
+		if (comp != null) comp.gameObject.SetActive(state);
+	}
 }

@@ -1,7 +1,7 @@
-// A small working replacement for NGUI: UITexture, the widget that shows a texture (kept in UIWidget's state).
+// A small working replacement for NGUI: UITexture is a widget that draws one texture (or its material's).
 using UnityEngine;
 
-public class UITexture : UIWidget
+public class UITexture : UIBasicSprite
 {
 	/// <summary>This project's NGUI: gives the widget a material of its own when it has none.</summary>
 	protected void InstantiateMaterialIfNull()

@@ -64,6 +64,12 @@ namespace UnityEngine
 	{
 		private byte[] m_ImageData;
 
+		/// <summary>A small black texture.</summary>
+		public static Texture2D blackTexture
+		{
+			get { return new Texture2D(4, 4); }
+		}
+
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true)
 		{
 		}

@@ -43,6 +43,13 @@ namespace ZalvoLio {
 
 		public bool resizable;
 
+		/// <summary>
+		/// How the image fills the view.
+		/// </summary>
+		public enum Mode { ScaleToFill }
+
+		public Mode mode;
+
 		protected string cacheKey;
 
 		public bool syncIfFileExists;
