@@ -76,6 +76,16 @@ public class StarRewardContent : MonoBehaviour
     /// </summary>
     public void setData(List<int> starList, int days)
     {
+        // The days before today are fetched, today is the days-th, the rest are still to come.
+        initItem();
+        mItemList = new List<GameObject>();
+        for (int i = 0; i < MAX_DAYS; ++i)
+        {
+            GameObject prefab = (i < days - 1) ? prefab_fetched : ((i == days - 1) ? prefab_today : prefab_notfetched);
+            GameObject item = NGUITools.AddChild(gameObject, prefab);
+            item.GetComponent<StarItemData>().setData(starList[i].ToString(), (i + 1).ToString());
+            mItemList.Add(item);
+        }
     }
     #endregion
 }

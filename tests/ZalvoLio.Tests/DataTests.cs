@@ -87,7 +87,7 @@ namespace ZalvoLio.Tests
             protected override void SyncWithDeployed(bool deployed) { deployments.Add(deployed); }
         }
 
-        static void Set(object target, string field, object value)
+        internal static void Set(object target, string field, object value)
         {
             FieldInfo f = null;
             for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
@@ -95,7 +95,7 @@ namespace ZalvoLio.Tests
             f.SetValue(target, value);
         }
 
-        static T Make<T>(string name, Transform parent = null) where T : Component
+        internal static T Make<T>(string name, Transform parent = null) where T : Component
         {
             var go = new GameObject(name);
             if (parent != null) go.transform.parent = parent;
