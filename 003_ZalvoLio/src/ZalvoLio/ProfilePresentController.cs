@@ -56,6 +56,8 @@ namespace ZalvoLio {
             allCards = new List<ProfilePresentCard>();
             usedCards = new List<ProfilePresentCard>();
             unusedCards = new List<ProfilePresentCard>();
+            // The end of a drag of the list asks for the next page.
+            profileListView.scrollView.onDragFinished += OnDragFinished;
 
             Refresh();
         }

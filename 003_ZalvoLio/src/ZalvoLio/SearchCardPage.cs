@@ -5,7 +5,7 @@ using ZalvoLio.Venus;
 
 namespace ZalvoLio
 {
-	public class SearchCardPage:Page
+	public class SearchCardPage:TabBarPage
 	{
         public SearchCardListView listView;
         public SearchCardListViewModel listViewModel;
@@ -23,6 +23,7 @@ namespace ZalvoLio
 
         void Awake()
         {
+            listViewWidget = listView.GetComponent<UIWidget>();
         }
 	}
 }

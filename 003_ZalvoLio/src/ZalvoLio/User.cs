@@ -68,6 +68,20 @@ namespace ZalvoLio {
                     };
                 }
 
+                /// <summary>
+                /// Once a login has its ticket: the account now logged in is loaded from the server
+                /// (its own user info) and becomes loggedIn.
+                /// </summary>
+                public static void LoadLoggedIn() {
+                    UserManager.instance.GetUserInfo(0, delegate(ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo, int errorCode) {
+                        if (errorCode == (int)ZalvoLio.CupidErrorCode.ERROR_CODE_SUCC && allUserInfo != null) {
+                            LoggedInUser user = new LoggedInUser(allUserInfo.inner_id);
+                            user.SetAllUserInfo(allUserInfo);
+                            loggedIn = user;
+                        }
+                    });
+                }
+
                 public string name {
                     set { SetName(value); }
                 }

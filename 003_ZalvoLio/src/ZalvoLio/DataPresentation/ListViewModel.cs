@@ -49,9 +49,11 @@ namespace ZalvoLio.DataPresentation
         public virtual void Append(object item, ExtendDirection extendDirection = ExtendDirection.Default)
         {
             // The data (a new ArrayList when there is none) takes the item, and dataChanged tells
-            // of it with the modification as its tag.
+            // of it with the modification as its tag. The list is the items too, so `items = null`
+            // clears it.
             IList list = (this.data as IList) ?? new ArrayList();
             list.Add(item);
+            this.m_items = list;
             this.TriggerDataChanged(this.data, list, new ModificationType.Append(extendDirection));
         }
 

@@ -724,6 +724,7 @@ namespace ZalvoLio.Venus.Login
 			net.ticket = MsgCoder.FromBase64 (m_LastAccount.ticket1 ?? m_LastAccount.ticket2);
 			net.sessionKey = MsgCoder.FromBase64 (m_LastAccount.session_key1 ?? m_LastAccount.session_key2);
 			this.saveConfig (m_LastAccount);
+			ZalvoLio.Venus.Data.User.LoadLoggedIn();
 		}
 
 		void QueryRSAKey()

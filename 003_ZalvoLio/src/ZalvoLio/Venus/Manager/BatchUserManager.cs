@@ -11,6 +11,7 @@ using ZalvoLio.Venus;
 using ZalvoLio.Cupid.Data;
 using ZalvoLio.Venus.Data;
 using ZalvoLio.Venus.Storage;
+using ZalvoLio.Cupid.Network.Request;
 
 namespace ZalvoLio.Venus.Manager
 {
@@ -46,6 +47,14 @@ namespace ZalvoLio.Venus.Manager
         /// </summary>
         public void BatchGetUserInfo(List<ulong> ids, BatchGetUserInfoCalback callback, bool needCommonTag = false, List<long> timeStamps = null)
         {
+            BatchGetUserInfoReq req = new BatchGetUserInfoReq();
+            foreach (ulong id in ids)
+            {
+                req.friend_id_info.Add(new FriendIdInfo { inner_id = id });
+            }
+            TMRequest<BatchGetUserInfoReq, BatchGetUserInfoRsp> request = new TMRequest<BatchGetUserInfoReq, BatchGetUserInfoRsp>();
+            request.ResultCallback = (result, success) => callback(success, (BatchGetUserInfoRsp)result.response, result.errorCode);
+            request.DoRequest(req);
         }
 
         private void LoadLocalFriendList(List<FriendType> typeList, IRequestDataInterface<List<HistoryPerson>> requestResult)

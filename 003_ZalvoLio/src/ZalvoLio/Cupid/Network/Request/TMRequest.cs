@@ -179,6 +179,8 @@ namespace ZalvoLio.Cupid.Network.Request
         {
             { "BatchGetUserInfoReq", CMD_ID.CMD_BATCH_GET_BASE_USER_INFO },
             { "NearbyPersonReq", CMD_ID.CMD_GET_NEARBY_PERSONAL },
+            { "GetPresentReceivedListReq", CMD_ID.CMD_GET_PRESENT_RECEIVED },
+            { "RemoveBlackListReq", CMD_ID.CMD_REMOVE_BLACK },
         };
 
         public static CMD_ID Of(Type request)
