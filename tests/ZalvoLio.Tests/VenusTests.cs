@@ -10,6 +10,7 @@ using UnityEngine;
 using Xunit;
 using ZalvoLio.Cupid;
 using ZalvoLio.Cupid.Common;
+using NearbyDataManager = ZalvoLio.Cupid.Manager.NearbyDataManager;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Cupid.Plugins.IAPComponent;
 using ZalvoLio.Data;
@@ -68,7 +69,6 @@ namespace ZalvoLio.Tests
 
         static void WithServer(Action<GameServer> test)
         {
-            File.Delete(System.IO.Path.Combine(Application.persistentDataPath, "pbdao.db"));
             GameServer stand = StartWithServer();
             try
             {
@@ -185,6 +185,120 @@ namespace ZalvoLio.Tests
                 PlayerLoop.RunFrames(3);
                 Assert.Single(Items<FriendInfo>(model));
             });
+        }
+
+        // V5: the presents a user received come two a page (1123); the end of a drag asks for the next page,
+        // and the last page says there are no more.
+        [Fact]
+        public void ReceivedPresentsArePagedAndTheLastPageSaysNoMore()
+        {
+            WithServer(stand =>
+            {
+                stand.PutReceivedPresent(Self, 2, 3);
+                stand.PutReceivedPresent(Self, 3, 1);
+                stand.PutReceivedPresent(Self, 4, 2);
+                var root = new GameObject("profile");
+                var listView = MakeList<Pushes>("list");
+                var card = Make<ProfilePresentCard>("card", root.transform);
+                card.imageView = Make<AsyncImageView>("image", card.transform);
+                card.limitedIcon = Make<UISprite>("limited", card.transform);
+                card.nameLabel = Make<UILabel>("name", card.transform);
+                card.amountLabel = Make<UILabel>("amount", card.transform);
+                card.limitLabel = Make<UILabel>("limit", card.transform);
+                root.SetActive(false);
+                var presents = new GameObject("presents").AddComponent<ProfilePresentController>();
+                presents.presentItem = card.gameObject;
+                presents.presentsContainer = Make<UIWidget>("container");
+                presents.loadingView = new GameObject("loading");
+                presents.loadedView = new GameObject("loaded");
+                presents.profileListView = listView;
+                presents.Init(new AllUserInfo { inner_id = Self });
+                Func<List<string>> shown = () => presents.presentsContainer.GetComponentsInChildren<ProfilePresentCard>()
+                    .Select(c => c.nameLabel.text + " x" + c.amountLabel.text).ToList();
+                RunUntil(() => listView.pushes == 1);
+                Assert.Equal(2, shown().Count);
+                Assert.Null(listView.noMoreContentText);
+
+                listView.scrollView.panel.baseClipRegion = Vector4.zero;   // the content ends in view
+                listView.scrollView.onDragFinished();
+                RunUntil(() => listView.noMoreContentText != null);
+                Assert.Equal(new[] { "钻戒 x2", "香水 x1", "巧克力 x3" }, shown());   // the last card holds the first present
+                Assert.Equal("没有更多礼物了", listView.noMoreContentText);
+            });
+        }
+
+        // V6: typing into the search box asks the server for the tags holding the text (1023) and lists them;
+        // emptying it shows the tip without asking.
+        [Fact]
+        public void TypingSearchesTheTagsAndAnEmptyBoxShowsTheTip()
+        {
+            WithServer(stand =>
+            {
+                var article = new PublishArticleReq { content = "x" };
+                article.picture_tag_list.Add(new PictureTag { tag_name = "海边" });
+                article.picture_tag_list.Add(new PictureTag { tag_name = "海鲜" });
+                NearbyUtil.PublishArticle(LitJson.JsonMapper.ToJson(new ArticleContent { content = "x", pictures = new List<string> { "p" }, tag_list = article.picture_tag_list }), new ArticleOption(), new ArticleGps(), null);
+
+                var bar = new GameObject("bar");
+                bar.SetActive(false);
+                var tabBar = bar.AddComponent<SearchCardTabBar>();
+                tabBar.cancelButton = Make<ButtonBehaviour>("cancel", bar.transform);
+                tabBar.editText = Make<EditText>("edit", bar.transform);
+                bar.SetActive(true);
+                var pageObject = new GameObject("search");
+                pageObject.SetActive(false);
+                var page = pageObject.AddComponent<SearchCardPage>();
+                page.listView = Make<SearchCardListView>("list", pageObject.transform);
+                page.listView.gameObject.AddComponent<UIWidget>();
+                page.listViewModel = Make<SearchCardListViewModel>("model", pageObject.transform);
+                page.listViewModel.tipsContainer = new GameObject("tips");
+                page.listViewModel.tipslabel = Make<UILabel>("tip", pageObject.transform);
+                pageObject.SetActive(true);
+                tabBar.page = page;
+                PlayerLoop.RunFrame();
+
+                tabBar.editText.GetComponent<UIInput>().value = "海";
+                RunUntil(() => page.listViewModel.state == DataState.Loaded && page.listViewModel.data != null);
+                var found = (List<ResultItem>)Assert.Single(page.listViewModel.data);
+                Assert.Equal(new[] { "海边", "海鲜" }, found.Select(r => Encoding.UTF8.GetString(r.words)).OrderBy(w => w));
+
+                tabBar.editText.GetComponent<UIInput>().value = "";
+                Assert.Equal("输入标签搜索", page.listViewModel.tipslabel.text);
+                Assert.True(page.listViewModel.tipsContainer.activeSelf);
+            });
+        }
+
+        // V4: publishing a card uploads its picture first and publishes the article (1001) with the URL the
+        // upload answered; the placeholder card ends as sent.
+        [Fact]
+        public void APublishedCardCarriesTheUploadedPicture()
+        {
+            var side = new HttpSide();
+            Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
+            try
+            {
+                WithServer(stand =>
+                {
+                    var card = new NearbyCard { content = "看海", image_data = new byte[] { 1, 2, 3 }, tag_list = new List<PictureTag> { new PictureTag { tag_name = "海边" } }, options = new NearbyArticleOptions() };
+                    NearbyManager.instance.PublishNearbyCard(card, 22.5f, 114f);
+                    RunUntil(() => NearbyDataManager.instance.FakeNewCard != null && NearbyDataManager.instance.FakeNewCard.sendStatus == (int)eCHAT_STATUS.MESSAGE_SEND_SUCC);
+                    PublishArticleReq published = Assert.Single(stand.Published(Self));
+                    Assert.Equal("看海", published.content);
+                    Assert.Equal("海边", Assert.Single(published.picture_tag_list).tag_name);
+                    Assert.Equal(22.5f, published.latitude);
+                    var www = new WWW(published.picture_url);
+                    Assert.True(System.Threading.SpinWait.SpinUntil(() => www.isDone, 5000));
+                    Assert.Equal(new byte[] { 1, 2, 3 }, www.bytes);
+                });
+            }
+            finally { side.Stop(); }
+        }
+
+        // A profile list that counts the pages pushed into it.
+        class Pushes : ProfileListView
+        {
+            public int pushes;
+            public override void UpdateListItemViewInOut() { pushes++; }
         }
 
         // Tells when the server has answered a request.

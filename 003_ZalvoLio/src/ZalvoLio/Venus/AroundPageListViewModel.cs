@@ -302,8 +302,9 @@ namespace ZalvoLio.Venus
                     datas.Add(cardData);
                     m_personHash.Add(personInfo.inner_id);
                 }
-                // An empty cache leaves the current items in place instead of blanking the list.
-                if (datas.Count > 0)
+                // An empty cache leaves the current items in place instead of blanking the list, and
+                // a cache read after the server has answered leaves the server's list.
+                if (datas.Count > 0 && this.state == DataState.Loading)
                 {
                     this.items = null;
                     this.BatchAppend(datas);
