@@ -294,6 +294,199 @@ namespace ZalvoLio.Tests
             finally { side.Stop(); }
         }
 
+        static PresentListItem Present(string name, uint type, uint realPrice, uint coins)
+        {
+            return new PresentListItem { info = new PresentInfo { name = Encoding.UTF8.GetBytes(name), type = type, real_price = realPrice, coin_num = coins, pic_url = Encoding.UTF8.GetBytes("presents/" + type + ".png") } };
+        }
+
+        // A gift page as its prefab holds it: the flower entry, the rows' container and the row template.
+        static GiftPage MakeGiftPage()
+        {
+            var page = Make<GiftPage>("gifts");
+            page.flowerDesc = Make<UILabel>("flowerDesc", page.transform);
+            page.flowerContainer = new GameObject("flower");
+            page.giftContainer = Make<UITable>("rows", page.transform).gameObject;
+            var row = Make<GiftRowItem>("row", page.transform);
+            row.icon = Make<AsyncImageView>("icon", row.transform);
+            row.newMark = Make<UISprite>("new", row.transform);
+            row.titleLabel = Make<UILabel>("title", row.transform);
+            row.numLabel = Make<UILabel>("num", row.transform);
+            row.coinLabel = Make<UILabel>("coin", row.transform);
+            page.giftRowTemplate = row.gameObject;
+            return page;
+        }
+
+        static GiftRowItem Row(GiftPage page, string title)
+        {
+            return page.giftContainer.GetComponentsInChildren<GiftRowItem>().FirstOrDefault(r => r.titleLabel.text == title);
+        }
+
+        // V2: the page shows the presents the server offers (1122), flowers apart; a row click hands its present on.
+        [Fact]
+        public void TheGiftPageListsTheOfferAndARowClickHandsThePresentOn()
+        {
+            WithServer(stand =>
+            {
+                GiftPage page = MakeGiftPage();
+                PresentListItem chosen = null;
+                page.giftCallback = item => { chosen = item; return true; };
+                page.ShiftIn();
+                RunUntil(() => Row(page, "钻戒") != null);
+                Assert.Equal(3, page.giftContainer.GetComponentsInChildren<GiftRowItem>().Length);
+                Assert.Equal("10朵( ???1)", page.flowerDesc.text);
+                UICamera.Click(Row(page, "香水").gameObject);
+                Assert.Equal(2002u, chosen.info.type);
+            });
+        }
+
+        // V2: with the balance check on (page type 2), too few roses opens the confirm dialog instead of
+        // sending, and its answer gives the row back.
+        [Fact]
+        public void TooFewRosesOpenTheDialogInsteadOfSending()
+        {
+            WithServer(stand =>
+            {
+                GiftPage page = MakeGiftPage();
+                page.gameObject.Hash()["type"] = 2;
+                PresentListItem chosen = null;
+                page.giftCallback = item => { chosen = item; return true; };
+                page.ShiftIn();
+                RunUntil(() => Row(page, "巧克力") != null);
+                GameObject row = Row(page, "巧克力").gameObject;
+                UICamera.Click(row);
+                Assert.Null(chosen);
+                var dialog = page.GetComponentInChildren<GiftConfirmDialog>();
+                Assert.Equal(User.loggedIn.temp_skip_text, dialog.MessageString);
+                Assert.False(row.activeSelf);
+                dialog.messageAction(0);
+                Assert.True(row.activeSelf);
+            });
+        }
+
+        // V1: the dialog shows the present with its price as bouquets, and OK reaches the caller.
+        [Fact]
+        public void TheConfirmDialogShowsThePresentAndOkReachesTheCaller()
+        {
+            var dialog = Make<GiftConfirmDialog>("dialog");
+            dialog.flowerSprite = Make<UISprite>("flower", dialog.transform);
+            Make<UILabel>("Label", dialog.flowerSprite.transform);
+            dialog.giftImageView = Make<AsyncImageView>("image", dialog.transform);
+            dialog.titleLabel = Make<UILabel>("title", dialog.transform);
+            dialog.priceLabel = Make<UILabel>("price", dialog.transform);
+            dialog.coinLabel = Make<UILabel>("coin", dialog.transform);
+            dialog.okButton = Make<ButtonBehaviour>("ok", dialog.transform);
+            bool ok = false;
+            dialog.SetOkButtonCallBack(o => ok = true);
+            dialog.SetGift(Present("香水", 2002, 50, 60));
+            Assert.Equal(new[] { "香水", "50", "60" }, new[] { dialog.titleLabel.text, dialog.priceLabel.text, dialog.coinLabel.text });
+            Assert.Equal("dating_flower_25", dialog.flowerSprite.spriteName);   // 50 is two bouquets of 25
+            Assert.Equal("×2", dialog.flowerSprite.GetComponentInChildren<UILabel>().text);
+            UICamera.Click(dialog.okButton.gameObject);
+            Assert.True(ok);
+        }
+
+        // V3: each of the three icons hands on the present of its own slot.
+        [Fact]
+        public void AGiftRowIconHandsOnThePresentOfItsSlot()
+        {
+            var row = Make<GiftRow>("row");
+            row.icon1 = new GameObject("icon1");
+            row.icon2 = new GameObject("icon2");
+            row.icon3 = new GameObject("icon3");
+            PresentListItem chosen = null;
+            row.SetItemData(0, Present("巧克力", 2001, 10, 10), item => chosen = item);
+            row.SetItemData(1, Present("香水", 2002, 50, 50), item => chosen = item);
+            UICamera.Click(row.icon2);
+            Assert.Equal(2002u, chosen.info.type);
+        }
+
+        // V7: the settings page sinks its panel while paused and raises it back on resume.
+        [Fact]
+        public void TheSettingsPanelSinksWhilePaused()
+        {
+            var panel = Make<UIPanel>("panel");
+            panel.depth = 10;
+            var page = Make<SettingPage>("settings", panel.transform);
+            page.gameObject.AddComponent<UIWidget>();
+            page.Pause();
+            Assert.Equal(-90, panel.depth);
+            page.Resume();
+            Assert.Equal(10, panel.depth);
+        }
+
+        // V10: while the banner shows, the drags of its items and of the list it sits in are off.
+        [Fact]
+        public void TheSlideBannerTakesTheDragsWhileItShows()
+        {
+            var listItem = new GameObject("listItem");
+            listItem.SetActive(false);
+            UIDragScrollView listDrag = listItem.AddComponent<UIDragScrollView>();
+            var banner = Make<NearbySlideController>("banner", listItem.transform);
+            Set(banner, "ScrollView", Make<UIScrollView>("scroll", banner.transform));
+            Set(banner, "SendArticle", Make<ButtonBehaviour>("send", banner.transform));
+            UIDragScrollView itemDrag = Make<UIDragScrollView>("image", banner.transform);
+            listItem.SetActive(true);
+            Assert.False(listDrag.enabled);
+            Assert.False(itemDrag.enabled);
+            banner.gameObject.SetActive(false);
+            Assert.True(listDrag.enabled);
+            Assert.True(itemDrag.enabled);
+        }
+
+        // V11 and V12: the edit text's text is its input's; the publish input clears and hides, a tag shows
+        // its text, the tag view's dialog asks for text.
+        [Fact]
+        public void ThePublishPiecesEditTheirTextAndTags()
+        {
+            var input = Make<NearbyPublishInput>("input");
+            input.editText = Make<EditText>("edit", input.transform);
+            input.gameObject.AddComponent<UIWidget>();
+            input.gameObject.AddComponent<BoxCollider>();
+            input.editText.text = "看海";
+            Assert.Equal("看海", input.editText.GetComponent<UIInput>().value);
+            input.ClearText();
+            Assert.Equal("", input.editText.text);
+            input.setVisable(false);
+            Assert.False(input.GetComponent<UIWidget>().enabled);
+
+            var tag = Make<NearbyTag>("tag");
+            tag.label = Make<UILabel>("label", tag.transform);
+            tag.SetText("海边");
+            Assert.Equal("海边", tag.label.text);
+            Make<NearbyTagView>("tags");
+            Assert.Equal("请输入你的文本:", TmUftFramework.BossDialog.NGUIBossDialog.GetInstance().labelText);
+        }
+
+        // V13: a purchase is answered not paid and reaches the callback once, clearing the purchase in
+        // progress; a completion with none in progress is dropped; a test's own call makes it paid.
+        [Fact]
+        public void APurchaseIsNotPaidUnlessATestSaysSo()
+        {
+            PlayerLoop.Reset();
+            Make<UnityIOSIAPKit>("kit");
+            UnityIOSIAPKit.Init();
+            var got = new List<IAPMsgType>();
+            IAPManager.current.IsPurshing = true;
+            UnityIOSIAPKit.PurchaseItem("vip1", t => got.Add(t));
+            RunUntil(() => got.Count == 1);
+            Assert.Equal(IAPMsgType.TransactionFailed, got[0]);
+            Assert.False(IAPManager.current.IsPurshing);
+
+            UnityIOSIAPKit.OnTransactionCompleted(IAPMsgType.TransactionCompleted);
+            PlayerLoop.RunFrames(2);
+            Assert.Single(got);
+
+            StoreKit.StoreKitPlugin.paid = true;
+            try
+            {
+                IAPManager.current.IsPurshing = true;
+                UnityIOSIAPKit.PurchaseItem("vip1", t => got.Add(t));
+                RunUntil(() => got.Count == 2);
+                Assert.Equal(IAPMsgType.TransactionCompleted, got[1]);
+            }
+            finally { StoreKit.StoreKitPlugin.paid = false; }
+        }
+
         // A profile list that counts the pages pushed into it.
         class Pushes : ProfileListView
         {
