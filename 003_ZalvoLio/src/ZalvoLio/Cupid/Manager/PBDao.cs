@@ -26,7 +26,8 @@ namespace ZalvoLio.Cupid.Manager
 
         private SqliteConnection Open()
         {
-            SqliteConnection connection = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Application.persistentDataPath, DATABASE_NAME));
+            // Not pooled: a pooled handle would keep writing to a database file that was deleted meanwhile.
+            SqliteConnection connection = new SqliteConnection("Data Source=" + System.IO.Path.Combine(Application.persistentDataPath, DATABASE_NAME) + ";Pooling=False");
             connection.Open();
             using (SqliteCommand command = connection.CreateCommand())
             {
