@@ -15,7 +15,7 @@ namespace ZalvoLio.Tests
     [Collection("engine")]
     public class NavigationLayoutTests
     {
-        static void Set(object target, string field, object value)
+        internal static void Set(object target, string field, object value)
         {
             FieldInfo f = null;
             for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
@@ -38,7 +38,7 @@ namespace ZalvoLio.Tests
         }
 
         // A navigator (inactive until the test activates it) whose start visit is a page already under it.
-        static Navigator NewNavigator(out Page start)
+        internal static Navigator NewNavigator(out Page start)
         {
             var go = new GameObject("nav");
             go.SetActive(false);

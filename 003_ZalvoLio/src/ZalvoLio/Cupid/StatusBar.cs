@@ -15,8 +15,12 @@ namespace ZalvoLio.Cupid
 		// Use this for initialization
 		void Awake()
 		{
-			OnTap = new OnTapStatusBarEvent(_OnTap);
-			EventManager.GetInstance().onTapStatusBarEventHandler += StatusBar.OnTap;
+			// Subscribed once, by the first StatusBar to wake.
+			if (OnTap == null)
+			{
+				OnTap = new OnTapStatusBarEvent(_OnTap);
+				EventManager.GetInstance().onTapStatusBarEventHandler += StatusBar.OnTap;
+			}
 			
 			// The native status bar is started once, however many StatusBar objects wake.
 			if (!NativeStatusBar.IsStarted)
@@ -25,8 +29,13 @@ namespace ZalvoLio.Cupid
 			}
 		}
 		
+		/// <summary>
+		/// A tap on the status bar scrolls the page shown back to its top.
+		/// </summary>
 		private static void _OnTap(object sender, EventArgs args)
 		{
+			if (ZalvoLio.Navigation.Navigator.top != null)
+				ZalvoLio.Navigation.Navigator.top.ScrollToTop();
 		}
 	}
 }

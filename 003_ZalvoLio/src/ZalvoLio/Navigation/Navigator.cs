@@ -336,8 +336,13 @@ namespace ZalvoLio.Navigation
 
 		#region Vertical Scrolling
 
+		/// <summary>
+		/// Brings the scroll views of the page shown (the active ones) back to their start.
+		/// </summary>
 		public void ScrollToTop()
 		{
+			foreach (UIScrollView scrollView in GetComponentsInChildren<UIScrollView>())
+				scrollView.ResetPosition();
 		}
 
 		#endregion

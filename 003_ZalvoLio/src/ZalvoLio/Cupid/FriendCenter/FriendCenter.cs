@@ -76,13 +76,13 @@ namespace ZalvoLio.Cupid.FriendCenter
 		}
 		
 		/// <summary>
-		/// Builds a page but does not store it anywhere, so the page is discarded when the method
-		/// returns.
+		/// Keeps the list of a page under the page type's name.
 		/// </summary>
 		public void Insert(FriendPageType friendPageType, List<HistoryPerson> historyPersonList) {
             FriendPage friendPage = new FriendPage();
             friendPage.FriendPageType = friendPageType;
             friendPage.HistoryPersonList = historyPersonList;
+            friendDataHashtable[friendPageType.ToString()] = historyPersonList;
 		}
 		
 		public void Update(HistoryPerson historyPerson) {
@@ -90,10 +90,10 @@ namespace ZalvoLio.Cupid.FriendCenter
             Person info = historyPerson.luckInLove.person;
             if (info != null) {
                 FriendPageType newFriendPageType = ConvertToFriendPageType(historyPerson.luckInLove.ftype);
-                // The hashtable is read by info.Id but written under the page type's string name,
-                // so both key kinds share one table.
-                friendDataHashtable[newFriendPageType.ToString()] = this.friendDataHashtable[info.id];
-                this.friendDataHashtable.Remove(historyPerson.luckInLove.ftype);
+                // The person leaves the page it was on for the first place of its type's page.
+                foreach (List<HistoryPerson> page in friendDataHashtable.Values)
+                    page.Remove(historyPerson);
+                ((List<HistoryPerson>)friendDataHashtable[newFriendPageType.ToString()]).Insert(0, historyPerson);
                 this.UpdateHistoryPerson((List<HistoryPerson>)friendDataHashtable[newFriendPageType.ToString()], historyPerson);
                 return;
             }
@@ -158,13 +158,10 @@ namespace ZalvoLio.Cupid.FriendCenter
             }
 		}
 		
-		/// <summary>
-		/// Uses the same id as DislikeOperation, so a retrieve is recorded through the same path.
-		/// </summary>
 		public void RetrieveOperation(HistoryPerson historyPerson) {
             if (historyPerson != null)
             {
-                UpdatePersonInfo(historyPerson.luckInLove.person.id, Global.NO_1_ID, historyPerson.luckInLove.ftype);
+                UpdatePersonInfo(historyPerson.luckInLove.person.id, Global.NO_2_ID, historyPerson.luckInLove.ftype);
             }
 		}
 		
@@ -199,10 +196,14 @@ namespace ZalvoLio.Cupid.FriendCenter
         }
 
         /// <summary>
-        /// Gives the listed person with innerId the new friend type and moves it to that type's
-        /// page; operationId names the operation (Global.NO_*_ID).
+        /// Moves the listed person with innerId to the page of its new friend type: the one the
+        /// operation (Global.NO_*_ID) gives - dislike blacks, retrieve makes a stranger again, like
+        /// follows - or, with no operation, friendType.
         /// </summary>
         private void UpdatePersonInfo(ulong innerId, ulong operationId, ZalvoLio.Protocol.Venus.FriendType friendType) {
+            if (operationId == Global.NO_1_ID) friendType = ZalvoLio.Protocol.Venus.FriendType.kTypeBlack;
+            if (operationId == Global.NO_2_ID) friendType = ZalvoLio.Protocol.Venus.FriendType.kTypeStranger;
+            if (operationId == Global.NO_4_ID) friendType = ZalvoLio.Protocol.Venus.FriendType.kTypeFollowed;
             foreach (object list in friendDataHashtable.Values) {
                 foreach (HistoryPerson historyPerson in (List<HistoryPerson>)list) {
                     if (historyPerson != null && historyPerson.luckInLove.person.id == innerId) {

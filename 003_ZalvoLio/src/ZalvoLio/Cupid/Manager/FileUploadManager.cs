@@ -48,6 +48,15 @@ namespace ZalvoLio.Cupid.Manager
 			Upload(uploader, data);
 		}
 
+		/// <summary>
+		/// Uploads a profile photo; success gets the uploader holding the url the server answered,
+		/// failed the error code.
+		/// </summary>
+		public void UploadImage(byte[] data, Action<FileUploader> success, Action<int> failed)
+		{
+			Upload(new FileUploader { type = UploadType.uiPortrait, bodyHead = CreateBodyHead_file_overwritev3, resultCallBack = ImageUploadResultDataProcess, onSuccess = success, onFailed = failed }, data);
+		}
+
 		private void Upload(FileUploader uploader, byte[] data)
 		{
 			uploader.fileName = System.IO.Path.GetTempFileName();
@@ -110,7 +119,7 @@ namespace ZalvoLio.Cupid.Manager
 		/// </summary>
 		public static void CreateBodyHead_file_overwritev3(ref StringBuilder sb, string strBoundary, string fileNameAndPath)
 		{
-			return;
+			CreateNearby_file_overwritev3(ref sb, strBoundary, fileNameAndPath);
 		}
 
 		/// <summary>
@@ -138,6 +147,7 @@ namespace ZalvoLio.Cupid.Manager
 		/// </summary>
 		public static void ImageUploadResultDataProcess(FileUploader uploder, string retData)
 		{
+			NearbyUploadResultDataProcess(uploder, retData);
 		}
 
 		public static void NearbyUploadResultDataProcess(FileUploader uploder, string retData)

@@ -125,6 +125,7 @@ namespace ZalvoLio.Cupid.PersonData
 		
 		void Awake()
 		{
+			EventManager.GetInstance().personalDataChangedEventHandler += this.OnPersonalDataChanged;
 		}
 		
 		public void UpdateUI(AllUserInfo userInfo)

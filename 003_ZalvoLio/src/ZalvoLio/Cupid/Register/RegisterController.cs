@@ -65,6 +65,9 @@ namespace ZalvoLio.Cupid.Register
                 // Keeps an existing userInfo so data filled in before Start is not replaced.
                 userInfo = new AllUserInfo { base_user_info = new BaseUserInfo() };
             }
+            submitButton.onClickCallback = Submit;
+            backButton.onClickCallback = Back;
+            nickRow.onClickCallback = GotoInputScreen;
             this.lbsEventHandler = new ZalvoLio.Venus.Manager.LocationRegisterEventHandler(updateCity);
             EventManager.GetInstance().locationRegisterEventHandler += this.lbsEventHandler;
         }

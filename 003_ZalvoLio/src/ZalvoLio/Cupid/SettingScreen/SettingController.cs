@@ -34,6 +34,7 @@ namespace ZalvoLio.Cupid.SettingScreen
 
         private void Start()
         {
+            logoutButton.onClickCallback = Logout;
         }
 
         private void Back(object obj)

@@ -51,6 +51,8 @@ namespace ZalvoLio.Cupid.Store
 		
         public void SetData(GiftInfo gift)
         {
+            mGift = gift;
+            QBNumLabel.text = gift.qb_info.qb_num.ToString();
         }
     }
 }

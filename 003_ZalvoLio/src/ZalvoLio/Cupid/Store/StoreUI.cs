@@ -6,21 +6,15 @@ using ZalvoLio.Cupid.PopupTips;
 namespace ZalvoLio.Cupid.Store
 {
 	/// <summary>
-	/// The store's root: shows one of its elements (the controllers below it, by object name) at a
-	/// time and the loading view while a store request runs.
+	/// The store's root: of its elements (its children) it shows the one holding the controller
+	/// named, and the loading view while a store request runs.
 	/// </summary>
 	public class StoreUI : MonoBehaviour
 	{
-		private Controller mCurrent;
 		private bool mIsLoading;
 
-		public bool isLoading
-		{
-			get { return mIsLoading; }
-		}
-
 		/// <summary>
-		/// Hides the element shown before and resumes the one named, which shows itself.
+		/// Hides the other elements and resumes the controller named, which shows itself.
 		/// </summary>
 		public void ShowElementByName(string name)
 		{
@@ -28,9 +22,8 @@ namespace ZalvoLio.Cupid.Store
 			{
 				if (element.name != name)
 					continue;
-				if (mCurrent != null && mCurrent != element)
-					mCurrent.gameObject.SetActive(false);
-				mCurrent = element;
+				foreach (Transform child in transform)
+					child.gameObject.SetActive(element.transform.IsChildOf(child));
 				element.OnResume(new Hashtable());
 				return;
 			}

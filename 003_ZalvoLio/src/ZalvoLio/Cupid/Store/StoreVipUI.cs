@@ -236,6 +236,12 @@ namespace ZalvoLio.Cupid.Store {
         public void OnSuccess(BuyVipRsp result) {
              PopupDialogManager.ShowTipsDialog("Vip购买成功");
              MessageBroadcaster.Send (this, CommonConst.NOTIFY_USER_DIAMOND_BALANCE_CHANGE, result.diamond_num);
+             // The session keeps the new balance and VIP grants, and whoever shows them hears of it.
+             var session = Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>();
+             session.diamond_num = result.diamond_num;
+             session.vip_info.Clear();
+             session.vip_info.AddRange(result.vipinfo_list);
+             EventManager.GetInstance().OnPersonalDataChanged();
              foreach (var vipInfo in result.vipinfo_list) {
                         switch ((uint)vipInfo.level) {
                             case 1:

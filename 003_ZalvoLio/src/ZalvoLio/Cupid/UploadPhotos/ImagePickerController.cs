@@ -82,11 +82,11 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         /// <param name="obj"></param>
         private void TakeImageFromPhotos(object obj) {
 
-            // takedPictureCallback runs before the path is broadcast and is called unchecked, so
-            // it must be assigned before a photo is chosen.
+            // The path is broadcast before takedPictureCallback, which is called unchecked, so it
+            // must be assigned before a photo is chosen.
             PhotoSelectHelper.SelectPhotoFromPhotoLibrary(delegate(string url) {
-                takedPictureCallback();
                 MessageBroadcaster.Send(this, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH, url);
+                takedPictureCallback();
                 endAnimation.PlayForward();
             });
         }
@@ -97,8 +97,8 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         /// <param name="obj"></param>
         private void TakeImageFromCamera(object obj) {
             PhotoSelectHelper.SelectPhotoFromCamera(delegate(string url) {
-                takedPictureCallback();
                 MessageBroadcaster.Send(this, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH, url);
+                takedPictureCallback();
                 endAnimation.PlayForward();
             });
         }

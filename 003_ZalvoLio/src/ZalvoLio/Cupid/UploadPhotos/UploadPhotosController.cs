@@ -10,6 +10,7 @@ using ZalvoLio.Cupid.Protocol;
 using UnityEngine;
 using Stream = ZalvoLio.Venus.Service.Stream;
 using ZalvoLio.Cupid.Picture;
+using ZalvoLio.Cupid.Manager;
 
 namespace ZalvoLio.Cupid.UploadPhotos {
 
@@ -48,7 +49,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         /// Slot-indexed paths, where an empty string marks an empty slot. LoadPhotos appends to it,
         /// so it must start empty.
         /// </summary>
-        private List<string> photoUrls;
+        private List<string> photoUrls = new List<string>();
 
         void Start() {
             // create button event
@@ -60,6 +61,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
             }
             submitButton.onClickCallback = Submit;
             backButton.onClickCallback = Back;
+            LoadPhotos();
         }
 
         public override void OnResume(Hashtable data) {
@@ -167,20 +169,46 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         /// 提交数据
         /// </summary>
         private void SubmitData() {
-            
+            PopupLoadingManager.ShowLoadingDialog();
+            UploadFrom(0);
+        }
+
+        /// <summary>
+        /// Uploads the photos picked on this device from slot index on (the slot then holds the
+        /// address the server answered); at the end the session keeps the slots' photos.
+        /// </summary>
+        private void UploadFrom(int index) {
+            while (index < photoUrls.Count && !System.IO.File.Exists(photoUrls[index]))
+                index++;
+            if (index == photoUrls.Count) {
+                var pictures = Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo;
+                pictures.Clear();
+                for (int slot = 0; slot < photoUrls.Count; slot++) {
+                    if (photoUrls[slot] != string.Empty)
+                        pictures.Add(new ZalvoLio.Cupid.Protocol.HeadUrlInfo { url = photoUrls[slot], index = slot });
+                }
+                PopupLoadingManager.HideLoadingDialog();
+                return;
+            }
+            FileUploadManager.instance.UploadImage(System.IO.File.ReadAllBytes(photoUrls[index]), delegate(FileUploader uploader) {
+                photoUrls[index] = uploader.url;
+                UploadFrom(index + 1);
+            }, delegate(int error) {
+                handelPhotoError("upload failed: " + error, index);
+            });
         }
 
         /// <summary>
         /// 加载展示图片
         /// </summary>
         private void LoadPhotos() {
-            // Takes at most six pictures in server order, one per slot.
-            int index = 0;
-            foreach (ZalvoLio.Cupid.Protocol.HeadUrlInfo userPicture in Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo) {
-                photoUrls.Add(userPicture.url);
+            // One path per slot: the session's picture of that slot, or an empty string.
+            PopupLoadingManager.ShowLoadingDialog();
+            var pictures = Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo;
+            for (int index = 0; index < photos.Count; index++) {
+                ZalvoLio.Cupid.Protocol.HeadUrlInfo userPicture = pictures.Find(picture => picture.index == index);
+                photoUrls.Add(userPicture == null ? string.Empty : userPicture.url);
                 loadPhoto(index);
-                if (++index >= 6)
-                    break;
             }
 
             // Layout and hiding of the loading dialog are delayed by 0.1 s.
@@ -199,7 +227,6 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         }
 
         private void popupLoading() {
-            PopupLoadingManager.HideLoadingDialog();
             LayoutPhotos();
             PopupLoadingManager.HideLoadingDialog();
         }

@@ -85,6 +85,7 @@ namespace ZalvoLio.Venus.Manager
         /// </summary>
         public void uploadLBSInfo(ulong innerID, float latitude, float longitude, float accuracy)
         {
+            new ZalvoLio.Cupid.Network.Request.TMRequest<UploadLBSInfoReq, UploadLBSInfoRsp>().DoRequest(new UploadLBSInfoReq { latitude = latitude, longitude = longitude, accuracy = accuracy });
         }
 
         public void getLBSCity(double latitude, double longitude)

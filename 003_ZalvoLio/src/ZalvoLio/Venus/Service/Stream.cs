@@ -33,17 +33,19 @@ namespace ZalvoLio.Venus.Service
 				return type.FullName + "#" + id;
 			}
 
-			/// <summary>default(T) when none is kept.</summary>
-			public T GetMetadataWithId<T>(int id)
+			/// <summary>Made (empty) on first use.</summary>
+			public T GetMetadataWithId<T>(int id) where T : new()
 			{
 				lock (mMetadata)
 				{
 					object value;
-					return mMetadata.TryGetValue(Key(typeof(T), id), out value) ? (T)value : default(T);
+					if (!mMetadata.TryGetValue(Key(typeof(T), id), out value))
+						mMetadata[Key(typeof(T), id)] = value = new T();
+					return (T)value;
 				}
 			}
 
-			public T GetMetadata<T>()
+			public T GetMetadata<T>() where T : new()
 			{
 				return GetMetadataWithId<T>(0);
 			}

@@ -18,6 +18,7 @@ namespace ZalvoLio.Venus.Store
 
 	using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
 	using ZalvoLio.Venus.Manager;
+	using ZalvoLio.Cupid.Network.Request;
 
 
 	/// <summary>
@@ -48,6 +49,7 @@ namespace ZalvoLio.Venus.Store
 
 		private void Start()
 		{
+			new TMRequestHelper<GetGoodListReq, GetGoodListRsp>().Request(new GetGoodListReq(), this);
 		}
 
 		private void ChangeStoreTab(object sender, System.EventArgs eventArgs)
@@ -103,7 +105,8 @@ namespace ZalvoLio.Venus.Store
 		/// </summary>
 		public void OnSuccess(GetGoodListRsp result)
 		{
-            
+			VIPUICom.SetVipInfo(result.good_list.vip_list);
+			VIPUICom.OnSuccess(result);
 		}
 
 		/// <summary>
@@ -111,7 +114,7 @@ namespace ZalvoLio.Venus.Store
 		/// </summary>
 		public void OnFailed(MsgInfo msgInfos)
 		{
-			
+			VIPUICom.SetFaildState();
 		}
 	}
 }

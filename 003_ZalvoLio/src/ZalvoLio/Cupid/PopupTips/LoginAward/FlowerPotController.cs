@@ -21,6 +21,7 @@ namespace ZalvoLio.Cupid.PopupTips.LoginAward
 
 		public void PlayAnimation(int day)
 		{
+			flowerAnimator.Play("day" + day);
 		}
 	}
 }

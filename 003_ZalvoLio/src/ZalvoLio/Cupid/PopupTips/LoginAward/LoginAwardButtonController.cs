@@ -30,6 +30,8 @@ namespace ZalvoLio.Cupid.PopupTips.LoginAward
 		
 		public void onButtonClick()
 		{
+			if (_callback != null)
+				_callback(true);
 		}
 
 		/// <summary>

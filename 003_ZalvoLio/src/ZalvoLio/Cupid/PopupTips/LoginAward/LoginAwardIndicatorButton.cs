@@ -41,10 +41,26 @@ namespace ZalvoLio.Cupid.PopupTips.LoginAward
 		// 静态属性初始化操作
 		private void initStatic()
 		{
+			sContentSpriteNames = new Dictionary<AwardType, string>
+			{
+				{AwardType.Star, "login_award_star"},
+				{AwardType.Diamond, "login_award_diamond"}
+			};
+			sTodaySpriteName = "login_award_today_star";
+			sTodaySpriteDiamondName = "login_award_today_diamond";
+			sIsStaticInited = true;
 		}
 		
 		public void setDay(int day, int awardNum, AwardType awardType, TimeType timeType)
 		{
+			if (!sIsStaticInited)
+				initStatic();
+			dayLabel.text = day.ToString();
+			awardLabel.text = awardNum.ToString();
+			contentSprite.spriteName = sContentSpriteNames[awardType];
+			mIndicatorSprite.spriteName = sIndicatorSpriteNames[timeType];
+			todaySprite.spriteName = awardType == AwardType.Diamond ? sTodaySpriteDiamondName : sTodaySpriteName;
+			todaySprite.gameObject.SetActive(timeType == TimeType.Today);
 		}
 	}
 }
