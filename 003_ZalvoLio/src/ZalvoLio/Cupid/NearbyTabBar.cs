@@ -41,6 +41,8 @@ namespace ZalvoLio.Cupid
 		
 		void Start()
 		{
+			searchButton.onClick = OnSearchButtonClick;
+			EventDelegate.Add(m_publishButton.onClick, () => ShowPublishMenu());
 		}
 		
 		public void OnClickChannelTag()

@@ -91,6 +91,7 @@ namespace ZalvoLio.Cupid.Common
 		
 		public static void ShowDialog(string message, string yesLabel, string noLabel, DialogCallBack callback, Color labelColor)
 		{
+			PopupDialogManager.ShowConfirmDialog(null, message, callback);
 		}
 		
 		public static void ShowDialog (string message, string yesLabel, DialogCallBack callback)

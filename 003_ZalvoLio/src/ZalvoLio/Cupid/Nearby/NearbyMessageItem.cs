@@ -41,6 +41,7 @@ namespace ZalvoLio.Cupid.Nearby
         private FeedsInfo m_data;
         void Awake()
         {
+            base.Awake();
             mComment = new NearbyCommentMessage();
             EventManager.GetInstance().personalDataChangedEventHandler += mComment.OnDataChanged;
             portraitButtonBehaviour.onClick = OnPortraitClick;

@@ -33,6 +33,8 @@ namespace ZalvoLio.Cupid.Nearby
 		/// </param>
 		protected internal override void SyncWithDataContext(object dataContext)
 		{
+			if (dataContext != null)
+				data = (List<ArticlePicture>)dataContext;
 		}
 		
 		private NearbyCardShell shell;
@@ -41,6 +43,7 @@ namespace ZalvoLio.Cupid.Nearby
 		
 		private void Awake()
 		{
+			base.Awake();
 		}
 		
 		private void OnSelectImage(object obj)

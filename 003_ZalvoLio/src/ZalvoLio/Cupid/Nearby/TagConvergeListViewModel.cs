@@ -104,8 +104,8 @@ namespace ZalvoLio.Cupid.Nearby
 				Append(pictures.GetRange(i, Math.Min(mLineMaxNum, pictures.Count - i)));
 			state = DataState.Loaded;
 			
-			// A total below one page means nothing more will come, so paging stops.
-			if( result.total_num< mPageMaxNum)
+			// Once every picture of the tag is in, nothing more will come, so paging stops.
+			if( m_items.Count>=mTotalNum)
 			{
 				mIsLoad = false;
 				state = DataState.AllLoaded;

@@ -160,7 +160,8 @@ namespace ZalvoLio.Cupid.Nearby
 		}
 		
 		/// <summary>
-		/// Fills items up to the start index and, once only, fetches the articles around it.
+		/// Fills items up to the one after the start index and, once only, fetches the articles
+		/// around the start, each into its item.
 		/// </summary>
 		public void FirstInside()
 		{
@@ -173,7 +174,7 @@ namespace ZalvoLio.Cupid.Nearby
 				m_items.Add(m_plainTagList[i]);
 				
 				// A start index of 0 never triggers the fetch and the whole list is copied.
-				if( i>=m_startWithIndex && m_startWithIndex!=0)
+				if( i>m_startWithIndex && m_startWithIndex!=0)
 				{
 					if( !firstLoaded )
 					{
