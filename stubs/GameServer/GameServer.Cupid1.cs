@@ -20,16 +20,11 @@ namespace ZalvoLio.Server
         readonly Dictionary<string, List<ArticlePicture>> picturesByTag = new Dictionary<string, List<ArticlePicture>>();
         readonly Dictionary<ulong, AuthorArticle> articles = new Dictionary<ulong, AuthorArticle>();
 
-        Account AccountOf(ulong innerId)
-        {
-            return accounts.Values.First(a => a.InnerId == innerId);
-        }
-
-        public void PutFeed(ulong innerId, FeedsInfo feed) { lock (stateLock) AccountOf(innerId).Feeds.Add(feed); }
-        public void PutProfileTag(ulong innerId, Tag tag) { lock (stateLock) AccountOf(innerId).ProfileTags.Add(tag); }
-        public void PutQuestionGroup(ulong innerId, QuestionGroupBase group) { lock (stateLock) AccountOf(innerId).QuestionGroups.Add(group); }
+        public void PutFeed(ulong innerId, FeedsInfo feed) { lock (stateLock) Person(innerId).Feeds.Add(feed); }
+        public void PutProfileTag(ulong innerId, Tag tag) { lock (stateLock) Person(innerId).ProfileTags.Add(tag); }
+        public void PutQuestionGroup(ulong innerId, QuestionGroupBase group) { lock (stateLock) Person(innerId).QuestionGroups.Add(group); }
         public void PutArticle(AuthorArticle article) { lock (stateLock) articles[article.article.article_id] = article; }
-        public int FeedCount(ulong innerId) { lock (stateLock) return AccountOf(innerId).Feeds.Count; }
+        public int FeedCount(ulong innerId) { lock (stateLock) return Person(innerId).Feeds.Count; }
 
         public void PutTagPicture(string tag, ArticlePicture picture)
         {

@@ -12,7 +12,6 @@ namespace ZalvoLio.Server
         class ThrownFlowers { public ulong From; public int Num; public uint Time; }
 
         readonly Dictionary<ulong, List<ThrownFlowers>> articleFlowers = new Dictionary<ulong, List<ThrownFlowers>>();
-        readonly Dictionary<ulong, List<QuestionGroupBase>> questionGroups = new Dictionary<ulong, List<QuestionGroupBase>>();
 
         /// <summary>The user fromInnerId threw num flowers on the article.</summary>
         public void ThrowFlowers(ulong articleId, ulong fromInnerId, int num)
@@ -21,16 +20,6 @@ namespace ZalvoLio.Server
             {
                 if (!articleFlowers.ContainsKey(articleId)) articleFlowers[articleId] = new List<ThrownFlowers>();
                 articleFlowers[articleId].Add(new ThrownFlowers { From = fromInnerId, Num = num, Time = Now() });
-            }
-        }
-
-        /// <summary>A question group the user answered.</summary>
-        public void AddQuestionGroup(ulong innerId, QuestionGroupBase group)
-        {
-            lock (stateLock)
-            {
-                if (!questionGroups.ContainsKey(innerId)) questionGroups[innerId] = new List<QuestionGroupBase>();
-                questionGroups[innerId].Add(group);
             }
         }
 
@@ -56,8 +45,8 @@ namespace ZalvoLio.Server
         int GetOtherQuestionList(Account self, byte[] data, ref object reply, ref string msg)
         {
             GetOtherQuestionListReq r = Parse<GetOtherQuestionListReq>(data);
-            List<QuestionGroupBase> groups;
-            if (!questionGroups.TryGetValue(r.other_inner_id, out groups)) groups = new List<QuestionGroupBase>();
+            Account other = Person(r.other_inner_id);
+            List<QuestionGroupBase> groups = (other != null) ? other.QuestionGroups : new List<QuestionGroupBase>();
             int end = r.end_indexSpecified ? System.Math.Min(r.end_index, groups.Count) : groups.Count;
             GetOtherQuestionListRsp rsp = new GetOtherQuestionListRsp { begin_index = r.begin_index, end_index = end, total = groups.Count };
             rsp.group_base_list.AddRange(groups.Skip(r.begin_index).Take(end - r.begin_index));
@@ -67,7 +56,7 @@ namespace ZalvoLio.Server
 
         AuthorInfo Author(ulong innerId)
         {
-            Account account = accounts.Values.FirstOrDefault(a => a.InnerId == innerId);
+            Account account = Person(innerId);
             return new AuthorInfo { inner_id = innerId, nickname = account != null ? account.LoginId : "" };
         }
     }

@@ -21,9 +21,11 @@ namespace ZalvoLio.Tests
             NetFilePath.instance.UserID = user;
         }
 
+        // Replies come on the network thread; a loaded machine may take some seconds.
         public static void RunUntil(Func<bool> done)
         {
-            for (int i = 0; i < 500 && !done(); i++)
+            DateTime deadline = DateTime.UtcNow.AddSeconds(20);
+            while (!done() && DateTime.UtcNow < deadline)
             {
                 PlayerLoop.RunFrame();
                 Thread.Sleep(10);

@@ -82,8 +82,9 @@ namespace ZalvoLio.Tests
             var stand = Running.StartWithServer();
             try
             {
-                stand.AddQuestionGroup(777, new QuestionGroupBase { id = 1, name = "travel" });
-                stand.AddQuestionGroup(777, new QuestionGroupBase { id = 2, name = "films" });
+                ulong other = stand.PutPerson("ann", 2, 20, 0, 0, 0);
+                stand.PutQuestionGroup(other, new QuestionGroupBase { id = 1, name = "travel" });
+                stand.PutQuestionGroup(other, new QuestionGroupBase { id = 2, name = "films" });
                 typeof(User).GetProperty("loggedIn").SetValue(null, new LoggedInUser(1));
                 var list = Make<ProfileListView>("profile");
                 var structure = Make<ListViewStructure>("structure", list.transform);
@@ -93,7 +94,7 @@ namespace ZalvoLio.Tests
                 list.feedPrefab = Make<Row>("feed");
                 list.questionOtherListViewModel = Make<ProfileOtherQuestionListViewModel>("questions");
 
-                list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_QUESTION, 777);
+                list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_QUESTION, other);
                 // The reply and the views it makes come on the network thread.
                 Running.RunUntil(() => items.GetComponentsInChildren<Row>().Length >= 3);
                 var rows = ((IList)list.questionOtherListViewModel.data).Cast<ProfileOtherQuestionListViewModel.OtherQuestionData>().ToList();
