@@ -1,6 +1,4 @@
 // A small working replacement for NGUI: BetterList, the buffer type of widget geometry (the stand-in draws nothing).
 public class BetterList<T>
 {
-	public T[] buffer = new T[0];
-	public int size = 0;
 }

@@ -6,8 +6,8 @@ using UnityEngine;
 public class UISpriteData
 {
 	public string name = "Sprite";
-	public int x, y, width, height;
-	public int borderLeft, borderRight, borderTop, borderBottom;
+	public int width, height;
+
 	public int paddingLeft, paddingRight, paddingTop, paddingBottom;
 }
 

@@ -22,12 +22,6 @@ public class UIButtonColor : UIWidgetContainer
 	protected Color mDefaultColor;
 	bool mInitDone = false;
 
-	public State state
-	{
-		get { return mState; }
-		set { SetState(value, false); }
-	}
-
 	/// <summary>Enabled when there is no collider or the collider is enabled.</summary>
 	public virtual bool isEnabled
 	{

@@ -1,5 +1,5 @@
-// A small working replacement for NGUI: UICamera delivers press, click, select, drag and scroll events as messages.
-// Nothing is ray-cast here: the host or a test names the object that a person touched (Press, Click, Drag, Scroll).
+// A small working replacement for NGUI: UICamera delivers press, click, select and drag events as messages.
+// Nothing is ray-cast here: the host or a test names the object that a person touched (Press, Click, Drag).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -150,14 +150,6 @@ public class UICamera : MonoBehaviour
 		if (mTouch.dragStarted) Notify(go, "OnDragEnd", null);
 		mTouch.dragStarted = false;
 		isDragging = false;
-		End();
-	}
-
-	/// <summary>Entry point for the host or a test: a scroll-wheel step over go.</summary>
-	public static void Scroll(GameObject go, float delta)
-	{
-		Begin(go);
-		Notify(go, "OnScroll", delta);
 		End();
 	}
 }

@@ -7,10 +7,8 @@ public class UIEventListener : MonoBehaviour
 	public delegate void BoolDelegate(GameObject go, bool state);
 	public delegate void FloatDelegate(GameObject go, float delta);
 	public delegate void VectorDelegate(GameObject go, Vector2 delta);
-	public delegate void ObjectDelegate(GameObject go, GameObject obj);
-	public delegate void KeyCodeDelegate(GameObject go, KeyCode key);
 
-	public object parameter;
+	public delegate void KeyCodeDelegate(GameObject go, KeyCode key);
 
 	public VoidDelegate onSubmit;
 	public VoidDelegate onClick;

@@ -1,5 +1,5 @@
-// A small working replacement for NGUI: UIInput keeps the typed text, shows it on its label and runs onChange/onSubmit.
-// A host or test types with `input.value = "..."` and presses Enter with `input.Submit()`.
+// A small working replacement for NGUI: UIInput keeps the typed text, shows it on its label and runs onChange.
+// A host or test types with `input.value = "..."`.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -9,7 +9,7 @@ public class UIInput : MonoBehaviour
 
 	public UILabel label;
 	public int characterLimit = 0;
-	public List<EventDelegate> onSubmit = new List<EventDelegate>();
+
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	[SerializeField] string mValue = "";
@@ -43,15 +43,5 @@ public class UIInput : MonoBehaviour
 		if (label == null) return;
 		if (mDefaultText == null) mDefaultText = label.text;
 		label.text = string.IsNullOrEmpty(mValue) ? mDefaultText : mValue;
-	}
-
-	/// <summary>Enter: runs onSubmit with UIInput.current set, then sends OnSubmit to the object as UICamera does.</summary>
-	public void Submit()
-	{
-		UIInput prev = current;
-		current = this;
-		try { EventDelegate.Execute(onSubmit); }
-		finally { current = prev; }
-		UICamera.Notify(gameObject, "OnSubmit", null);
 	}
 }

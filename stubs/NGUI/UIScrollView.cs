@@ -48,8 +48,6 @@ public class UIScrollView : MonoBehaviour
 		get { if (mPanel == null) mPanel = GetComponent<UIPanel>(); return mPanel; }
 	}
 
-	public bool isDragging { get { return mPressed && mDragStarted; } }
-
 	/// <summary>Bounds of the content widgets in the scroll view's local space.</summary>
 	public virtual Rect bounds
 	{

@@ -16,7 +16,7 @@ namespace UnityEngine
 		public AnimationClip clip { get; internal set; }
 		public string name { get; internal set; }
 		public bool enabled { get; set; }
-		public float time { get; set; }
+
 		public WrapMode wrapMode { get; set; }
 
 		public float length
@@ -33,7 +33,6 @@ namespace UnityEngine
 		private float m_PlayStart;
 
 		public AnimationClip clip { get; set; }
-		public WrapMode wrapMode { get; set; }
 
 		public AnimationState this[string name]
 		{
@@ -61,11 +60,6 @@ namespace UnityEngine
 			if (m_Playing == null || (name != null && m_Playing.name != name)) return false;
 			bool loops = m_Playing.wrapMode == WrapMode.Loop || m_Playing.wrapMode == WrapMode.PingPong;
 			return loops || Time.time - m_PlayStart < m_Playing.length;
-		}
-
-		public bool Play()
-		{
-			return clip != null ? Play(clip.name) : false;
 		}
 
 		public bool Play(string animation)
@@ -104,8 +98,6 @@ namespace UnityEngine
 	public class Animator : Behaviour
 	{
 		private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
-
-		public void SetFloat(string name, float value) { m_Parameters[name] = value; }
 
 		public void Play(string stateName)
 		{

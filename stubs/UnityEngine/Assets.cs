@@ -7,28 +7,13 @@ namespace UnityEngine
 {
 	public enum TextureFormat
 	{
-		Alpha8 = 1,
-		ARGB4444 = 2,
-		RGB24 = 3,
-		RGBA32 = 4,
-		ARGB32 = 5,
-		RGB565 = 7,
-		DXT1 = 10,
-		DXT5 = 12,
-		RGBA4444 = 13,
-		BGRA32 = 14,
-		PVRTC_RGB2 = 30,
-		PVRTC_RGBA2 = 31,
-		PVRTC_RGB4 = 32,
-		PVRTC_RGBA4 = 33,
-		ETC_RGB4 = 34
+		RGBA32 = 4
 	}
 
 	public enum FilterMode
 	{
 		Point = 0,
-		Bilinear = 1,
-		Trilinear = 2
+		Bilinear = 1
 	}
 
 	public enum TextureWrapMode
@@ -57,7 +42,6 @@ namespace UnityEngine
 		public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
 		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
 		public int anisoLevel { get; set; } = 1;
-
 	}
 
 	public class Texture2D : Texture
@@ -87,15 +71,6 @@ namespace UnityEngine
 
 		public TextureFormat format { get; private set; }
 
-		/// <summary>The encoded image last loaded with LoadImage (the stand-in keeps it as it came).</summary>
-		internal byte[] imageData
-		{
-			get { return m_ImageData; }
-		}
-
-		private static Texture2D s_Black;
-		private static Texture2D s_White;
-
 		/// <summary>Keeps the PNG or JPEG bytes and takes the image's size from them; false when they are neither.</summary>
 		public bool LoadImage(byte[] data)
 		{
@@ -112,7 +87,6 @@ namespace UnityEngine
 			format = TextureFormat.RGBA32;
 			return true;
 		}
-
 	}
 
 	/// <summary>Reads the pixel size from PNG and JPEG headers.</summary>
@@ -202,42 +176,21 @@ namespace UnityEngine
 			set { SetTexture("_MainTex", value); }
 		}
 
-		public Color color
-		{
-			get { return GetColor("_Color"); }
-			set { SetColor("_Color", value); }
-		}
-
 		public void SetTexture(string propertyName, Texture texture) { m_Properties[propertyName] = texture; }
-		public void SetColor(string propertyName, Color color) { m_Properties[propertyName] = color; }
-		public void SetFloat(string propertyName, float value) { m_Properties[propertyName] = value; }
 
 		public Texture GetTexture(string propertyName)
 		{
 			object v;
 			return m_Properties.TryGetValue(propertyName, out v) ? v as Texture : null;
 		}
-
-		public Color GetColor(string propertyName)
-		{
-			object v;
-			return m_Properties.TryGetValue(propertyName, out v) && v is Color ? (Color)v : Color.white;
-		}
-
 	}
 
 	public class Sprite : Object
 	{
-		public Texture2D texture { get; set; }
-		public Rect rect { get; set; }
 	}
 
 	public enum FontStyle
 	{
-		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldAndItalic = 3
 	}
 
 	public class Font : Object
@@ -250,20 +203,13 @@ namespace UnityEngine
 		{
 			this.name = name;
 		}
-
-		public Material material { get; set; }
-		public bool dynamic { get { return true; } }
-		public int fontSize { get; set; } = 16;
 	}
 
 	public enum WrapMode
 	{
-		Once = 1,
 		Loop = 2,
 		PingPong = 4,
-		Default = 0,
-		ClampForever = 8,
-		Clamp = 1
+		Default = 0
 	}
 
 	public struct Keyframe
@@ -305,51 +251,9 @@ namespace UnityEngine
 				m_Keys.Sort((a, b) => a.time.CompareTo(b.time));
 			}
 		}
-
-		public int length
-		{
-			get { return m_Keys.Count; }
-		}
-
-		public Keyframe this[int index]
-		{
-			get { return m_Keys[index]; }
-		}
-
-		public int AddKey(float time, float value)
-		{
-			return AddKey(new Keyframe(time, value));
-		}
-
-		public int AddKey(Keyframe key)
-		{
-			int i = 0;
-			while (i < m_Keys.Count && m_Keys[i].time < key.time) i++;
-			if (i < m_Keys.Count && m_Keys[i].time == key.time) return -1;
-			m_Keys.Insert(i, key);
-			return i;
-		}
-
-		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-		{
-			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
-		}
 	}
 
 	public class ScriptableObject : Object
 	{
-		public static ScriptableObject CreateInstance(Type type)
-		{
-			ScriptableObject so = (ScriptableObject)Activator.CreateInstance(type, true);
-			Lifecycle.RegisterScriptableObject(so);
-			Messages.CallLifecycle(so, "Awake");
-			Messages.CallLifecycle(so, "OnEnable");
-			return so;
-		}
-
-		public static T CreateInstance<T>() where T : ScriptableObject
-		{
-			return (T)CreateInstance(typeof(T));
-		}
 	}
 }

@@ -45,11 +45,6 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		public bool isDone { get; internal set; } = true;
-
-		public float progress
-		{
-			get { return isDone ? 1f : 0f; }
-		}
 	}
 
 	public sealed class Coroutine : YieldInstruction
@@ -204,31 +199,6 @@ namespace UnityEngine
 		private static bool OwnerAlive(Coroutine co)
 		{
 			return !Object.IsDead(co.m_Owner) && co.m_Owner.gameObject != null && co.m_Owner.gameObject.activeInHierarchy;
-		}
-
-		internal static void Stop(MonoBehaviour owner, IEnumerator routine, Coroutine coroutine, string methodName)
-		{
-			foreach (Coroutine co in s_Running.ToArray())
-			{
-				if (!ReferenceEquals(co.m_Owner, owner)) continue;
-				if ((routine != null && ReferenceEquals(co.m_Routine, routine))
-					|| (coroutine != null && ReferenceEquals(co, coroutine))
-					|| (methodName != null && co.m_MethodName == methodName))
-				{
-					StopTree(co);
-				}
-			}
-		}
-
-		private static void StopTree(Coroutine co)
-		{
-			Finish(co, false);
-			Coroutine child = co.m_Wait as Coroutine;
-			if (child != null && !child.m_Done && child.m_Waiters.Count == 1 && child.m_MethodName == null
-				&& ReferenceEquals(child.m_Waiters[0], co))
-			{
-				StopTree(child);
-			}
 		}
 
 		internal static void StopAll(MonoBehaviour owner)

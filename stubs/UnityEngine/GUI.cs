@@ -4,7 +4,6 @@ namespace UnityEngine
 	public class GUIStyleState
 	{
 		public Color textColor { get; set; } = Color.black;
-		public Texture2D background { get; set; }
 	}
 
 	public class GUIStyle
@@ -40,35 +39,12 @@ namespace UnityEngine
 
 	public static class GUI
 	{
-		public static Color color { get; set; } = Color.white;
-
-		public static void Label(Rect position, string text)
-		{
-		}
-
-		public static void Label(Rect position, string text, GUIStyle style)
-		{
-		}
-
-		public static bool Button(Rect position, string text)
-		{
-			return false;
-		}
 	}
 
 	public static class GUILayout
 	{
 		public static void Label(string text, params GUILayoutOption[] options)
 		{
-		}
-
-		public static void Label(string text, GUIStyle style, params GUILayoutOption[] options)
-		{
-		}
-
-		public static bool Button(string text, params GUILayoutOption[] options)
-		{
-			return false;
 		}
 
 		public static void Space(float pixels)
@@ -82,6 +58,5 @@ namespace UnityEngine
 		public static void EndHorizontal()
 		{
 		}
-
 	}
 }

@@ -268,11 +268,6 @@ namespace UnityEngine
 			s_Invokes.RemoveAll(e => ReferenceEquals(e.Target, target) && (method == null || e.Method == method));
 		}
 
-		internal static bool IsInvoking(MonoBehaviour target, string method)
-		{
-			return s_Invokes.Exists(e => ReferenceEquals(e.Target, target) && (method == null || e.Method == method));
-		}
-
 		internal static void RunInvokes()
 		{
 			float now = Time.time;
@@ -446,13 +441,6 @@ namespace UnityEngine
 			if (m == null) return false;
 			StartIfRoutine(target, Invoke(m, target, null));
 			return true;
-		}
-
-		internal static IEnumerator InvokeForEnumerator(MonoBehaviour target, string name, object value)
-		{
-			MethodInfo m = Pick(Find(target.GetType(), name), value);
-			if (m == null || !typeof(IEnumerator).IsAssignableFrom(m.ReturnType)) return null;
-			return Invoke(m, target, value) as IEnumerator;
 		}
 
 		/// <summary>SendMessage to one GameObject: every MonoBehaviour (enabled or not) with a matching method.</summary>

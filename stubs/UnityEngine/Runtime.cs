@@ -18,7 +18,6 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-
 		private static void Write(LogType type, object message)
 		{
 			string text = message == null ? "Null" : message.ToString();
@@ -44,29 +43,18 @@ namespace UnityEngine
 		}
 
 		public static void Log(object message) { Write(LogType.Log, message); }
-		public static void Log(object message, Object context) { Write(LogType.Log, message); }
+
 		public static void LogWarning(object message) { Write(LogType.Warning, message); }
-		public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
+
 		public static void LogError(object message) { Write(LogType.Error, message); }
-		public static void LogError(object message, Object context) { Write(LogType.Error, message); }
-		public static void LogFormat(string format, params object[] args) { Write(LogType.Log, Format(format, args)); }
+
 		public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, Format(format, args)); }
 		public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
-		public static void LogException(Exception exception, Object context) { Write(LogType.Exception, exception); }
-
 	}
 
 	public enum RuntimePlatform
 	{
-		OSXEditor = 0,
-		OSXPlayer = 1,
-		WindowsPlayer = 2,
-		WindowsEditor = 7,
-		IPhonePlayer = 8,
-		Android = 11,
-		LinuxPlayer = 13,
-		LinuxEditor = 16,
-		WebGLPlayer = 17
+		LinuxPlayer = 13
 	}
 
 	public static class Application
@@ -109,11 +97,6 @@ namespace UnityEngine
 		{
 			Debug.Log("Application.OpenURL: " + url);
 		}
-
-		public static void Quit()
-		{
-			Debug.Log("Application.Quit");
-		}
 	}
 
 	public static class SystemInfo
@@ -124,7 +107,6 @@ namespace UnityEngine
 		{
 			get { return s_DeviceId; }
 		}
-
 	}
 
 	/// <summary>Preferences kept in memory for the life of the process.</summary>
@@ -150,9 +132,9 @@ namespace UnityEngine
 		}
 
 		public static int GetInt(string key) { return Get(key, 0); }
-		public static int GetInt(string key, int defaultValue) { return Get(key, defaultValue); }
+
 		public static string GetString(string key) { return Get(key, string.Empty); }
-		public static string GetString(string key, string defaultValue) { return Get(key, defaultValue); }
+
 		public static void SetInt(string key, int value) { Set(key, value); }
 		public static void SetFloat(string key, float value) { Set(key, value); }
 		public static void SetString(string key, string value) { Set(key, value ?? string.Empty); }
@@ -172,7 +154,6 @@ namespace UnityEngine
 				s_Values.Remove(key);
 			}
 		}
-
 	}
 
 	/// <summary>
@@ -230,40 +211,5 @@ namespace UnityEngine
 				return s_Assets.TryGetValue(Normalize(path), out asset) ? Match(asset, systemTypeInstance) : null;
 			}
 		}
-
-		public static T Load<T>(string path) where T : Object
-		{
-			return (T)Load(path, typeof(T));
-		}
-
-		public static Object[] LoadAll(string path)
-		{
-			return LoadAll(path, typeof(Object));
-		}
-
-		public static Object[] LoadAll(string path, Type systemTypeInstance)
-		{
-			string folder = Normalize(path);
-			List<Object> list = new List<Object>();
-			lock (s_Assets)
-			{
-				foreach (KeyValuePair<string, Object> pair in s_Assets)
-				{
-					bool inside = folder.Length == 0 || pair.Key == folder || pair.Key.StartsWith(folder + "/", StringComparison.Ordinal);
-					Object match = inside ? Match(pair.Value, systemTypeInstance) : null;
-					if (match != null) list.Add(match);
-				}
-			}
-			return list.ToArray();
-		}
-
-		public static T[] LoadAll<T>(string path) where T : Object
-		{
-			Object[] all = LoadAll(path, typeof(T));
-			T[] result = new T[all.Length];
-			for (int i = 0; i < all.Length; i++) result[i] = (T)all[i];
-			return result;
-		}
-
 	}
 }

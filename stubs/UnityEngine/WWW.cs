@@ -84,19 +84,9 @@ namespace UnityEngine
 			}
 		}
 
-		public string url
-		{
-			get { return m_Url; }
-		}
-
 		public bool isDone
 		{
 			get { return m_Done; }
-		}
-
-		public float progress
-		{
-			get { return m_Done ? 1f : 0f; }
 		}
 
 		/// <summary>Null when the request succeeded (or is still running), otherwise what went wrong.</summary>
@@ -108,21 +98,6 @@ namespace UnityEngine
 		public byte[] bytes
 		{
 			get { return m_Done && m_Bytes != null ? m_Bytes : new byte[0]; }
-		}
-
-		public string text
-		{
-			get
-			{
-				byte[] b = bytes;
-				int skip = b.Length >= 3 && b[0] == 0xEF && b[1] == 0xBB && b[2] == 0xBF ? 3 : 0;
-				return Encoding.UTF8.GetString(b, skip, b.Length - skip);
-			}
-		}
-
-		public Dictionary<string, string> responseHeaders
-		{
-			get { return m_Done ? m_ResponseHeaders : new Dictionary<string, string>(); }
 		}
 
 		/// <summary>A new texture made from the downloaded image each time it is read.</summary>
@@ -139,6 +114,5 @@ namespace UnityEngine
 		public void Dispose()
 		{
 		}
-
 	}
 }
