@@ -63,12 +63,6 @@ namespace ZalvoLio.Server
             lock (stateLock) Person(innerId).Received.Add(new KeyValuePair<ulong, int>(presentId, num));
         }
 
-        /// <summary>The inner id of the account of loginId (the device's guest account, say).</summary>
-        public ulong InnerIdOf(string loginId)
-        {
-            lock (stateLock) return accounts[loginId].InnerId;
-        }
-
         /// <summary>The articles published, oldest first.</summary>
         public List<PublishArticleReq> Published(ulong author)
         {

@@ -56,11 +56,6 @@ namespace ZalvoLio.Venus.Service
 					mMetadata[Key(typeof(T), id)] = value;
 			}
 
-			public void SetMetadata<T>(T value)
-			{
-				SetMetadataWithId(0, value);
-			}
-
 			public void Clear()
 			{
 				lock (mMetadata)
