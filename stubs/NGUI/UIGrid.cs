@@ -20,8 +20,6 @@ public class UIGrid : MonoBehaviour
 	public bool hideInactive = true;
 	public OnReposition onReposition;
 
-	bool mReposition = false;
-
 	/// <summary>Children in layout order (active ones only when hideInactive).</summary>
 	public List<Transform> GetChildList()
 	{
@@ -39,15 +37,9 @@ public class UIGrid : MonoBehaviour
 
 	protected virtual void Start() { Reposition(); }
 
-	protected virtual void LateUpdate()
-	{
-		if (mReposition) Reposition();
-	}
-
 	[ContextMenu("Execute")]
 	public virtual void Reposition()
 	{
-		mReposition = false;
 		List<Transform> list = GetChildList();
 		int x = 0, y = 0, maxX = 0, maxY = 0;
 		foreach (Transform t in list)
@@ -91,8 +83,6 @@ public class UITable : MonoBehaviour
 	public bool hideInactive = true;
 	public OnReposition onReposition;
 
-	bool mReposition = false;
-
 	public List<Transform> GetChildList()
 	{
 		List<Transform> list = new List<Transform>();
@@ -106,17 +96,11 @@ public class UITable : MonoBehaviour
 
 	protected virtual void Start() { Reposition(); }
 
-	protected virtual void LateUpdate()
-	{
-		if (mReposition) Reposition();
-	}
-
 	/// <summary>Places each child by the bounds of its widgets: left to right, then row by row downwards
 	/// (or upwards), each cell as wide as its column's widest child and as tall as its row's tallest.</summary>
 	[ContextMenu("Execute")]
 	public virtual void Reposition()
 	{
-		mReposition = false;
 		List<Transform> children = GetChildList();
 		int n = children.Count;
 		int cols = columns > 0 ? columns : Mathf.Max(n, 1);

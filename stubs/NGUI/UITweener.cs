@@ -130,10 +130,6 @@ public class TweenPosition : UITweener
 	}
 
 	protected override void OnUpdate(float factor, bool isFinished) { value = from * (1f - factor) + to * factor; }
-
-	public override void SetStartToCurrentValue() { from = value; }
-
-	public override void SetEndToCurrentValue() { to = value; }
 }
 
 public class TweenAlpha : UITweener
@@ -149,10 +145,6 @@ public class TweenAlpha : UITweener
 	}
 
 	protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.Lerp(from, to, factor); }
-
-	public override void SetStartToCurrentValue() { from = value; }
-
-	public override void SetEndToCurrentValue() { to = value; }
 }
 
 public class TweenRotation : UITweener
@@ -173,9 +165,5 @@ public class TweenRotation : UITweener
 			Mathf.Lerp(from.y, to.y, factor),
 			Mathf.Lerp(from.z, to.z, factor)));
 	}
-
-	public override void SetStartToCurrentValue() { from = value.eulerAngles; }
-
-	public override void SetEndToCurrentValue() { to = value.eulerAngles; }
 }
 

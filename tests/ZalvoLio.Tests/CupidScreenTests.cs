@@ -39,25 +39,6 @@ namespace ZalvoLio.Tests
     {
         const ulong Guest = 10001;   // the guest of the start is the first account
 
-        static T Make<T>(string name, Transform parent = null) where T : Component
-        {
-            var go = new GameObject(name);
-            if (parent != null) go.transform.parent = parent;
-            return go.AddComponent<T>();
-        }
-
-        static FieldInfo FieldOf(object target, string field)
-        {
-            FieldInfo f = null;
-            for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
-                f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            return f;
-        }
-
-        static void Set(object target, string field, object value) { FieldOf(target, field).SetValue(target, value); }
-
-        static T Get<T>(object target, string field) { return (T)FieldOf(target, field).GetValue(target); }
-
         // Replies reach the screens on the network's receive thread: frames run only once the reply is handled.
         static void Await(Func<bool> handled)
         {

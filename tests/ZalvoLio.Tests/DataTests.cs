@@ -8,6 +8,7 @@ using ZalvoLio.Data;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Layout;
 using ZalvoLio.StateManagement;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
@@ -85,21 +86,6 @@ namespace ZalvoLio.Tests
             public void Bind(object d) { dataContext = d; }
             protected override void SyncWithDataContext(object data) { synced.Add(data); }
             protected override void SyncWithDeployed(bool deployed) { deployments.Add(deployed); }
-        }
-
-        internal static void Set(object target, string field, object value)
-        {
-            FieldInfo f = null;
-            for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
-                f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic);
-            f.SetValue(target, value);
-        }
-
-        internal static T Make<T>(string name, Transform parent = null) where T : Component
-        {
-            var go = new GameObject(name);
-            if (parent != null) go.transform.parent = parent;
-            return go.AddComponent<T>();
         }
 
         // A list view with its structure: scroll view, items container; the factory makes Rows.

@@ -12,6 +12,7 @@ using ZalvoLio.Performance;
 using ZalvoLio.StateManagement;
 using ZalvoLio.Tweening;
 using ZalvoLio.Utilities;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
@@ -20,20 +21,6 @@ namespace ZalvoLio.Tests
     [Collection("engine")]
     public class FrameworkTests
     {
-        static void Set(object target, string field, object value)
-        {
-            Type t = target.GetType();
-            FieldInfo f = null;
-            for (; f == null && t != null; t = t.BaseType)
-                f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            f.SetValue(target, value);
-        }
-
-        static T Get<T>(object target, string field)
-        {
-            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         static GameObjectStateReactor.GameObjectStateDecription Active(string state, bool active)
         {
             var d = new GameObjectStateReactor.GameObjectStateDecription { stateName = state };

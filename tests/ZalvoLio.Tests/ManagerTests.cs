@@ -26,14 +26,6 @@ namespace ZalvoLio.Tests
     [Collection("engine")]
     public class ManagerTests
     {
-        static void Set(object target, string field, object value)
-        {
-            FieldInfo f = null;
-            for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
-                f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            f.SetValue(target, value);
-        }
-
         static T Child<T>(GameObject parent, string name) where T : Component
         {
             var go = new GameObject(name);

@@ -7,6 +7,7 @@ using ZalvoLio.Interaction;
 using ZalvoLio.Layout;
 using ZalvoLio.Layouting;
 using ZalvoLio.Navigation;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
@@ -15,14 +16,6 @@ namespace ZalvoLio.Tests
     [Collection("engine")]
     public class NavigationLayoutTests
     {
-        internal static void Set(object target, string field, object value)
-        {
-            FieldInfo f = null;
-            for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
-                f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            f.SetValue(target, value);
-        }
-
         static GameObject Child(GameObject parent, string name)
         {
             var go = new GameObject(name);

@@ -1,6 +1,7 @@
 extern alias server;
 using System;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using Xunit;
@@ -14,6 +15,26 @@ namespace ZalvoLio.Tests
     /// <summary>The program as the tests run it: started against a server stand-in, frames run until a result.</summary>
     static class Running
     {
+        // A serialized field, as the scene would set it, found on the type or a base type.
+        static FieldInfo FieldOf(object target, string field)
+        {
+            FieldInfo f = null;
+            for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
+                f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            return f;
+        }
+
+        public static void Set(object target, string field, object value) { FieldOf(target, field).SetValue(target, value); }
+
+        public static T Get<T>(object target, string field) { return (T)FieldOf(target, field).GetValue(target); }
+
+        public static T Make<T>(string name, Transform parent = null) where T : Component
+        {
+            var go = new GameObject(name);
+            if (parent != null) go.transform.parent = parent;
+            return go.AddComponent<T>();
+        }
+
         public static void FreshLoginFolder(string user)
         {
             NetFilePath.instance.m_LoginInfoPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zl-login-" + Guid.NewGuid().ToString("N")) + System.IO.Path.DirectorySeparatorChar;

@@ -10,7 +10,7 @@ using ZalvoLio.DataPresentation;
 using ZalvoLio.Layout;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
-using static ZalvoLio.Tests.DataTests;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {

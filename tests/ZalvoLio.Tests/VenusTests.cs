@@ -35,22 +35,6 @@ namespace ZalvoLio.Tests
     {
         const ulong Self = 10001;
 
-        static T Make<T>(string name, Transform parent = null) where T : Component
-        {
-            var go = new GameObject(name);
-            if (parent != null) go.transform.parent = parent;
-            return go.AddComponent<T>();
-        }
-
-        // A serialized field, as the scene would set it.
-        static void Set(object target, string field, object value)
-        {
-            FieldInfo f = null;
-            for (Type t = target.GetType(); f == null && t != null; t = t.BaseType)
-                f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            f.SetValue(target, value);
-        }
-
         // A list view with its structure: scroll view and items container.
         static T MakeList<T>(string name) where T : ListView
         {
