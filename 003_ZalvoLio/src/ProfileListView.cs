@@ -6,6 +6,7 @@ using ZalvoLio.DataPresentation;
 using ZalvoLio.Navigation;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Data;
+using ZalvoLio.Venus.Manager;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Cupid.PersonalData;
@@ -17,9 +18,11 @@ using ZalvoLio.Protocol.Venus;
 /// </summary>
 public class ProfileListView : ListView {
     private void Awake() {
+        EventManager.GetInstance().nearbyPublishEventHandler += OnPublished;
     }
 
     private void OnDestroy() {
+        EventManager.GetInstance().nearbyPublishEventHandler -= OnPublished;
     }
 
     public ListItemView feedPrefab;

@@ -53,8 +53,8 @@ public class SearchCardListViewModel:ListViewModel
                 GetTagSmartboxRsp response = resultRequest.response as GetTagSmartboxRsp;
                 if (response.resultlist.Count > 0)
                 {
-                    // The whole result list is stored as one item.
-                    this.Append(response.resultlist);
+                    // Each result is an item of its own (a SearchCard row).
+                    this.BatchAppend(response.resultlist);
                     ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, false);
                 }
                 else

@@ -178,6 +178,29 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // C3: resuming the feed page again makes the rows anew: each feed shows once.
+        [Fact]
+        public void ResumingTheFeedPageAgainShowsEachFeedOnce()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                stand.PutFeed(Guest, Feed(1, 2, "ann", "bob"));
+                stand.PutFeed(Guest, Feed(2, 3, "cid", "dan"));
+                MakeNavigator();
+                RegisterFeedPage();
+                var dots = new List<int>();
+                NearbyMessageController feed = ShowFeedPage(dots);
+                Await(() => dots.Count == 1);
+                ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_MESSAGE_PAGE);
+                Await(() => dots.Count == 2);
+                PlayerLoop.RunFrame();
+                Assert.Equal(new[] { "ann", "cid" }, Rows(feed));
+                Assert.Empty(PlayerLoop.Exceptions);
+            }
+            finally { Stop(stand); }
+        }
+
         class Recorder : Controller
         {
             public Hashtable resumed;

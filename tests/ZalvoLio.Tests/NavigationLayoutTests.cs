@@ -90,6 +90,33 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
+        // F4: a page opened over another as a modal (fade) pauses it, and its back trigger resumes it: the settings
+        // page sinks its panel while covered and raises it back.
+        [Fact]
+        public void BackFromAModalPageResumesThePageItPaused()
+        {
+            PlayerLoop.Reset();
+            Page a;
+            Navigator nav = NewNavigator(out a);
+            var settings = Child(nav.gameObject, "settings").AddComponent<ZalvoLio.Venus.SettingPage>();
+            var panel = settings.gameObject.AddComponent<UIPanel>();
+            settings.gameObject.AddComponent<UIWidget>();
+            panel.depth = 7;
+            Page modal = NewPage(nav.gameObject, "modal");
+            Child(modal.gameObject, "back").AddComponent<BackTrigger>();
+            nav.gameObject.SetActive(true);
+            PlayerLoop.RunFrame();
+
+            nav.Goto(settings);
+            nav.Goto(modal, null, true, null, ShiftMode.FadeInFadeOut);
+            Assert.Equal(-93, panel.depth);
+            UICamera.Click(modal.transform.Find("back").gameObject);
+            Assert.Equal(7, panel.depth);
+            Assert.True(settings.gameObject.activeSelf);
+            Assert.False(modal.gameObject.activeSelf);
+            Assert.Empty(PlayerLoop.Exceptions);
+        }
+
         // Going to a path whose leaf is a page in history trims the history back to it instead of loading;
         // Back beyond the history goes to the oldest visit; a visit's data reaches its page's dataChanged.
         [Fact]

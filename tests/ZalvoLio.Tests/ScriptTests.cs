@@ -1,3 +1,4 @@
+extern alias server;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -5,11 +6,13 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using UnityEngine;
 using Xunit;
+using ZalvoLio.Cupid.Nearby;
 using ZalvoLio.Cupid.PersonalData;
 using ZalvoLio.DataPresentation;
 using ZalvoLio.Layout;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
+using HttpSide = server::ZalvoLio.Server.HttpSide;
 using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
@@ -105,6 +108,40 @@ namespace ZalvoLio.Tests
             {
                 typeof(User).GetProperty("loggedIn").SetValue(null, null);
                 Running.Stop(stand);
+            }
+        }
+
+        // R3: a card the user publishes goes to the top of the profile's feed tab at once, ahead of the cards there.
+        [Fact]
+        public void APublishedCardGoesToTheTopOfTheProfileFeed()
+        {
+            var side = new HttpSide();
+            Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
+            var stand = Running.StartWithServer();
+            try
+            {
+                var list = Make<ProfileListView>("profile");
+                var structure = Make<ListViewStructure>("structure", list.transform);
+                Set(structure, "m_itemsContainer", Make<BoxModel>("items", structure.transform));
+                Set(list, "m_structure", structure);
+                list.feedPrefab = Make<Row>("feed");
+                list.feedsListViewModel = Make<ProfileFeedsListViewModel>("feeds");
+                list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_FEED, 0);
+                var earlier = new NearbyCard();
+                list.feedsListViewModel.Append(earlier);
+
+                var sent = ZalvoLio.Cupid.Manager.NearbyDataManager.instance;
+                sent.FakeNewCard = null;
+                NearbyManager.instance.PublishNearbyCard(new NearbyCard { content = "看海", image_data = new byte[] { 1, 2, 3 }, tag_list = new List<PictureTag>(), options = new ZalvoLio.Venus.Share.NearbyArticleOptions() }, 22.5f, 114f);
+                List<NearbyCard> feed = ((IList)list.feedsListViewModel.data).Cast<NearbyCard>().ToList();
+                Assert.Equal(2, feed.Count);
+                Assert.Same(earlier, feed[1]);
+                Running.RunUntil(() => sent.FakeNewCard != null && sent.FakeNewCard.sendStatus == (int)ZalvoLio.Venus.Share.eCHAT_STATUS.MESSAGE_SEND_SUCC);
+            }
+            finally
+            {
+                Running.Stop(stand);
+                side.Stop();
             }
         }
 

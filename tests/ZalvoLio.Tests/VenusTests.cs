@@ -119,7 +119,13 @@ namespace ZalvoLio.Tests
             Assert.Equal(2, told);
         }
 
-        // V9: the blocked list (406, type 4) is listed; removing one (408) takes it off the server and the list.
+        class Blacks : ListView
+        {
+            public void Bind(ListViewModel model) { dataContext = model; }
+        }
+
+        // V9: the blocked list (406, type 4) shows a row per blocked user; removing one (408) takes it off the
+        // server, the list and the screen, the other row staying.
         [Fact]
         public void BlockedUsersAreListedAndOneIsRemoved()
         {
@@ -130,18 +136,22 @@ namespace ZalvoLio.Tests
                 stand.PutRelation(Self, ann, FriendType.kTypeBlack);
                 stand.PutRelation(Self, bob, FriendType.kTypeBlack);
                 stand.PutRelation(Self, stand.PutPerson("carl", 1, 30, 0f, 0f, 0), FriendType.kTypeFollowed);
-                var list = MakeList<ListView>("blacks");
+                var list = MakeList<Blacks>("blacks");
                 var model = Make<BlacksListViewModel>("model", list.transform);
-                Set(list, "m_dataContext", model);
+                var template = Make<BlackView>("row");
+                Set(template, "m_nameLabel", Make<UILabel>("name", template.transform));
+                Set(template, "m_portrait", Make<AvatarImageView>("portrait", template.transform));
+                list.createListItemView = (data, index) => UnityEngine.Object.Instantiate(template);
+                list.Bind(model);
+                Func<string[]> rows = () => list.GetComponentsInChildren<BlackView>().Select(r => Get<UILabel>(r, "m_nameLabel").text).ToArray();
+                // The reply and the rows it makes come on the network thread.
                 model.Load(DataStorage.Server);
-                RunUntil(() => model.state == DataState.Loaded);
+                RunUntil(() => rows().SequenceEqual(new[] { "ann", "bob" }));
                 Assert.Equal(new[] { ann, bob }, Items<FriendInfo>(model).Select(f => f.inner_id));
 
-                var row = Make<BlackView>("row", list.transform);
-                row.listView = list;
-                Set(row, "m_dataContext", Items<FriendInfo>(model)[0]);
-                row.Remove();
-                RunUntil(() => Items<FriendInfo>(model).Count == 1);
+                list.GetComponentsInChildren<BlackView>()[0].Remove();
+                RunUntil(() => rows().Length != 2);
+                Assert.Equal(new[] { "bob" }, rows());
                 model.Load(DataStorage.Server);
                 RunUntil(() => model.state == DataState.Loaded);
                 Assert.Equal(new[] { bob }, Items<FriendInfo>(model).Select(f => f.inner_id));
@@ -211,8 +221,8 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V6: typing into the search box asks the server for the tags holding the text (1023) and lists them;
-        // emptying it shows the tip without asking.
+        // V6: typing into the search box asks the server for the tags holding the text (1023) and shows a row
+        // for each; a text that matches nothing leaves no row; emptying it shows the tip without asking.
         [Fact]
         public void TypingSearchesTheTagsAndAnEmptyBoxShowsTheTip()
         {
@@ -232,19 +242,26 @@ namespace ZalvoLio.Tests
                 var pageObject = new GameObject("search");
                 pageObject.SetActive(false);
                 var page = pageObject.AddComponent<SearchCardPage>();
-                page.listView = Make<SearchCardListView>("list", pageObject.transform);
+                page.listView = MakeList<SearchCardListView>("list");
+                page.listView.transform.parent = pageObject.transform;
                 page.listView.gameObject.AddComponent<UIWidget>();
                 page.listViewModel = Make<SearchCardListViewModel>("model", pageObject.transform);
                 page.listViewModel.tipsContainer = new GameObject("tips");
                 page.listViewModel.tipslabel = Make<UILabel>("tip", pageObject.transform);
+                page.searchCardPrefab = Make<SearchCard>("card");
+                page.searchCardPrefab.tagNameLabel = Make<UILabel>("name", page.searchCardPrefab.transform);
+                page.searchCardPrefab.countLabel = Make<UILabel>("count", page.searchCardPrefab.transform);
+                page.searchCardPrefab.resultButton = Make<ButtonBehaviour>("button", page.searchCardPrefab.transform);
                 pageObject.SetActive(true);
                 tabBar.page = page;
                 PlayerLoop.RunFrame();
+                Func<string[]> rows = () => page.listView.GetComponentsInChildren<SearchCard>().Select(c => c.tagNameLabel.text).OrderBy(w => w).ToArray();
 
+                // The reply and the rows it makes come on the network thread.
                 tabBar.editText.GetComponent<UIInput>().value = "海";
-                RunUntil(() => page.listViewModel.state == DataState.Loaded && page.listViewModel.data != null);
-                var found = (List<ResultItem>)Assert.Single(page.listViewModel.data);
-                Assert.Equal(new[] { "海边", "海鲜" }, found.Select(r => Encoding.UTF8.GetString(r.words)).OrderBy(w => w));
+                RunUntil(() => rows().SequenceEqual(new[] { "海边", "海鲜" }));
+                tabBar.editText.GetComponent<UIInput>().value = "海山";   // matches nothing
+                RunUntil(() => rows().Length == 0);
 
                 tabBar.editText.GetComponent<UIInput>().value = "";
                 Assert.Equal("输入标签搜索", page.listViewModel.tipslabel.text);

@@ -9,6 +9,8 @@ namespace ZalvoLio
 	{
         public SearchCardListView listView;
         public SearchCardListViewModel listViewModel;
+        /// <summary>The row of one result.</summary>
+        public SearchCard searchCardPrefab;
 
         private UIWidget listViewWidget;
         string currentKeyWords;
@@ -24,6 +26,9 @@ namespace ZalvoLio
         void Awake()
         {
             listViewWidget = listView.GetComponent<UIWidget>();
+            // The list shows the model's results, one row each.
+            listView.createListItemView = (item, index) => Instantiate(searchCardPrefab);
+            listView.dataContext = listViewModel;
         }
 	}
 }

@@ -67,6 +67,10 @@ namespace ZalvoLio.DataPresentation
         [SerializeField]
         private bool m_frameEventLog;
 
+        // The item views made for the model's elements, in the elements' order.
+        [NonSerialized]
+        private List<ListItemView> m_listItemViews = new List<ListItemView>();
+
         /// <summary>
         /// Receives every list item view found under the items container after each data sync.
         /// </summary>
@@ -251,10 +255,12 @@ namespace ZalvoLio.DataPresentation
 
         public void InsertListItemViewAtIndex(int index, ListItemView listItemView)
         {
-            // A null view is ignored. A view is reparented into the structure's items container.
+            // A null view is ignored. A view is reparented into the structure's items container, at
+            // the index.
             if (listItemView != null)
             {
                 listItemView.transform.SetParent(this.structure.itemsContainer.transform);
+                listItemView.transform.SetSiblingIndex(index);
             }
         }
 
@@ -340,20 +346,35 @@ namespace ZalvoLio.DataPresentation
 
         protected internal virtual void SyncWithDataContextData(IEnumerable originalValue = null, IEnumerable newValue = null, object tag = null)
         {
-            // Items are created only in the Loaded state. In any other state the data is treated as
-            // absent.
-            if ((base.dataContext != null) && (base.dataContext.state != DataState.Loaded))
-            {
-                newValue = null;
-            }
             // The structure must supply an items container even when there is nothing to add.
             ZalvoLio.Layout.BoxModel itemsContainer = this.structure.itemsContainer;
-            if ((this.createListItemView != null) && (newValue != null))
+            // The item views follow the data once it is loaded (Loaded or AllLoaded): an element keeps
+            // its view, a new one gets a view, the view of an element gone is destroyed, and the views
+            // stand in the elements' order. While loading or failed, the views stay as they are.
+            bool loaded = (base.dataContext == null) || (base.dataContext.state == DataState.Loaded) || (base.dataContext.state == DataState.AllLoaded);
+            if ((this.createListItemView != null) && loaded)
             {
-                foreach (object current in newValue)
+                List<ListItemView> views = new List<ListItemView>();
+                foreach (object current in (newValue ?? new object[0]))
                 {
-                    InstantiateListItemView(itemsContainer, current, this.createListItemView);
+                    int kept = this.m_listItemViews.FindIndex(view => Equals(view.dataContext, current));
+                    ListItemView listItemView = (kept < 0) ? InstantiateListItemView(itemsContainer, current, this.createListItemView) : this.m_listItemViews[kept];
+                    if (kept >= 0)
+                    {
+                        this.m_listItemViews.RemoveAt(kept);
+                    }
+                    if (listItemView != null)
+                    {
+                        this.InsertListItemViewAtIndex(views.Count, listItemView);
+                        views.Add(listItemView);
+                    }
                 }
+                foreach (ListItemView gone in this.m_listItemViews)
+                {
+                    gone.transform.parent = null;
+                    UnityEngine.Object.Destroy(gone.gameObject);
+                }
+                this.m_listItemViews = views;
             }
             // GetComponentsInChildren skips inactive GameObjects by default, so hidden items are
             // left out. The event fires even when nothing was created.

@@ -69,6 +69,11 @@ namespace ZalvoLio.DataPresentation
 
         public virtual void Insert(int index, object item, ExtendDirection extendDirection = ExtendDirection.Default)
         {
+            // As Append, with the item at the index and the modification telling where.
+            IList list = (this.data as IList) ?? new ArrayList();
+            list.Insert(index, item);
+            this.m_items = list;
+            this.TriggerDataChanged(this.data, list, new ModificationType.Insert(index, extendDirection));
         }
 
         public virtual void BatchInsert(int index, IEnumerable items, ExtendDirection extendDirection = ExtendDirection.Default)

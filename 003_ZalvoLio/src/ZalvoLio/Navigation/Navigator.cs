@@ -362,7 +362,8 @@ namespace ZalvoLio.Navigation
                 };
 
 			// In fade-in-fade-out (modal) mode the incoming visit shifts in over the current one, which is paused,
-			// not shifted out. In every other mode the outgoing visit shifts out first.
+			// not shifted out. In every other mode the outgoing visit shifts out first; going back from a modal
+			// visit resumes the visit it paused.
 			switch (to.shiftMode)
 			{
 			case ShiftMode.FadeInFadeOut:
@@ -374,7 +375,10 @@ namespace ZalvoLio.Navigation
 			default:
                 if (from != null)
                     from.TriggerShiftOut();
-                to.TriggerShiftIn();
+                if (from != null && from.shiftMode == ShiftMode.FadeInFadeOut && eventTag.type == ShiftType.Back)
+                    to.TriggerResume();
+                else
+                    to.TriggerShiftIn();
 				break;
 			}
 

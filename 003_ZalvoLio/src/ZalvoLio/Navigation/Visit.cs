@@ -161,6 +161,11 @@ namespace ZalvoLio.Navigation
 			m_page.TriggerPause();
 		}
 
+		public void TriggerResume()
+		{
+			m_page.TriggerResume();
+		}
+
 		/// <summary>
 		/// The page is hidden rather than destroyed and kept for the next visit of the same
 		/// prefab; this visit takes it back from there when it shifts in again.

@@ -124,6 +124,8 @@ namespace ZalvoLio.Cupid.Nearby
             mMessageList = result.feeds_info_list;
             //过滤掉作者不存在的的信息
             mMessageList = mMessageList.Where(t => null != t.author_info && null != t.author_info.nickname && "" != t.author_info.nickname).ToList();
+            // The rows of an earlier resume go: each feed has one row.
+            listView.Clear();
 
             if (mMessageList.Count == 0)
             {
