@@ -18,6 +18,7 @@ using ZalvoLio.Protocol.Venus;
 /// </summary>
 public class ProfileListView : ListView {
     private void Awake() {
+        // The feed tab hears each card the user publishes (OnPublished).
         EventManager.GetInstance().nearbyPublishEventHandler += OnPublished;
     }
 

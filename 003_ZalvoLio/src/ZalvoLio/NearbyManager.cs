@@ -41,6 +41,7 @@ namespace ZalvoLio
                 fakeNearbyCard.type = card.type;
                 fakeNearbyCard.sendStatus = (int)eCHAT_STATUS.MESSAGE_SEND_DOING;
                 fakeNearbyCard.article_time = EncrptyKeyManager.Instance.m_ServerTimeStamp;
+                // The placeholder goes at once to the feeds that show the user's cards (ProfileListView).
                 EventManager.GetInstance().OnNearbyPublish(new ZalvoLio.Cupid.Common.Event.NearbyPublishEventArgs(fakeNearbyCard));
 
 
