@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 
 using UnityEngine;
 using System.Collections.Generic;
@@ -33,27 +34,35 @@ public class TagPostPage : Page
 	
 	protected override void OnDataChanged (object originalValue, object newValue, object tag = null)
 	{
-		// Reads originalValue, not newValue, for both keys.
-		if( "TagList".Equals( tag ) )
+		// Page.data is a table of both keys: each is taken under its key, TagList first, then the
+		// posts open at the start.
+		if( tag == null && newValue is Hashtable )
+		{
+			OnDataChanged( null, ((Hashtable)newValue)["TagList"], "TagList" );
+			OnDataChanged( null, ((Hashtable)newValue)["StartWithIndex"], "StartWithIndex" );
+			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).FirstInside();
+			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).ScrollToTarget();
+		}
+		else if( "TagList".Equals( tag ) )
 		{
 			// A missing or mistyped TagList becomes an empty list so the view model always gets a
 			// non-null value.
-			if( originalValue as List<List<ArticlePicture>> == null )
+			if( newValue as List<List<ArticlePicture>> == null )
 			{
-				originalValue = new List<List<ArticlePicture>> ();
+				newValue = new List<List<ArticlePicture>> ();
 			}
-			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).TagList = ( (List<List<ArticlePicture>>)originalValue );
+			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).TagList = ( (List<List<ArticlePicture>>)newValue );
 		}
 		else if( "StartWithIndex".Equals( tag ) )
 		{
-			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).StartWithIndex = (int)originalValue;
+			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).StartWithIndex = (int)newValue;
 		}
 	}
 	
 	/// <summary>
 	/// Refills the view model with the plain picture list before the page goes away.
 	/// </summary>
-	public virtual void Pause ()
+	public override void Pause ()
 	{
 		(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).SetFakeData();
 	}

@@ -1,6 +1,7 @@
 // Stands in for the game's server: the nearby feeds of a user, the pictures under a tag, articles by id, a user's own
-// profile tags and own answered question groups, answered from what it keeps. A test (or a try) puts them in through
-// the Put* calls; CMD_CLEAR_FEEDS empties the feeds of the caller.
+// profile tags and own answered question groups, answered from what it keeps. The articles are one store: those a test
+// (or a try) puts in and those users publish (CMD_PUBLISH_ARTICLE); tag search reads the tags they carry. A test puts
+// state in through the Put* calls; CMD_CLEAR_FEEDS empties the feeds of the caller.
 using System.Collections.Generic;
 using System.Linq;
 using ZalvoLio.Protocol.Venus;
@@ -17,7 +18,6 @@ namespace ZalvoLio.Server
             public readonly List<QuestionGroupBase> QuestionGroups = new List<QuestionGroupBase>();
         }
 
-        readonly Dictionary<string, List<ArticlePicture>> picturesByTag = new Dictionary<string, List<ArticlePicture>>();
         readonly Dictionary<ulong, AuthorArticle> articles = new Dictionary<ulong, AuthorArticle>();
 
         public void PutFeed(ulong innerId, FeedsInfo feed) { lock (stateLock) Person(innerId).Feeds.Add(feed); }
@@ -25,15 +25,6 @@ namespace ZalvoLio.Server
         public void PutQuestionGroup(ulong innerId, QuestionGroupBase group) { lock (stateLock) Person(innerId).QuestionGroups.Add(group); }
         public void PutArticle(AuthorArticle article) { lock (stateLock) articles[article.article.article_id] = article; }
         public int FeedCount(ulong innerId) { lock (stateLock) return Person(innerId).Feeds.Count; }
-
-        public void PutTagPicture(string tag, ArticlePicture picture)
-        {
-            lock (stateLock)
-            {
-                if (!picturesByTag.ContainsKey(tag)) picturesByTag[tag] = new List<ArticlePicture>();
-                picturesByTag[tag].Add(picture);
-            }
-        }
 
         /// <summary>The caller's feeds after begin_feeds_id, num of them when num is set.</summary>
         [Answers(CMD_ID.CMD_GET_FEEDS)]
@@ -55,15 +46,18 @@ namespace ZalvoLio.Server
             return SUCCESS;
         }
 
-        /// <summary>num pictures of the tag from begin_idx, the last put first; total_num counts them all.</summary>
+        /// <summary>
+        /// num pictures from begin_idx of the articles whose picture carries the tag, the newest (highest id) first;
+        /// total_num counts them all.
+        /// </summary>
         [Answers(CMD_ID.CMD_SEARCH_TAG)]
         int SearchTag(Account self, byte[] data, ref object reply, ref string msg)
         {
             SearchTagReq req = Parse<SearchTagReq>(data);
-            List<ArticlePicture> pictures;
-            if (!picturesByTag.TryGetValue(req.tag_name ?? "", out pictures)) pictures = new List<ArticlePicture>();
+            List<ArticlePicture> pictures = articles.Values.Select(a => a.article).Where(a => a.normal_article != null && a.normal_article.picture_tag_list.Any(t => t.tag_name == req.tag_name))
+                .OrderByDescending(a => a.article_id).Select(a => new ArticlePicture { inner_id = a.inner_id, article_id = a.article_id, picture_url = a.normal_article.picture_url, article_type = a.type }).ToList();
             SearchTagRsp rsp = new SearchTagRsp { total_num = pictures.Count, cur_begin_idx = req.begin_idx };
-            rsp.article_picture_list.AddRange(Enumerable.Reverse(pictures).Skip(req.begin_idx).Take(req.num));
+            rsp.article_picture_list.AddRange(pictures.Skip(req.begin_idx).Take(req.num));
             reply = rsp;
             return SUCCESS;
         }

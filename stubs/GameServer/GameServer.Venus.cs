@@ -28,11 +28,6 @@ namespace ZalvoLio.Server
             public readonly List<KeyValuePair<ulong, int>> Received = new List<KeyValuePair<ulong, int>>();
         }
 
-        class PublishedArticle { public ulong Id; public ulong Author; public PublishArticleReq Request; public uint Time; }
-
-        readonly List<PublishedArticle> publishedArticles = new List<PublishedArticle>();
-        ulong nextArticleId = 1;
-
         Account Person(ulong innerId)
         {
             return accounts.Values.FirstOrDefault(a => a.InnerId == innerId);
@@ -63,10 +58,10 @@ namespace ZalvoLio.Server
             lock (stateLock) Person(innerId).Received.Add(new KeyValuePair<ulong, int>(presentId, num));
         }
 
-        /// <summary>The articles published, oldest first.</summary>
-        public List<PublishArticleReq> Published(ulong author)
+        /// <summary>The articles of the author, oldest first.</summary>
+        public List<Article> Published(ulong author)
         {
-            lock (stateLock) return publishedArticles.Where(a => a.Author == author).Select(a => a.Request).ToList();
+            lock (stateLock) return articles.Values.Select(a => a.article).Where(a => a.inner_id == author).OrderBy(a => a.article_id).ToList();
         }
 
         /// <summary>
@@ -159,25 +154,30 @@ namespace ZalvoLio.Server
             return SUCCESS;
         }
 
-        /// <summary>Keeps the article as the caller's, answers its new id; one without content is refused.</summary>
+        /// <summary>
+        /// Keeps the article as the caller's among the articles, under the next id, and answers that id; one without
+        /// content is refused.
+        /// </summary>
         [Answers(CMD_ID.CMD_PUBLISH_ARTICLE)]
         int PublishArticle(Account self, byte[] data, ref object reply, ref string msg)
         {
             PublishArticleReq r = Parse<PublishArticleReq>(data);
             if (string.IsNullOrEmpty(r.content) && string.IsNullOrEmpty(r.picture_url)) { msg = "nothing to publish"; return FAILED; }
-            PublishedArticle article = new PublishedArticle { Id = nextArticleId++, Author = self.InnerId, Request = r, Time = Now() };
-            publishedArticles.Add(article);
-            reply = new PublishArticleRsp { article_id = article.Id };
+            Article article = new Article { article_id = articles.Keys.DefaultIfEmpty().Max() + 1, inner_id = self.InnerId, type = r.type, publish_time = Now(),
+                normal_article = new NormalArticle { content = r.content, picture_url = r.picture_url, correct_answer = r.correct_answer } };
+            article.normal_article.picture_tag_list.AddRange(r.picture_tag_list);
+            articles[article.article_id] = new AuthorArticle { article = article };
+            reply = new PublishArticleRsp { article_id = article.article_id };
             return SUCCESS;
         }
 
-        /// <summary>The tags of the published articles that hold input_tag, each with how many articles carry it.</summary>
+        /// <summary>The tags of the articles that hold input_tag, each with how many articles carry it.</summary>
         [Answers(CMD_ID.CMD_GET_TAG_SMARTBOX)]
         int TagSmartbox(Account self, byte[] data, ref object reply, ref string msg)
         {
             string input = Encoding.UTF8.GetString(Parse<GetTagSmartboxReq>(data).input_tag ?? new byte[0]);
             GetTagSmartboxRsp rsp = new GetTagSmartboxRsp();
-            var tags = publishedArticles.SelectMany(a => a.Request.picture_tag_list.Select(t => t.tag_name).Distinct())
+            var tags = articles.Values.Where(a => a.article.normal_article != null).SelectMany(a => a.article.normal_article.picture_tag_list.Select(t => t.tag_name).Distinct())
                 .Where(t => !string.IsNullOrEmpty(t) && input.Length > 0 && t.Contains(input)).GroupBy(t => t);
             foreach (var tag in tags.OrderByDescending(g => g.Count()))
                 rsp.resultlist.Add(new ResultItem { words = Encoding.UTF8.GetBytes(tag.Key), num = tag.Count() });

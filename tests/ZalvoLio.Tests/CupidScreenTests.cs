@@ -26,6 +26,7 @@ using ZalvoLio.Venus;
 using ZalvoLio.Venus.Component;
 using ZalvoLio.Venus.Helper;
 using ZalvoLio.Venus.Manager;
+using ZalvoLio.Venus.Share;
 using GameServer = server::ZalvoLio.Server.GameServer;
 using static ZalvoLio.Tests.Running;
 
@@ -250,6 +251,13 @@ namespace ZalvoLio.Tests
             return grid;
         }
 
+        // Articles 1..count of user 7 whose pictures carry the tag.
+        static void PutTagArticles(GameServer stand, string tag, ulong count)
+        {
+            for (ulong id = 1; id <= count; id++)
+                stand.PutArticle(new AuthorArticle { article = new Article { article_id = id, inner_id = 7, normal_article = new NormalArticle { picture_url = "big" + id, picture_tag_list = { new PictureTag { tag_name = tag } } } } });
+        }
+
         static TagConvergeListViewModel LoadTag(string tag, Grid grid)
         {
             var tags = Make<TagConvergeListViewModel>("tag " + tag);
@@ -267,11 +275,7 @@ namespace ZalvoLio.Tests
             GameServer stand = StartWithServer();
             try
             {
-                for (ulong id = 1; id <= 20; id++)
-                {
-                    stand.PutTagPicture("cat", new ArticlePicture { article_id = id, inner_id = 7, picture_url = "p" + id });
-                    stand.PutArticle(new AuthorArticle { article = new Article { article_id = id, inner_id = 7, normal_article = new NormalArticle { picture_url = "big" + id } } });
-                }
+                PutTagArticles(stand, "cat", 20);
                 Grid grid = MakeGrid();
                 TagConvergeListViewModel tags = LoadTag("cat", grid);
                 Await(() => tags.state == DataState.Loaded);
@@ -296,6 +300,60 @@ namespace ZalvoLio.Tests
                 Assert.IsType<ArticlePicture>(items[1]);
                 Assert.Equal(new[] { "big18", "big17", "big16" }, items.Skip(2).Select(item => ((ArticlePicturesThumbnail)item).picUrl));
                 Assert.Empty(PlayerLoop.Exceptions);
+            }
+            finally { Stop(stand); }
+        }
+
+        // C5: a picture clicked in the grid opens the tag-posts page on the tag's pictures at that picture, whose
+        // articles around it are fetched.
+        [Fact]
+        public void APictureClickOpensTheTagPostsAtThatPicture()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                PutTagArticles(stand, "cat", 20);
+                Navigator nav = MakeNavigator();
+                var prefab = new GameObject("TagPostPage");
+                prefab.SetActive(false);
+                var page = prefab.AddComponent<TagPostPage>();
+                var model = prefab.AddComponent<TagPostViewModel>();
+                Set(model, "listview", prefab.AddComponent<ListView>());
+                Set(page, "m_listViewModel", model);
+                Resources.Register("Pages/TagPostPage", prefab);
+                Grid grid = MakeGrid();
+                TagConvergeListViewModel tags = LoadTag("cat", grid);
+                Await(() => tags.state == DataState.Loaded);
+                PlayerLoop.RunFrame();
+
+                UICamera.Click(grid.GetComponentsInChildren<NearbyTagImgRow>()[1].ImageItemList[1].gameObject);
+                TagPostViewModel posts = nav.GetComponentInChildren<TagPostViewModel>();
+                Assert.Equal(18, Get<List<ArticlePicture>>(posts, "m_plainTagList").Count);
+                Assert.Equal(4, Get<int>(posts, "m_startWithIndex"));
+                List<object> items = Get<List<object>>(posts, "m_items");
+                Await(() => items.Skip(3).All(item => item is ArticlePicturesThumbnail));
+                Assert.Equal(new[] { "big17", "big16", "big15" }, items.Skip(3).Select(item => ((ArticlePicturesThumbnail)item).picUrl));
+                Assert.Empty(PlayerLoop.Exceptions);
+            }
+            finally { Stop(stand); }
+        }
+
+        // C5: an article a user publishes shows in its tag's grid, and its post is fetched by id.
+        [Fact]
+        public void APublishedArticleShowsInItsTagGridAndPost()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                bool published = false;
+                var content = new ArticleContent { content = "wag", pictures = new List<string> { "u1" }, tag_list = new List<PictureTag> { new PictureTag { tag_name = "dog" } } };
+                NearbyUtil.PublishArticle(LitJson.JsonMapper.ToJson(content), new ArticleOption(), new ArticleGps(), (request, ok) => published = ok);
+                Await(() => published);
+                TagConvergeListViewModel tags = LoadTag("dog", null);
+                Await(() => tags.state == DataState.AllLoaded);
+                ArticlePicture picture = Assert.Single((List<ArticlePicture>)Assert.Single(tags.data));
+                Assert.Equal("u1", picture.picture_url);
+                Assert.Equal("wag", Fetch(picture.article_id).author_article.article.normal_article.content);
             }
             finally { Stop(stand); }
         }

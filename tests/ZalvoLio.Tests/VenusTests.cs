@@ -266,10 +266,9 @@ namespace ZalvoLio.Tests
                     var card = new NearbyCard { content = "看海", image_data = new byte[] { 1, 2, 3 }, tag_list = new List<PictureTag> { new PictureTag { tag_name = "海边" } }, options = new NearbyArticleOptions() };
                     NearbyManager.instance.PublishNearbyCard(card, 22.5f, 114f);
                     RunUntil(() => NearbyDataManager.instance.FakeNewCard != null && NearbyDataManager.instance.FakeNewCard.sendStatus == (int)eCHAT_STATUS.MESSAGE_SEND_SUCC);
-                    PublishArticleReq published = Assert.Single(stand.Published(Self));
+                    NormalArticle published = Assert.Single(stand.Published(Self)).normal_article;
                     Assert.Equal("看海", published.content);
                     Assert.Equal("海边", Assert.Single(published.picture_tag_list).tag_name);
-                    Assert.Equal(22.5f, published.latitude);
                     var www = new WWW(published.picture_url);
                     Assert.True(System.Threading.SpinWait.SpinUntil(() => www.isDone, 5000));
                     Assert.Equal(new byte[] { 1, 2, 3 }, www.bytes);

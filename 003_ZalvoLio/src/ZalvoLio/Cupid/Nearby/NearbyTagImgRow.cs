@@ -1,8 +1,11 @@
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 using UnityEngine;
 
 using ZalvoLio.DataPresentation;
+using ZalvoLio.Navigation;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.Protocol.Venus;
 
@@ -51,8 +54,14 @@ namespace ZalvoLio.Cupid.Nearby
 			
 		}
 		
+		/// <summary>
+		/// Opens the posts of the tag on all the grid's pictures, starting at the one clicked.
+		/// </summary>
 		public void OnRowClick(int column)
 		{
+			List<List<ArticlePicture>> tagList = listView.dataContext.data.Cast<List<ArticlePicture>>().ToList();
+			int start = tagList.TakeWhile(row => row != m_data).Sum(row => row.Count) + column;
+			Navigator.top.Goto("Pages/TagPostPage", new Hashtable { { "TagList", tagList }, { "StartWithIndex", start } });
 		}
 		
 		private void SetRowData(List<ArticlePicture> value)
