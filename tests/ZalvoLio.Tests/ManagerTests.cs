@@ -175,6 +175,37 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // M5: the rank page loads the four rankings at once (203) and fills each ranking's head views in rank
+        // order; a view past the last user shows the default head.
+        [Fact]
+        public void TheRankPageFillsEachRankingsHeadViews()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                ulong guest = 10001, ann = stand.PutPerson("ann", 2, 20, 0f, 0f, 0), bob = stand.PutPerson("bob", 1, 30, 0f, 0f, 0);
+                var noHead = new Texture2D(1, 1);
+                var go = new GameObject("rank page");
+                go.SetActive(false);
+                var page = go.AddComponent<RankPage>();
+                Func<List<RankHeadView>> heads = () => Enumerable.Range(0, 3).Select(i =>
+                {
+                    var head = Child<RankHeadView>(go, "head" + i);
+                    head.HeadImageView = Child<AsyncImageView>(head.gameObject, "image");
+                    head.HeadImageView.asyncOptions.defaultImage = noHead;
+                    return head;
+                }).ToList();
+                page.TodayGoddessImageList = heads(); page.WeekGoddessImageList = heads(); page.TodayRichManImageList = heads(); page.WeekRichManImageList = heads();
+                go.SetActive(true);
+                RunUntil(() => Get<RankHeadData>(page.WeekRichManImageList[1], "mRankHeadData") != null);
+                Func<List<RankHeadView>, ulong[]> shown = list => list.Select(h => Get<RankHeadData>(h, "mRankHeadData")).TakeWhile(d => d != null).Select(d => d.UserInfo.inner_id).ToArray();
+                Assert.Equal(new[] { guest, ann }, shown(page.TodayGoddessImageList));
+                Assert.Equal(new[] { guest, bob }, shown(page.WeekRichManImageList));
+                Assert.Same(noHead, page.TodayRichManImageList[2].HeadImageView.mainTexture);
+            }
+            finally { Stop(stand); }
+        }
+
         // M5: ranks 1-9 each show their own cup, ranks up to 999 the tenth, later ranks none.
         [Fact]
         public void EachOfTheFirstNineRanksHasItsOwnCup()

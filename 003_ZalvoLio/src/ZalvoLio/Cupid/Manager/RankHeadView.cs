@@ -45,6 +45,9 @@ public class RankHeadView : MonoBehaviour
     {
         set
         {
+            mRankHeadData = value;
+            if (value.UserInfo.head_urlinfo.Count > 0)
+                HeadImageView.SetAsyncImage(value.UserInfo.head_urlinfo[0].url);
         }
     }
     #endregion
@@ -76,6 +79,8 @@ public class RankHeadView : MonoBehaviour
     /// </summary>
     public void EmptyView()
     {
+        mRankHeadData = null;
+        HeadImageView.ApplyDefaultImage();
     }
 }
 }

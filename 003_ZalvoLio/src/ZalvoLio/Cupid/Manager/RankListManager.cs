@@ -101,6 +101,13 @@ public class RankListManager : IRecycle
     /// <param name="callback">获取回调.</param>
     public void GetAllTopRankInNet(TopRankCallback callback)
     {
+        TMRequest<GetTopRankUserAllReq, GetTopRankUserAllRsp> request =
+            new TMRequest<GetTopRankUserAllReq, GetTopRankUserAllRsp>();
+        request.ResultCallback = delegate(ITMRequest resultRequest, bool result)
+        {
+            callback(result, (GetTopRankUserAllRsp)resultRequest.response);
+        };
+        request.DoRequest(new GetTopRankUserAllReq());
     }
 
     #endregion

@@ -63,10 +63,16 @@ namespace ZalvoLio.Cupid.Manager
 
         private void LoadDataInNet()
         {
+            RankListManager.Instance.GetAllTopRankInNet(delegate(bool result, GetTopRankUserAllRsp rsp)
+            {
+                if (result)
+                    HandlerTopRankRsp(rsp);
+            });
         }
 
         private void SetupRankVersion(GetTopRankUserAllRsp rsp)
         {
+            rankPageVersion = rsp.version;
         }
 
         private void LoadDataInLocal()
@@ -76,7 +82,11 @@ namespace ZalvoLio.Cupid.Manager
 
         private void HandlerTopRankRsp(GetTopRankUserAllRsp rsp)
         {
-
+            SetupRankVersion(rsp);
+            HandlerRankData(rsp.daily_goddess, TodayGoddessImageList);
+            HandlerRankData(rsp.week_goddess, WeekGoddessImageList);
+            HandlerRankData(rsp.daily_nabob, TodayRichManImageList);
+            HandlerRankData(rsp.week_nabob, WeekRichManImageList);
         }
 
         /// <summary>
@@ -84,12 +94,25 @@ namespace ZalvoLio.Cupid.Manager
         /// </summary>
         private void HandlerRankData(RankUserList rankUserList, List<RankHeadView> imageList)
         {
-
+            if (rankUserList == null || rankUserList.user_list.Count == 0)
+            {
+                ShowAllEmpty(imageList);
+                return;
+            }
+            // The views past the last user of the ranking stay empty.
+            for (int i = 0; i < imageList.Count; i++)
+            {
+                if (i < rankUserList.user_list.Count)
+                    imageList[i].RankHeadData = new RankHeadData { RankIndex = i + 1, UserInfo = rankUserList.user_list[i] };
+                else
+                    imageList[i].EmptyView();
+            }
         }
 
         private void ShowAllEmpty(List<RankHeadView> imageList)
         {
-
+            foreach (RankHeadView view in imageList)
+                view.EmptyView();
         }
     }
 }
