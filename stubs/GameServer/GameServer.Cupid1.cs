@@ -54,8 +54,11 @@ namespace ZalvoLio.Server
         int SearchTag(Account self, byte[] data, ref object reply, ref string msg)
         {
             SearchTagReq req = Parse<SearchTagReq>(data);
-            List<ArticlePicture> pictures = articles.Values.Select(a => a.article).Where(a => a.normal_article != null && a.normal_article.picture_tag_list.Any(t => t.tag_name == req.tag_name))
-                .OrderByDescending(a => a.article_id).Select(a => new ArticlePicture { inner_id = a.inner_id, article_id = a.article_id, picture_url = a.normal_article.picture_url, article_type = a.type }).ToList();
+            List<ArticlePicture> pictures = articles.Values.Select(a => a.article)
+                .Where(a => a.normal_article != null && a.normal_article.picture_tag_list.Any(t => t.tag_name == req.tag_name))
+                .OrderByDescending(a => a.article_id)
+                .Select(a => new ArticlePicture { inner_id = a.inner_id, article_id = a.article_id, picture_url = a.normal_article.picture_url, article_type = a.type })
+                .ToList();
             SearchTagRsp rsp = new SearchTagRsp { total_num = pictures.Count, cur_begin_idx = req.begin_idx };
             rsp.article_picture_list.AddRange(pictures.Skip(req.begin_idx).Take(req.num));
             reply = rsp;
