@@ -132,6 +132,38 @@ namespace ZalvoLio.Tests
             });
         }
 
+        // I2: eight views at once; six load, the two parked wait for a free slot and load then.
+        [Fact]
+        public void ViewsBeyondTheSixRunningLoadWhenASlotFrees()
+        {
+            WithServer(side =>
+            {
+                var views = new AsyncImageView[8];
+                for (int i = 0; i < views.Length; i++)
+                {
+                    views[i] = new GameObject("view" + i).AddComponent<AsyncImageView>();
+                    views[i].Url = side.Hold(Png((byte)(i + 1), 1));
+                }
+                RunUntil(() => Array.TrueForAll(views, view => view.mainTexture != null));
+                Assert.Equal(8, views[7].mainTexture.width);
+            });
+        }
+
+        // I2: a portrait (feed row, photo slot, card) shows the picture of the url it loads.
+        [Fact]
+        public void APortraitShowsThePictureOfItsUrl()
+        {
+            WithServer(side =>
+            {
+                var portrait = new GameObject("portrait").AddComponent<ZalvoLio.Cupid.Common.UIPortrait>();
+                ZalvoLio.Cupid.Common.UIPortrait loaded = null;
+                portrait.onSuccessCallBack = p => loaded = p;
+                portrait.Load(side.Hold(Png(6, 4)));
+                RunUntil(() => loaded == portrait);
+                Assert.Equal(6, portrait.mainTexture.width);
+            });
+        }
+
         [Fact]
         public void AnUploadAnswersTheUrlThatServesItsBytes()
         {

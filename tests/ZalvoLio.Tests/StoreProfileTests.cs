@@ -452,6 +452,7 @@ namespace ZalvoLio.Tests
             System.IO.Directory.CreateDirectory(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath);
             System.IO.File.WriteAllBytes(System.IO.Path.Combine(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath, "new.png"), picture);
 
+            ZalvoLio.Loader.loaderQueue = new GameObject("LoaderQueue").AddComponent<ZalvoLio.LoaderQueue>();   // as StartProcess makes it
             var go = new GameObject("UploadPhotos");
             go.SetActive(false);
             var screen = go.AddComponent<ZalvoLio.Cupid.UploadPhotos.UploadPhotosController>();
@@ -498,6 +499,27 @@ namespace ZalvoLio.Tests
             UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().deleteButtonBehaviour.gameObject);
             Assert.False(screen.photoDeleteButtons[5].gameObject.activeSelf);
             Assert.Empty(PlayerLoop.Exceptions);
+        }
+
+        // C17: a sheet closed by its delete leaves no listener behind: the next pick fills only the
+        // slot tapped then.
+        [Fact]
+        public void APickAfterADeleteFillsOnlyTheSlotTapped()
+        {
+            PlayerLoop.Reset();
+            ZalvoLio.Venus.Service.SessionManager.RemoveSession();
+            ZalvoLio.Venus.Service.Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo.Add(new ZalvoLio.Cupid.Protocol.HeadUrlInfo { url = "http://127.0.0.1:9/photo", index = 1 });
+            byte[] picture;
+            var screen = PhotosScreen(out picture);
+            Assert.True(screen.photoDeleteButtons[4].gameObject.activeSelf);   // path 1 fills slot 4
+
+            UICamera.Click(screen.photoAreaList[1].gameObject);
+            PlayerLoop.RunFrame();
+            UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().deleteButtonBehaviour.gameObject);
+            PlayerLoop.RunFrame();
+            PickPhoto(screen);
+            Assert.True(screen.photoDeleteButtons[5].gameObject.activeSelf);
+            Assert.False(screen.photoDeleteButtons[4].gameObject.activeSelf);
         }
 
         // C18: submit uploads the photo picked through FileUploader; the session then keeps the

@@ -104,6 +104,14 @@ namespace ZalvoLio
             {
                 this.runningQueue.Remove(asyncImageView);
             }
+
+            // a load ended or was cancelled: a free slot takes the first waiting view
+            if (this.waitingQueue.Count > 0 && this.runningQueue.Count() < ImageManager.MAX_QUEUE_NUM)
+            {
+                AsyncImageView next = this.waitingQueue.First.Value;
+                this.waitingQueue.RemoveFirst();
+                this.LoadImage(next, next.syncIfFileExists);
+            }
         }
 
         private void Download(Loader loader)

@@ -20,23 +20,29 @@ namespace ZalvoLio.Cupid.Common
 		{
 			set
 			{
+				base.url = value;
 			}
 		}
 		
 		public void Load(string url)
 		{	
+			// A photo picked on this device comes as its file's path.
+			this.url = System.IO.File.Exists(url) ? "file://" + url : url;
 		}
 		
 		public void Load(string headUrl, int size)
 		{	
+			Load(headUrl);
 		}
 
 		public void LoadChatPic(string headUrl, int size, bool isLocal)
 		{
+			url = isLocal ? "file://" + headUrl : headUrl;
 		}
 
 		public void LoadNearbyPic(string headUrl, int size)
 		{	
+			Load(headUrl, size);
 		}
 		
 		public void LoadWithoutCache(string url)
@@ -45,10 +51,14 @@ namespace ZalvoLio.Cupid.Common
 		
 		override public void HandlerTextureResult(Texture2D texture2D)
 		{
+			if (onSuccessCallBack != null)
+				onSuccessCallBack(this);
 		}
 		
 		override public void OnLoadTextureFailed()
 		{
+			// The portrait keeps its default picture.
+			ApplyDefaultImage();
 		}
 	}
 }

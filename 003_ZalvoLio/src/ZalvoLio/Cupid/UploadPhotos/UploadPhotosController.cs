@@ -88,6 +88,9 @@ namespace ZalvoLio.Cupid.UploadPhotos {
 
         private void OnClickPhoto(object obj) {
             var index = (int) obj;
+            // A sheet closed without a pick (preview, delete, cancel) leaves its listener: only the
+            // sheet opened now takes the next path.
+            MessageBroadcaster.RemoveListener(this, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
             // Slot 0 always opens the picker with delete and preview, even when empty. Other slots
             // open the plain picker when empty and the delete picker when filled.
             if (index == 0) {
@@ -104,8 +107,8 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                     MessageBroadcaster.RemoveListener(this, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
                 };
 
-                // Writes the picked path into the captured slot index. takedPictureCallback
-                // removes this listener afterwards.
+                // Writes the picked path into the captured slot index. takedPictureCallback, or
+                // the next sheet opened, removes this listener.
                 MessageBroadcaster.Subscribe(this, delegate(object value) {
                     string url = (string)value;
                     photoUrls[index] = url;

@@ -5,9 +5,9 @@ namespace ZalvoLio.Cupid.Common.UI
 {
 	/// <summary>
 	/// A texture widget that loads its image from a URL, showing a default texture until the load
-	/// finishes.
+	/// finishes. It loads through ImageManager as an AsyncImageView that listens to its own loads.
 	/// </summary>
-	public class UIAutoLoadTexture : UITexture, IImageLoader
+	public class UIAutoLoadTexture : AsyncImageView, IImageLoader, AsyncImageListener
 	{
 		protected TextureSize textureSize;
 		
@@ -31,7 +31,12 @@ namespace ZalvoLio.Cupid.Common.UI
 
 		public virtual string url
 		{
-			set {}
+			set
+			{
+				textUrl = value;
+				asyncOptions.asyncImageListener = this;
+				SetAsyncImage(value);
+			}
 		}
 
 		public Texture2D m_DefaultTexture
@@ -60,6 +65,7 @@ namespace ZalvoLio.Cupid.Common.UI
 		
 		public void OnSuccess(Texture2D texture2D, string url)
 		{
+			HandlerTextureResult(texture2D);
 		}
 
 		private void ReActive()
@@ -72,6 +78,7 @@ namespace ZalvoLio.Cupid.Common.UI
 
 		public virtual void OnFailed()
 		{
+			OnLoadTextureFailed();
 		}
 		
 		public virtual void OnLoadTextureFailed()
@@ -93,5 +100,22 @@ namespace ZalvoLio.Cupid.Common.UI
 		}
 
 		private delegate void OnDisableHandler();
+
+		// ImageManager has shown the loaded texture on this view; the result goes on as IImageLoader's.
+		void AsyncImageListener.OnImageLoaded(AsyncImageView imageView)
+		{
+			OnSuccess(mainTexture as Texture2D, textUrl);
+		}
+
+		void AsyncImageListener.OnImageFailed(AsyncImageView imageView)
+		{
+			OnFailed();
+		}
+
+		void AsyncImageListener.OnImageStarted(AsyncImageView imageView) {}
+
+		void AsyncImageListener.OnImageProgress(AsyncImageView imageView, float percent) {}
+
+		void AsyncImageListener.OnImageCancelled(AsyncImageView imageView) {}
 	}
 }
