@@ -88,7 +88,9 @@ namespace ZalvoLio.Tests
             var popup = dialog.AddComponent<PopupDialog>();
             popup.messageLabel = Make<UILabel>("message", dialog.transform);
             popup.yesButton = Make<ButtonBehaviour>("yes", dialog.transform);
+            popup.yesButton.ButtonText = Make<UILabel>("label", popup.yesButton.transform);
             popup.noButton = Make<ButtonBehaviour>("no", dialog.transform);
+            popup.noButton.ButtonText = Make<UILabel>("label", popup.noButton.transform);
             dialog.SetActive(true);
             Resources.Register(PopupDialogManager.CONFIRM_DIALOG, dialog);
             UIManager.Instance.uiRoot = new GameObject("ui");
@@ -114,13 +116,14 @@ namespace ZalvoLio.Tests
             return feed.listView.table.GetComponentsInChildren<NearbyMessageItem>().Select(row => row.Nickname.text).ToArray();
         }
 
-        // Answers the clear-all question shown by the clear button.
+        // Answers the clear-all question shown by the clear button, which names its two buttons.
         static void AnswerClearAll(NearbyMessageController feed, bool yes)
         {
             UICamera.Click(feed.ClearButton.gameObject);
             PlayerLoop.RunFrame();
             PopupDialog dialog = UIManager.Instance.uiRoot.GetComponentInChildren<PopupDialog>();
             Assert.Equal("确定要清空所有消息么？", dialog.messageLabel.text);
+            Assert.Equal(new[] { "清空", "取消" }, new[] { dialog.yesButton.ButtonText.text, dialog.noButton.ButtonText.text });
             UICamera.Click((yes ? dialog.yesButton : dialog.noButton).gameObject);
         }
 

@@ -364,5 +364,22 @@ namespace ZalvoLio.Tests
             card.Bind(new AroundCardData(Someone(2, "bad"), new PersonInfo { inner_id = 10007, distance = -0.01f }));
             Assert.False(card.distanceLabel.gameObject.activeSelf);
         }
+
+        // C2: a shown card wakes as a list item too: it starts without an error, its collider sized by its widget.
+        [Fact]
+        public void ANearbyCardStartsAsAListItem()
+        {
+            PlayerLoop.Reset();
+            var go = new GameObject("card");
+            go.SetActive(false);
+            var widget = go.AddComponent<UIWidget>();
+            var card = go.AddComponent<Card>();
+            card.button = Child<ButtonBehaviour>(go, "button");
+            Set(card, "m_active", true);   // shown, as the list's prefab holds it
+            go.SetActive(true);
+            PlayerLoop.RunFrame();
+            Assert.Empty(PlayerLoop.Exceptions);
+            Assert.True(widget.autoResizeBoxCollider);
+        }
     }
 }

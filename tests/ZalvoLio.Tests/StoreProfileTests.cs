@@ -159,6 +159,23 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // C11: the buy dialog of a tier shows the price of each of its four month counts.
+        [Fact]
+        public void TheBuyDialogShowsTheFourMonthPrices()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                DialogPrefabs();
+                StoreVipUI store = Store();
+                RunUntil(() => store.vip2Btn.transform.Find("price").GetComponent<UILabel>().text != "");
+                UICamera.Click(store.vip2Btn.gameObject);
+                var dialog = UnityEngine.Object.FindObjectOfType<VipBuyDialogController>();
+                Assert.Equal(new[] { "120", "324", "576", "1008" }, new[] { dialog.oneMonth.text, dialog.threeMonth.text, dialog.sixMonth.text, dialog.oneYear.text });
+            }
+            finally { Stop(stand); }
+        }
+
         static VipMarkController Mark(GameObject go)
         {
             var mark = go.AddComponent<VipMarkController>();
@@ -623,6 +640,21 @@ namespace ZalvoLio.Tests
             center.ChangeFriendTypeById(2, ZalvoLio.Protocol.Venus.FriendType.kTypeStranger, ZalvoLio.Cupid.Protocol.FriendOperator.kLike);
             Assert.Empty(lists[ZalvoLio.Cupid.FriendCenter.FriendPageType.LIKE]);
             Assert.Equal(new[] { a }, lists[ZalvoLio.Cupid.FriendCenter.FriendPageType.MAIN]);
+        }
+
+        // M3: a dislike before there is any DISLIKE list makes the list, and a retrieve brings the person back.
+        [Fact]
+        public void ADislikeWithoutADislikeListKeepsThePerson()
+        {
+            var center = ZalvoLio.Cupid.FriendCenter.FriendCenter.Instance;
+            Set(center, "friendDataHashtable", new System.Collections.Hashtable());   // no page listed yet
+            var a = Met(1);
+            var main = new List<ZalvoLio.Cupid.Data.HistoryPerson> { a };
+            center.Insert(ZalvoLio.Cupid.FriendCenter.FriendPageType.MAIN, main);
+            center.DislikeOperation(a);
+            Assert.Empty(main);
+            center.RetrieveOperation(a);
+            Assert.Equal(new[] { a }, main);
         }
     }
 }

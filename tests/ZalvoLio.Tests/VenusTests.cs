@@ -283,7 +283,23 @@ namespace ZalvoLio.Tests
             return new PresentListItem { info = new PresentInfo { name = Encoding.UTF8.GetBytes(name), type = type, real_price = realPrice, coin_num = coins, pic_url = Encoding.UTF8.GetBytes("presents/" + type + ".png") } };
         }
 
-        // A gift page as its prefab holds it: the flower entry, the rows' container and the row template.
+        // The confirm dialog: the present's flower, picture, name, prices and the two buttons.
+        static GiftConfirmDialog MakeGiftDialog(GameObject go)
+        {
+            var dialog = go.AddComponent<GiftConfirmDialog>();
+            dialog.flowerSprite = Make<UISprite>("flower", dialog.transform);
+            Make<UILabel>("Label", dialog.flowerSprite.transform);
+            dialog.giftImageView = Make<AsyncImageView>("image", dialog.transform);
+            dialog.titleLabel = Make<UILabel>("title", dialog.transform);
+            dialog.priceLabel = Make<UILabel>("price", dialog.transform);
+            dialog.coinLabel = Make<UILabel>("coin", dialog.transform);
+            dialog.okButton = Make<ButtonBehaviour>("ok", dialog.transform);
+            dialog.cancelButton = Make<ButtonBehaviour>("cancel", dialog.transform);
+            return dialog;
+        }
+
+        // A gift page as its prefab holds it: the flower entry, the rows' container, the row template and the
+        // confirm dialog's prefab.
         static GiftPage MakeGiftPage()
         {
             var page = Make<GiftPage>("gifts");
@@ -297,6 +313,9 @@ namespace ZalvoLio.Tests
             row.numLabel = Make<UILabel>("num", row.transform);
             row.coinLabel = Make<UILabel>("coin", row.transform);
             page.giftRowTemplate = row.gameObject;
+            var prefab = new GameObject("GiftConfirmDialog");
+            prefab.SetActive(false);
+            page.giftConfirmDialogPrefab = MakeGiftDialog(prefab).gameObject;
             return page;
         }
 
@@ -323,10 +342,10 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V2: with the balance check on (page type 2), too few roses opens the confirm dialog instead of
-        // sending, and its answer gives the row back.
+        // V1, V2: with the balance check on (page type 2), too few roses opens the confirm dialog from its prefab
+        // with the present instead of sending; its cancel button answers, closes it and gives the row back.
         [Fact]
-        public void TooFewRosesOpenTheDialogInsteadOfSending()
+        public void TooFewRosesAskWithThePresentAndCancelGivesTheRowBack()
         {
             WithServer(stand =>
             {
@@ -335,15 +354,18 @@ namespace ZalvoLio.Tests
                 PresentListItem chosen = null;
                 page.giftCallback = item => { chosen = item; return true; };
                 page.ShiftIn();
-                RunUntil(() => Row(page, "巧克力") != null);
+                RunUntil(() => Row(page, "钻戒") != null);   // the last row: the chocolate's is done
                 GameObject row = Row(page, "巧克力").gameObject;
                 UICamera.Click(row);
                 Assert.Null(chosen);
                 var dialog = page.GetComponentInChildren<GiftConfirmDialog>();
                 Assert.Equal(User.loggedIn.temp_skip_text, dialog.MessageString);
+                Assert.Equal("巧克力", dialog.titleLabel.text);
                 Assert.False(row.activeSelf);
-                dialog.messageAction(0);
+                UICamera.Click(dialog.cancelButton.gameObject);
+                PlayerLoop.RunFrame();
                 Assert.True(row.activeSelf);
+                Assert.True(dialog == null);
             });
         }
 
@@ -351,14 +373,7 @@ namespace ZalvoLio.Tests
         [Fact]
         public void TheConfirmDialogShowsThePresentAndOkReachesTheCaller()
         {
-            var dialog = Make<GiftConfirmDialog>("dialog");
-            dialog.flowerSprite = Make<UISprite>("flower", dialog.transform);
-            Make<UILabel>("Label", dialog.flowerSprite.transform);
-            dialog.giftImageView = Make<AsyncImageView>("image", dialog.transform);
-            dialog.titleLabel = Make<UILabel>("title", dialog.transform);
-            dialog.priceLabel = Make<UILabel>("price", dialog.transform);
-            dialog.coinLabel = Make<UILabel>("coin", dialog.transform);
-            dialog.okButton = Make<ButtonBehaviour>("ok", dialog.transform);
+            var dialog = MakeGiftDialog(new GameObject("dialog"));
             bool ok = false;
             dialog.SetOkButtonCallBack(o => ok = true);
             dialog.SetGift(Present("香水", 2002, 50, 60));

@@ -245,14 +245,18 @@ namespace ZalvoLio
 					// so the row cannot be tapped again.
 					if(currentUser.flowersCount < itemData.info.coin_num)
 					{
-						UICamera.lastHit.collider.gameObject.SetActive(false);
+						GameObject tapped = UICamera.lastHit.collider.gameObject;
+						tapped.SetActive(false);
 						
-						var dialog = NGUITools.AddChild(this.gameObject);
+						var dialog = NGUITools.AddChild(this.gameObject, giftConfirmDialogPrefab);
 						// Kept inactive until messageAction is set, so the dialog never shows
 						// without its handler.
 						dialog.SetActive(false);
 						
-						var commonDialog = dialog.AddComponent<GiftConfirmDialog>();
+						var commonDialog = dialog.GetComponent<GiftConfirmDialog>();
+						commonDialog.SetGift(itemData);
+						commonDialog.SetOkButtonCallBack(o => commonDialog.messageAction(1));
+						commonDialog.SetCancelButtonCallBack(o => commonDialog.messageAction(0));
 						
 						commonDialog.MessageString = currentUser.temp_skip_text;
 
@@ -273,12 +277,10 @@ namespace ZalvoLio
 								transform.localPosition = localPos;
 								break;
 							}
-							// Turns the tapped collider back on whatever the result; this relies
-							// on UICamera.lastHit still pointing at it.
-							if(UICamera.lastHit.collider != null)
-							{
-								UICamera.lastHit.collider.gameObject.SetActive(true);
-							}
+							// Turns the tapped collider back on whatever the result and closes
+							// the dialog.
+							tapped.SetActive(true);
+							GameObject.Destroy(dialog);
 							
 						};
 						dialog.SetActive(true);

@@ -133,6 +133,7 @@ namespace ZalvoLio.Cupid
 
         private void Awake()
         {
+            base.Awake();
 
             this.buttonColor = GetComponent<UIButtonColor>();
 

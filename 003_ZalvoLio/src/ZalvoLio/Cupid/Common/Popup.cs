@@ -91,7 +91,9 @@ namespace ZalvoLio.Cupid.Common
 		
 		public static void ShowDialog(string message, string yesLabel, string noLabel, DialogCallBack callback, Color labelColor)
 		{
-			PopupDialogManager.ShowConfirmDialog(null, message, callback);
+			PopupDialog dialog = PopupDialogManager.ShowConfirmDialog(null, message, callback);
+			dialog.yesButton.ButtonText.text = yesLabel;
+			dialog.noButton.ButtonText.text = noLabel;
 		}
 		
 		public static void ShowDialog (string message, string yesLabel, DialogCallBack callback)

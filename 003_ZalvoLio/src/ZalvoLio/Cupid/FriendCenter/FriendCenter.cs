@@ -90,7 +90,10 @@ namespace ZalvoLio.Cupid.FriendCenter
             Person info = historyPerson.luckInLove.person;
             if (info != null) {
                 FriendPageType newFriendPageType = ConvertToFriendPageType(historyPerson.luckInLove.ftype);
-                // The person leaves the page it was on for the first place of its type's page.
+                // The person leaves the page it was on for the first place of its type's page, made
+                // if it has no list yet.
+                if (!friendDataHashtable.ContainsKey(newFriendPageType.ToString()))
+                    Insert(newFriendPageType, new List<HistoryPerson>());
                 foreach (List<HistoryPerson> page in friendDataHashtable.Values)
                     page.Remove(historyPerson);
                 ((List<HistoryPerson>)friendDataHashtable[newFriendPageType.ToString()]).Insert(0, historyPerson);

@@ -55,9 +55,13 @@ namespace ZalvoLio.Cupid.PopupTips {
             // them instead of stacking duplicates.
             if(mIsCreateDiscount == false){
                 mOneMonthDiscountCom = oneMonth.gameObject.AddComponent<StoreVipDiscount>();
+                mOneMonthDiscountCom.DiscountPriceLabel = oneMonth;
                 mThreeMonthDiscountCom = threeMonth.gameObject.AddComponent<StoreVipDiscount>();
+                mThreeMonthDiscountCom.DiscountPriceLabel = threeMonth;
                 mSixMonthDiscountCom = sixMonth.gameObject.AddComponent<StoreVipDiscount>();
+                mSixMonthDiscountCom.DiscountPriceLabel = sixMonth;
                 mOneYearDiscountCom = oneYear.gameObject.AddComponent<StoreVipDiscount>();
+                mOneYearDiscountCom.DiscountPriceLabel = oneYear;
             }
             mOneMonthDiscountCom.setData(discountList[3]);
             mThreeMonthDiscountCom.setData(discountList[0]);
