@@ -22,7 +22,7 @@ public class EquipItems : MonoBehaviour
 
 				if (itemTemplate != null)
 				{
-					new InvGameItem(itemTemplate);
+					GetComponent<InvEquipment>().Replace(itemTemplate.slot, new InvGameItem(itemTemplate));
 				}
 			}
 		}

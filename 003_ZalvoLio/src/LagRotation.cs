@@ -34,6 +34,7 @@ public class LagRotation : MonoBehaviour
 	{
 		// Slerp with t = 1 snaps the local rotation to identity.
 		mTrans.localRotation = Quaternion.Slerp(mTrans.localRotation, Quaternion.identity, 1f);
+		mAbsolute = mTrans.rotation;
 
 		// Stores mAbsolute relative to the parent's rotation.
 		mRelative = Quaternion.Inverse(transform.parent.rotation) * mAbsolute;

@@ -31,6 +31,8 @@ public class StartProcess : MonoBehaviour
 	{
 		// Images: the queue that downloads them, running each frame while it has work.
 		Loader.loaderQueue = new GameObject("LoaderQueue").AddComponent<LoaderQueue>();
+		// Global events: the native side sends its calls (e.g. a status-bar tap) to this object by name.
+		new GameObject("GlobalProcess").AddComponent<ZalvoLio.Cupid.Common.GlobalProcess>();
 		// The network connects to the configured server; requests queued before it is up go out
 		// once it is.
 		ZalvoLio.UnityNetwork.NetworkService.instance.connect();

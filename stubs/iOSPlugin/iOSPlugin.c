@@ -1,7 +1,8 @@
 /* Stands in for the app's iOS plug-ins, which the player links in as "__Internal": the native text
  * boxes NativeTextBox drives (kept in memory by tag; a box is made the first time its tag is named)
  * and the WeChat Moments share of WeixiMomentsHelper. Built into lib__Internal.so, which the .NET
- * runtime finds for [DllImport("__Internal")] in the app's folder. Text indices count UTF-8 bytes. */
+ * runtime finds for [DllImport("__Internal")] in the app's folder. Text indices, the cursor and the
+ * limit count characters, as the native boxes do. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -19,6 +20,10 @@ static int maxHeight;
 static char lastShare[1024];
 
 static char *copy(const char *s) { return strcpy(malloc(strlen(s ? s : "") + 1), s ? s : ""); }
+
+/* Characters of UTF-8 text, and the byte where character n starts. */
+static int chars(const char *s) { int n = 0; for (; s && *s; s++) n += (*s & 0xC0) != 0x80; return n; }
+static int bytes(const char *s, int n) { int i = 0; for (; s[i] && n > 0; n--) for (i++; (s[i] & 0xC0) == 0x80; i++); return i; }
 
 static Box *box(int tag)
 {
@@ -41,7 +46,7 @@ static void setText(Box *b, char *text)
 {
     free(b->text);
     b->text = text;
-    if (b->cursor > (int)strlen(text)) b->cursor = strlen(text);
+    if (b->cursor > chars(text)) b->cursor = chars(text);
 }
 
 void _RemoveTextField(int tag)
@@ -74,7 +79,7 @@ void _TextBoxAnimation(float height, float duration, int curve, int tag)
 void _setCursor(int index, int tag)
 {
     Box *b = box(tag);
-    int len = strlen(b->text);
+    int len = chars(b->text);
     b->cursor = index < 0 ? 0 : (index > len ? len : index);
 }
 
@@ -86,13 +91,14 @@ void _setTextBoxMaxHeight(int height) { maxHeight = height; }
 void _setTextToTextBox(int index, const char *txt, int tag)
 {
     Box *b = box(tag);
-    int len = strlen(b->text), add = strlen(txt ? txt : "");
+    int len = chars(b->text), add = chars(txt);
     if (index < 0 || index > len) index = len;
     if (b->limit > 0 && len + add > b->limit) add = b->limit > len ? b->limit - len : 0;
-    char *text = malloc(len + add + 1);
-    memcpy(text, b->text, index);
-    memcpy(text + index, txt, add);
-    strcpy(text + index + add, b->text + index);
+    int at = bytes(b->text, index), addBytes = add ? bytes(txt, add) : 0;
+    char *text = malloc(strlen(b->text) + addBytes + 1);
+    memcpy(text, b->text, at);
+    memcpy(text + at, txt, addBytes);
+    strcpy(text + at + addBytes, b->text + at);
     b->cursor = index + add;
     setText(b, text);
 }

@@ -33,7 +33,7 @@ namespace ZalvoLio.Tests
 {
     // Cupid screens, part 1: the nearby feed and clear-all (C3), nearby tab navigation (C4), the tag picture grid and
     // its posts (C5), like and guess models (C6), profile tag labels (C7), the edit-tag container (C8), image comments
-    // (C9) and the own-question list (C20), against the server stand-in.
+    // (C9), the own-question list (C20) and the status-bar tap (C22), against the server stand-in.
     [Collection("engine")]
     public class CupidScreenTests
     {
@@ -493,6 +493,27 @@ namespace ZalvoLio.Tests
                 Assert.Empty(Get<List<QuestionGroupData>>(list, "questionGroupsAnswered"));
             }
             finally { Stop(stand); }
+        }
+    
+
+        // C22: a status-bar tap that the native side sends to GlobalProcess by name reaches the lists' event.
+        [Fact]
+        public void ANativeStatusBarTapReachesTheTapEvent()
+        {
+            GameServer stand = StartWithServer();
+            int taps = 0;
+            OnTapStatusBarEvent tapped = (sender, args) => taps++;
+            EventManager.GetInstance().onTapStatusBarEventHandler += tapped;
+            try
+            {
+                GameObject.Find("GlobalProcess").SendMessage("OnTapStatusBar");
+                Assert.Equal(1, taps);
+            }
+            finally
+            {
+                EventManager.GetInstance().onTapStatusBarEventHandler -= tapped;
+                Stop(stand);
+            }
         }
     }
 }

@@ -328,5 +328,24 @@ namespace ZalvoLio.Tests
             button.tabPanel.SetActive(false);
             return button;
         }
+    
+
+        // R (RealtimeLayout demo): a click tweens the box's height to the target.
+        [Fact]
+        public void AdjustHeightOnClickTweensTheBoxHeight()
+        {
+            var stand = StartWithServer();
+            try
+            {
+                var box = Make<BoxModel>("box");
+                var widget = box.GetComponent<UIWidget>();
+                widget.height = 100;
+                Set(box, "m_widget", widget);
+                box.gameObject.AddComponent<ZalvoLio.RealtimeLayout.Demo.AdjustHeightOnClick>().targetHeight = 150;
+                UICamera.Click(box.gameObject);
+                RunUntil(() => widget.height == 150);
+            }
+            finally { Stop(stand); }
+        }
     }
 }

@@ -246,5 +246,43 @@ namespace ZalvoLio.Tests
             PlayerLoop.RunFrame();
             Assert.Equal(new[] { 0, 1, 2, 3 }, storage.GetComponentsInChildren<UIStorageSlot>().Select(s => s.slot).ToArray());
         }
+    
+
+        // R9: a lagging child keeps its parent's rotation when repositioned; equipped items land in their slots.
+        [Fact]
+        public void LagRotationKeepsTheParentsTurnAndEquipItemsEquips()
+        {
+            var stand = StartWithServer();
+            try
+            {
+                var parent = new GameObject("turned");
+                parent.transform.rotation = Quaternion.Euler(0, 0, 30);
+                var lag = Make<LagRotation>("lag", parent.transform);
+                lag.OnRepositionEnd();
+                Assert.Equal(30f, lag.transform.rotation.eulerAngles.z, 3);
+
+                var db = Make<InvDatabase>("db");
+                db.databaseID = 1;
+                db.items.Add(new InvBaseItem { id16 = 7, slot = InvBaseItem.Slot.Weapon });
+                var hero = new GameObject("hero");
+                hero.AddComponent<InvEquipment>();
+                hero.AddComponent<EquipItems>().itemIDs = new[] { 7 };
+                PlayerLoop.RunFrame();
+                Assert.Same(db.items[0], Get<InvGameItem[]>(hero.GetComponent<InvEquipment>(), "mItems")[(int)InvBaseItem.Slot.Weapon].baseItem);
+            }
+            finally { Stop(stand); }
+        }
+
+        // R8: the native box counts Chinese text in characters: the limit, the index and the cursor.
+        [Fact]
+        public void NativeTextBoxCountsCharactersNotBytes()
+        {
+            NativeTextBox.setTextBoxLimitedChar(4, 32);
+            NativeTextBox.setTextToTextBox(0, "周末", 32);
+            NativeTextBox.setTextToTextBox(1, "六日", 32);
+            Assert.Equal("周六日末", _GetText(32));
+            Assert.Equal(3, _getNativeCursorIndex(32));
+            NativeTextBox.RemoveTextbox(32);
+        }
     }
 }

@@ -486,5 +486,27 @@ namespace ZalvoLio.Tests
             public override Encoding Encoding { get { return Encoding.UTF8; } }
             public override void WriteLine(string value) { done(); }
         }
+    
+
+        // V12: the publish-tag page's back button goes back to the page before it.
+        [Fact]
+        public void ThePublishTagPageBackButtonGoesBack()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                ZalvoLio.Navigation.Page start;
+                var nav = NavigationLayoutTests.NewNavigator(out start);
+                var page = Make<NearbyTagPage>("tag_page", nav.transform);
+                var back = Make<ZalvoLio.Navigation.BackTrigger>("back", page.transform);
+                nav.gameObject.SetActive(true);
+                PlayerLoop.RunFrame();
+                nav.Goto(page);
+                UICamera.Click(back.gameObject);
+                Assert.Empty(nav.backVisits);
+                Assert.True(start.gameObject.activeSelf);
+            }
+            finally { Stop(stand); }
+        }
     }
 }

@@ -53,7 +53,7 @@ namespace ZalvoLio
 
 		public override void ConfirmToBack ( System.Action onConfirmed )
 		{
-		    
+			onConfirmed();
 		}
 
 		public void Next ()

@@ -557,6 +557,7 @@ namespace ZalvoLio.Layout {
         {
             get { return m_widget != null ? m_widget.width : 0; }
             set {
+                m_widget.width = value;
             }
         }
 
@@ -565,6 +566,7 @@ namespace ZalvoLio.Layout {
         {
             get { return m_widget != null ? m_widget.height : 0; }
             set {
+                m_widget.height = value;
             }
         }
 

@@ -111,6 +111,7 @@ namespace ZalvoLio.Cupid.Common
 
 		private void OnTapStatusBar()
 		{
+			EventManager.GetInstance().NotifyOnTapStatusBarEvent(EventArgs.Empty);
 		}
 
 		private void OnApplicationBecomeActive()
