@@ -121,7 +121,7 @@ public class ProfileListView : ListView {
 
         // The copy keeps owner, size, orientation and id, but starts with no publish status.
         NearbyCard fakeNearbyCard = new NearbyCard();
-        fakeNearbyCard.owner = args.nearbyCard.owner;
+        fakeNearbyCard.user = args.nearbyCard.user;
         fakeNearbyCard.size = args.nearbyCard.size;
         fakeNearbyCard.orientation = args.nearbyCard.orientation;
         fakeNearbyCard.innerId = args.nearbyCard.innerId;

@@ -136,6 +136,7 @@ namespace ZalvoLio.Tests
                 List<NearbyCard> feed = ((IList)list.feedsListViewModel.data).Cast<NearbyCard>().ToList();
                 Assert.Equal(2, feed.Count);
                 Assert.Same(earlier, feed[1]);
+                Assert.Same(ZalvoLio.Cupid.Data.Person.LocalPerson, feed[0].user);   // the author travels with the card
                 Running.RunUntil(() => sent.FakeNewCard != null && sent.FakeNewCard.sendStatus == (int)ZalvoLio.Venus.Share.eCHAT_STATUS.MESSAGE_SEND_SUCC);
             }
             finally

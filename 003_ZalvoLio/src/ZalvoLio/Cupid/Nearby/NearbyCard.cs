@@ -34,8 +34,7 @@ namespace ZalvoLio.Cupid.Nearby
         /// <summary>The local file of the picture being published.</summary>
         public string PicturePath;
 
-        // What the profile feed copies from a published card (src/ProfileListView.cs OnPublished).
-        public ZalvoLio.Cupid.Data.Person owner;
+        // What the profile feed copies from a published card (src/ProfileListView.cs OnPublished), with user.
         public UnityEngine.Vector2 size;
         public int orientation;
         public ulong innerId;
