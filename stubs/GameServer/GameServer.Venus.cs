@@ -70,9 +70,9 @@ namespace ZalvoLio.Server
         }
 
         /// <summary>
-        /// The other accounts with a place, latest seen first, seen before the cursor timestamp when one
-        /// is sent, of the sex asked when one is; req_num of them (20 when not sent), each with its
-        /// distance in km from the place asked from.
+        /// The other accounts with a place, seen before the cursor timestamp when one is sent, of the sex
+        /// asked when one is; the req_num (20 when not sent) latest seen of them, nearest first, each with
+        /// its distance in km from the place asked from.
         /// </summary>
         [Answers(CMD_ID.CMD_GET_NEARBY_PERSONAL)]
         int NearbyPersons(Account self, byte[] data, ref object reply, ref string msg)
@@ -81,7 +81,7 @@ namespace ZalvoLio.Server
             NearbyPersonRsp rsp = new NearbyPersonRsp();
             IEnumerable<Account> found = accounts.Values.Where(a => a != self && a.PlaceTime > 0
                 && (!r.timestampSpecified || a.PlaceTime < r.timestamp) && (!r.sexSpecified || a.Sex == r.sex));
-            foreach (Account a in found.OrderByDescending(a => a.PlaceTime).Take(r.req_numSpecified ? (int)r.req_num : 20))
+            foreach (Account a in found.OrderByDescending(a => a.PlaceTime).Take(r.req_numSpecified ? (int)r.req_num : 20).OrderBy(a => Km(r.latitude, r.longitude, a.Latitude, a.Longitude)))
                 rsp.list_infos.Add(new PersonInfo { inner_id = a.InnerId, timestamp = a.PlaceTime, distance = Km(r.latitude, r.longitude, a.Latitude, a.Longitude) });
             reply = rsp;
             return SUCCESS;

@@ -1,6 +1,8 @@
 // Plain stand-in for the Unity engine (UnityEngine.dll): Input (keys and mouse fed by the stand-in's own Press/Release
-// calls, seen from the next frame on) and Screen.
+// calls, seen from the next frame on, and the device's location service), and Screen.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace UnityEngine
 {
@@ -19,6 +21,8 @@ namespace UnityEngine
 		private static readonly List<KeyValuePair<KeyCode, bool>> s_Queued = new List<KeyValuePair<KeyCode, bool>>();
 
 		public static Vector3 mousePosition { get; set; }
+
+		public static LocationService location { get; } = new LocationService();
 
 		/// <summary>True during the frame the key went down.</summary>
 		public static bool GetKeyDown(KeyCode key)
@@ -58,6 +62,49 @@ namespace UnityEngine
 			s_Down.Clear();
 			s_Up.Clear();
 			mousePosition = Vector3.zero;
+		}
+	}
+
+	public enum LocationServiceStatus
+	{
+		Stopped = 0,
+		Running = 2,
+		Failed = 3
+	}
+
+	/// <summary>A fix of the location service, in degrees and metres.</summary>
+	public struct LocationInfo
+	{
+		public float latitude { get; internal set; }
+		public float longitude { get; internal set; }
+		public float horizontalAccuracy { get; internal set; }
+	}
+
+	/// <summary>
+	/// The device's location service. The device's place is the setting ZALVOLIO_DEVICE_PLACE,
+	/// "latitude,longitude" in degrees, read when the service starts; without it the device has no fix
+	/// and the service fails.
+	/// </summary>
+	public class LocationService
+	{
+		public LocationServiceStatus status { get; private set; }
+
+		public LocationInfo lastData { get; private set; }
+
+		public void Start()
+		{
+			string[] place = (Environment.GetEnvironmentVariable("ZALVOLIO_DEVICE_PLACE") ?? "").Split(',');
+			float latitude, longitude;
+			if (place.Length == 2 && float.TryParse(place[0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)
+				&& float.TryParse(place[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+			{
+				lastData = new LocationInfo { latitude = latitude, longitude = longitude };
+				status = LocationServiceStatus.Running;
+			}
+			else
+			{
+				status = LocationServiceStatus.Failed;
+			}
 		}
 	}
 

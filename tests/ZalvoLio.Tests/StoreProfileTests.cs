@@ -416,6 +416,56 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // C19, V8: each registration sends the device's place (802); seen from a fourth account, the
+        // three come nearest first with their distances. A device with no fix tells its failure.
+        [Fact]
+        public void PeopleRegisteredAtTheirPlacesAreListedNearestFirst()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                bool failed = false;
+                ZalvoLio.Venus.Manager.LBSManager.instance.GetLocationByCoroutine(place => { }, () => failed = true);
+                Assert.True(failed);
+                DialogPrefabs();
+                Prefab(ZalvoLio.Cupid.PageName.StoryOpening).AddComponent<Page>().id = "story_opening";
+                Page start;
+                Navigator nav = NewNavigator(out start);
+                var register = Registration(null, "1990-01-02");
+                int visits = 0;
+                nav.visitChanged += (from, to, tag) => visits++;
+                nav.gameObject.SetActive(true);
+                PlayerLoop.RunFrame();
+                // Each account signs in on the device at its place and registers; the story page
+                // follows the place sent.
+                foreach (string[] who in new[] { new[] { "ann", "0.03,0" }, new[] { "bob", "0.01,0" }, new[] { "cy", "0.02,0" }, new[] { "dan", "0.03,0.01" } })
+                {
+                    ZalvoLio.Venus.Manager.NetManager.Instance.loginId = who[0];
+                    ZalvoLio.Venus.Manager.NetManager.Instance.ticket = stand.PutLogin(who[0]);
+                    Environment.SetEnvironmentVariable("ZALVOLIO_DEVICE_PLACE", who[1]);
+                    if (who[0] == "dan") break;   // the fourth only looks
+                    register.nickLabel.text = who[0];
+                    int before = visits;
+                    UICamera.Click(register.submitButton.gameObject);
+                    RunUntil(() => visits > before);
+                }
+
+                var model = Make<ZalvoLio.Venus.AroundPageListViewModel>("around");
+                model.Load(ZalvoLio.Data.DataStorage.Server);
+                RunUntil(() => model.state == ZalvoLio.DataPresentation.DataState.Loaded);
+                var cards = new List<ZalvoLio.Cupid.AroundCardData>();
+                foreach (ZalvoLio.Cupid.AroundCardData card in model.data) cards.Add(card);
+                Assert.Equal(new[] { "ann", "cy", "bob" }, cards.ConvertAll(c => c.allUserInfo.base_user_info.nick));
+                Assert.InRange(cards[0].personInfo.distance, 1.0f, 1.2f);   // 0.01 degree of longitude at the equator
+                Assert.InRange(cards[2].personInfo.distance, 2.4f, 2.6f);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ZALVOLIO_DEVICE_PLACE", null);
+                Stop(stand);
+            }
+        }
+
         // A field left empty stops the submit: the user is told and nothing is sent.
         [Fact]
         public void RegistrationWithAnEmptyFieldIsNotSent()

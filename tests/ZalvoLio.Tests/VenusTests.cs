@@ -64,7 +64,7 @@ namespace ZalvoLio.Tests
 
         // V8: the nearby people (806), each with the profile of 202 and its distance; the caller is not among them.
         [Fact]
-        public void NearbyPeopleAreListedWithTheirProfilesLatestFirst()
+        public void NearbyPeopleAreListedWithTheirProfilesNearestFirst()
         {
             WithServer(stand =>
             {
@@ -74,9 +74,9 @@ namespace ZalvoLio.Tests
                 model.Load(DataStorage.Server);
                 RunUntil(() => model.state == DataState.Loaded);
                 var cards = Items<AroundCardData>(model);
-                Assert.Equal(new[] { bob, ann }, cards.Select(c => c.personInfo.inner_id));
-                Assert.Equal("bob", cards[0].allUserInfo.base_user_info.nick);
-                Assert.InRange(cards[1].personInfo.distance, 1.0f, 1.2f);   // 0.01 degree of latitude
+                Assert.Equal(new[] { ann, bob }, cards.Select(c => c.personInfo.inner_id));
+                Assert.Equal("bob", cards[1].allUserInfo.base_user_info.nick);
+                Assert.InRange(cards[0].personInfo.distance, 1.0f, 1.2f);   // 0.01 degree of latitude
             });
         }
 

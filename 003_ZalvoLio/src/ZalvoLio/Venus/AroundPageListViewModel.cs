@@ -100,7 +100,7 @@ namespace ZalvoLio.Venus
             //如果经纬度不合法，取首页的定位服务
             if (m_latitude == -100f || m_longitude == -100f)
             {
-                LBSManager.instance.GetLocationByCoroutine(delegate(LocationInfo locationData)
+                LBSManager.instance.GetLocationByCoroutine(delegate(ZalvoLio.Venus.Manager.LocationInfo locationData)
                 {
                     uint prvID = 0;
                     uint cityID = 0;

@@ -110,16 +110,26 @@ namespace ZalvoLio.Venus.Manager
         /// </summary>
         public void GetLocationByCoroutine(Action<LocationInfo> callback)
         {
-            // No location service runs here: the last fix known (null when none) is handed on.
-            callback(mCacheLbsInfo);
+            GetLocationByCoroutine(callback, () => handleLbsFailed(callback));
         }
         
         public void GetLocationByCoroutine(Action<LocationInfo> callback, Action failedCallback)
         {
+            // The device's location service is started and its last fix handed on.
+            UnityEngine.Input.location.Start();
+            if (UnityEngine.Input.location.status != UnityEngine.LocationServiceStatus.Running)
+            {
+                failedCallback();
+                return;
+            }
+            UnityEngine.LocationInfo fix = UnityEngine.Input.location.lastData;
+            callback(new LocationInfo { latitude = fix.latitude, longitude = fix.longitude, accuray = fix.horizontalAccuracy });
         }
         
         private void handleLbsFailed(Action<LocationInfo> callback)
         {
+            // Without a fix the device has no place: null is handed on.
+            callback(null);
         }
     }
 }
