@@ -1,4 +1,4 @@
-// Stands in for the game's server: the profile commands, answered from the accounts it keeps.
+// Stands in for the game's server: the profile commands, answered from the accounts and profiles it keeps.
 using System.Linq;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
@@ -21,9 +21,24 @@ namespace ZalvoLio.Server
             return SUCCESS;
         }
 
-        static AllUserInfo UserInfo(Account account)
+        /// <summary>
+        /// The account's user info from its profile (what 101 and 102 sent: nickname, birthday, place,
+        /// head picture), with its sex, its age (from the birthday when there is one), its head
+        /// pictures, its highest running VIP and the flowers thrown on its articles; a profile
+        /// without a nickname goes by the login id.
+        /// </summary>
+        AllUserInfo UserInfo(Account account)
         {
-            return new AllUserInfo { inner_id = account.InnerId, base_user_info = new BaseUserInfo { nick = account.LoginId, sex = account.Sex, age = account.Age } };
+            BaseUserInfo profile = account.Profile == null ? new BaseUserInfo() : Parse<BaseUserInfo>(Serialize(account.Profile));
+            profile.nick = profile.nick ?? account.LoginId;
+            profile.sex = account.Sex;
+            profile.age = Age(profile.birthday, account.Age);
+            AllUserInfo info = new AllUserInfo { inner_id = account.InnerId, base_user_info = profile };
+            info.head_urlinfo.AddRange(account.Heads.Select(h => new HeadUrlInfo { index = h.Key, url = h.Value }));
+            if (VipLevel(account) > 0) info.vip_level = VipLevel(account);
+            int flowers = publishedArticles.Where(a => a.Author == account.InnerId && articleFlowers.ContainsKey(a.Id)).Sum(a => articleFlowers[a.Id].Sum(f => f.Num));
+            if (flowers > 0) info.flower_num = flowers;
+            return info;
         }
     }
 }

@@ -220,6 +220,7 @@ namespace ZalvoLio.Server
                     // Needs a live ticket (szSt_ticket) issued to szLogin_id; visit_inner_id 0 means oneself.
                     Account self = LoggedIn(head);
                     if (self == null) { msg = "not logged in"; return NOT_LOGGED_IN; }
+                    if (FromCupid(data)) return CupidUserInfo(self, data, ref reply, ref msg);
                     GetUserInfoReq r = Parse<GetUserInfoReq>(data);
                     account = (r.visit_inner_id == 0) ? self : accounts.Values.FirstOrDefault(a => a.InnerId == r.visit_inner_id);
                     if (account == null) { msg = "no such user"; return FAILED; }

@@ -132,6 +132,21 @@ namespace ZalvoLio.Tests
             });
         }
 
+        // An avatar shows the head picture of the user info it asks for.
+        [Fact]
+        public void AnAvatarShowsTheHeadPictureOfItsUser()
+        {
+            WithServer(side =>
+            {
+                bool? taken = null;
+                ZalvoLio.Venus.Manager.UserManager.instance.StartRegister(new AllUserInfo { base_user_info = new BaseUserInfo { nick = "ann", sex = 2, head_url = side.Hold(Png(6, 4)) } }, ok => taken = ok);
+                RunUntil(() => taken == true && ZalvoLio.Venus.Data.User.loggedIn != null);
+                var avatar = new GameObject("avatar").AddComponent<AvatarImageView>();
+                avatar.loadAvatar(ZalvoLio.Venus.Data.User.loggedIn.id);
+                RunUntil(() => avatar.mainTexture != null && avatar.mainTexture.width == 6);
+            });
+        }
+
         [Fact]
         public void AnUploadAnswersTheUrlThatServesItsBytes()
         {

@@ -112,6 +112,32 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // After a password login the requests carry that account and its ticket: its user loads.
+        [Fact]
+        public void APasswordLoginCarriesTheAccountInTheRequestsThatFollow()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                var controller = new Controller();
+                CommLoginManager manager = CommLoginManager.Instance;
+                manager.setLoginController(controller);
+                manager.CommRegister("13912345678", "secret1", "1234", ELoginType.ESMSLogin);
+                RunUntil(() => controller.register.Count == 1 && EncrptyKeyManager.Instance.mKey != null);
+                manager.CommLogin("13912345678", "secret1", ELoginType.ESMSLogin);
+                RunUntil(() => controller.login.Count == 1);
+                Assert.Equal(ELoginResult.ESuccess, controller.login[0]);
+                manager.setLoginController(null);
+
+                var user = new LoadedUser();
+                user.LoadFromServer();
+                RunUntil(() => user.name != null);
+                Assert.Equal("13912345678", user.name);
+                Assert.Equal("13912345678", NetManager.Instance.loginId);
+            }
+            finally { Stop(stand); }
+        }
+
         [Fact]
         public void PreferencesAreKeptPerUser()
         {

@@ -159,6 +159,24 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // C11, C13: a VIP the server holds shows after the next login, in the badge's level and the store's expiry.
+        [Fact]
+        public void AVipHeldShowsAfterTheNextLogin()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                uint expires = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 10 * 24 * 3600;
+                stand.SetVip(NetFilePath.instance.Guid, 2, expires);
+                DialogPrefabs();
+                CommLoginManager.Instance.CommLogin(NetFilePath.instance.Guid, "", ZalvoLio.UnityNetwork.ELoginType.EGuestLogin);
+                RunUntil(() => ZalvoLio.Venus.Manager.UserManager.GetMyDiamondVIPLevel() == 2);
+                StoreVipUI store = Store();
+                RunUntil(() => store.vip2ExpireTime.text == Date(expires));
+            }
+            finally { Stop(stand); }
+        }
+
         static VipMarkController Mark(GameObject go)
         {
             var mark = go.AddComponent<VipMarkController>();
@@ -412,6 +430,28 @@ namespace ZalvoLio.Tests
                 Assert.Equal(11, profile.province);
                 Assert.Equal(1101, profile.city);
                 Assert.Equal(170, profile.height);
+            }
+            finally { Stop(stand); }
+        }
+
+        // A registration taken hides its loading view: no timeout error opens over the story page.
+        [Fact]
+        public void ATakenRegistrationHidesItsLoadingView()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                DialogPrefabs();
+                Prefab(ZalvoLio.Cupid.PageName.StoryOpening).AddComponent<Page>().id = "story_opening";
+                Page start;
+                Navigator nav = NewNavigator(out start);
+                var register = Registration(start.gameObject, "1990-01-02");
+                nav.gameObject.SetActive(true);
+                PlayerLoop.RunFrame();
+
+                UICamera.Click(register.submitButton.gameObject);
+                Assert.True(PopupLoadingManager.IsShowing);
+                RunUntil(() => stand.Profile(NetFilePath.instance.UserID) != null && !PopupLoadingManager.IsShowing);
             }
             finally { Stop(stand); }
         }

@@ -1,10 +1,15 @@
+extern alias server;
 using System;
 using System.Collections.Generic;
 using Xunit;
 using ZalvoLio.Cupid.Common.Event;
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.Venus.Data;
+using ZalvoLio.UnityNetwork;
+using ZalvoLio.Venus.Login;
 using ZalvoLio.Venus.Manager;
+using GameServer = server::ZalvoLio.Server.GameServer;
+using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
@@ -48,6 +53,70 @@ namespace ZalvoLio.Tests
             EventManager.GetInstance().OnLogout(EventArgs.Empty);
             Assert.Null(User.loggedIn);
             Assert.Equal(new[] { "login", "logout" }, second.log);
+        }
+
+        // A user loaded from the server (its own info when the id is 0).
+        class ServerUser : User
+        {
+            public volatile string name, portrait;
+            public int age;
+            public ServerUser() : base(0) { }
+            protected override void SetName(string value, object tag = null) { name = value; }
+            protected override void SetPortraitUrl(string value, object tag = null) { portrait = value; }
+            protected override void SetAge(int value, object tag = null) { age = value; }
+        }
+
+        static ServerUser Loaded()
+        {
+            var user = new ServerUser();
+            user.LoadFromServer();
+            RunUntil(() => user.name != null);
+            return user;
+        }
+
+        static int YearsSince(int year, int month, int day)
+        {
+            DateTime today = DateTime.Today, born = new DateTime(year, month, day);
+            return today.Year - year - (today < born.AddYears(today.Year - year) ? 1 : 0);
+        }
+
+        // The user info answers the profile that the registration sent: nickname, age from the birthday, head picture.
+        [Fact]
+        public void UserInfoAnswersTheRegisteredProfile()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                bool? taken = null;
+                UserManager.instance.StartRegister(new AllUserInfo { base_user_info = new BaseUserInfo { nick = "ann", sex = 2, birthday = "1990-01-02", city = 1101, head_url = "http://127.0.0.1/ann.png" } }, ok => taken = ok);
+                RunUntil(() => taken == true);
+                ServerUser user = Loaded();
+                Assert.Equal("ann", user.name);
+                Assert.Equal(YearsSince(1990, 1, 2), user.age);
+                Assert.Equal("http://127.0.0.1/ann.png", user.portrait);
+            }
+            finally { Stop(stand); }
+        }
+
+        // A profile change reaches the server and is there at the next login.
+        [Fact]
+        public void AProfileChangeIsKeptForTheNextLogin()
+        {
+            GameServer stand = StartWithServer();
+            try
+            {
+                ModifyUserInfoRsp answer = null;
+                UserManager.instance.ModifyUserInfo(0, new AllUserInfo { base_user_info = new BaseUserInfo { nick = "bo", birthday = "1995-06-07" } }, rsp => answer = rsp);
+                RunUntil(() => answer != null);
+
+                byte[] ticket = NetManager.Instance.ticket;
+                CommLoginManager.Instance.CommLogin(NetFilePath.instance.Guid, "", ELoginType.EGuestLogin);
+                RunUntil(() => NetManager.Instance.ticket != ticket);
+                ServerUser user = Loaded();
+                Assert.Equal("bo", user.name);
+                Assert.Equal(YearsSince(1995, 6, 7), user.age);
+            }
+            finally { Stop(stand); }
         }
 
         [Fact]

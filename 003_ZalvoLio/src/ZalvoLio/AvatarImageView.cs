@@ -75,6 +75,8 @@ namespace ZalvoLio
 			// Unity's overloaded equality makes this true after destroy, so late callbacks return
 			// early.
 			if (this == null) return;
+			// The user's head picture takes the default's place once it loads.
+			if (userInfo != null) this.SetAsyncImage (userInfo.base_user_info.head_url);
 			if (guanV == null) return;
 			guanV.gameObject.SetActiveState (false);
 			// The guanV badge shows only when the user has rights of an official account.

@@ -70,7 +70,8 @@ namespace ZalvoLio {
 
                 /// <summary>
                 /// Once a login has its ticket: the account now logged in is loaded from the server
-                /// (its own user info) and becomes loggedIn.
+                /// (its own user info) and becomes loggedIn; the session ("sso") then keeps the Cupid
+                /// form of its user info (VIP grants, diamonds, pictures) that the Cupid screens read.
                 /// </summary>
                 public static void LoadLoggedIn() {
                     UserManager.instance.GetUserInfo(0, delegate(ZalvoLio.Protocol.Venus.AllUserInfo allUserInfo, int errorCode) {
@@ -78,6 +79,12 @@ namespace ZalvoLio {
                             LoggedInUser user = new LoggedInUser(allUserInfo.inner_id);
                             user.SetAllUserInfo(allUserInfo);
                             loggedIn = user;
+                            var request = new ZalvoLio.Cupid.Network.Request.TMRequest<ZalvoLio.Cupid.Protocol.GetUserInfoReq, ZalvoLio.Cupid.Protocol.GetUserInfoRsp>();
+                            request.ResultCallback = delegate(ZalvoLio.Cupid.Network.Request.ITMRequest result, bool success) {
+                                if (success)
+                                    ZalvoLio.Venus.Service.Stream.Current.GetService(ZalvoLio.Venus.Service.SessionManager.SESSION_SERVICE).SetMetadataWithId(0, ((ZalvoLio.Cupid.Protocol.GetUserInfoRsp)result.response).user_info);
+                            };
+                            request.DoRequest(new ZalvoLio.Cupid.Protocol.GetUserInfoReq { inner_id = allUserInfo.inner_id });
                         }
                     });
                 }

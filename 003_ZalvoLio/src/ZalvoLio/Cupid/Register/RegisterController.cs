@@ -251,9 +251,10 @@ namespace ZalvoLio.Cupid.Register
             App.instance.UserManager.StartRegister(userInfo, (result) =>
             {
                 // On a false result nothing runs here, so the loading popup is left to its
-                // timeout.
+                // timeout; a success hides it.
                 if (result)
                 {
+                    App.instance.Loading.Hide();
                     // Navigation to the next page waits for the album refresh; the location update
                     // is sent alongside without waiting.
                     App.instance.AlbumManager.UpdateUserAlbumFromServer((r) =>

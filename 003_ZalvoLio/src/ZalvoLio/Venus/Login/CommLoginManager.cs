@@ -625,6 +625,7 @@ namespace ZalvoLio.Venus.Login
 		/// </summary>
 		public void CommRegister(string login_ID, string md5_pws, string verify_Code, ELoginType loginType)
 		{
+			this.setMemLoginAccountBaseInfo (login_ID, md5_pws, loginType);
 			CommLReq req = new CommLReq();
 			req.res_code = (uint)ELoginResource.MOBILE;
 			req.cmd = (uint)ECommand.Login;
@@ -661,6 +662,7 @@ namespace ZalvoLio.Venus.Login
 		/// </summary>
 		public void CommLogin(string login_ID,string md5_pws,ELoginType loginType)
 		{
+			this.setMemLoginAccountBaseInfo (login_ID, md5_pws, loginType);
 			LoginReq req = new LoginReq();
 			req.subcmd = (uint)CMD_ID.CMD_COMMON_LOGIN;
 			req.resource = (uint)ELoginResource.MOBILE;

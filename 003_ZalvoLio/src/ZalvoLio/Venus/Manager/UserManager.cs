@@ -45,8 +45,15 @@ namespace ZalvoLio.Venus.Manager
             ZalvoLio.Venus.UnityNetwork.instance.registeNetDispatch(this);
         }
 
+        /// <summary>
+        /// Sends the changed profile (CMD_MODIFY_USER_INFO); the callback gets the server's reply,
+        /// null when the change was not taken.
+        /// </summary>
         public void ModifyUserInfo(ulong inner_id, AllUserInfo userinfo, ModifyUserInfoCallback modifyUserInfoCallback)
         {
+            var request = new ZalvoLio.Cupid.Network.Request.TMRequest<ModifyUserInfoReq, ModifyUserInfoRsp>();
+            request.ResultCallback = delegate(ZalvoLio.Cupid.Network.Request.ITMRequest result, bool success) { modifyUserInfoCallback((ModifyUserInfoRsp)result.response); };
+            request.DoRequest(new ModifyUserInfoReq { user_info = userinfo });
         }
 
         public void GetUserInfo(ulong id, GetUserInfoCallback getUserInfoCallback)
