@@ -36,7 +36,7 @@ namespace ZalvoLio.Server
             return today.Year - born.Year - (today < born.AddYears(today.Year - born.Year) ? 1 : 0);
         }
 
-        /// <summary>Whether the request body starts with field 1 as a number: the Cupid form of 201 and 102.</summary>
+        /// <summary>Whether the request body starts with field 1 as a number: the Cupid form of 201.</summary>
         static bool FromCupid(byte[] data)
         {
             return data != null && data.Length > 0 && data[0] == 0x08;
