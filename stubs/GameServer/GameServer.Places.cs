@@ -1,6 +1,5 @@
 // Stands in for the game's server: the places accounts send (UPLOAD_LBS_INFO), kept on the account for the
-// nearby list (GET_NEARBY_PERSONAL) to find it there and measure from. A test signs a device in as
-// another account with PutLogin.
+// nearby list (GET_NEARBY_PERSONAL) to find it there and measure from.
 using ZalvoLio.Protocol.Venus;
 using ZalvoLio.UnityNetwork;
 
@@ -8,16 +7,6 @@ namespace ZalvoLio.Server
 {
     public partial class GameServer
     {
-        /// <summary>A live ticket of the account loginId (made when missing), as its login would issue.</summary>
-        public byte[] PutLogin(string loginId)
-        {
-            lock (stateLock)
-            {
-                if (!accounts.ContainsKey(loginId)) AddAccount(loginId, "", false);
-                return Issue(loginId, (uint)ELoginType.ESMSLogin, null).ticket;
-            }
-        }
-
         /// <summary>Keeps the caller's place, seen now.</summary>
         [Answers(CMD_ID.CMD_UPLOAD_LBS_INFO)]
         int UploadLBSInfo(Account self, byte[] data, ref object reply, ref string msg)

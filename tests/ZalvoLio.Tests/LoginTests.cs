@@ -20,7 +20,7 @@ namespace ZalvoLio.Tests
     public class LoginTests
     {
 
-        class Controller : ICommLoginController
+        internal class Controller : ICommLoginController
         {
             public List<ELoginResult> login = new List<ELoginResult>(), register = new List<ELoginResult>();
             public void NotifyCommLoginResult(ELoginResult result) { login.Add(result); }

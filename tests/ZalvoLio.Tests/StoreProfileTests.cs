@@ -473,10 +473,14 @@ namespace ZalvoLio.Tests
                 PlayerLoop.RunFrame();
                 // Each account signs in on the device at its place and registers; the story page
                 // follows the place sent.
+                var logins = new LoginTests.Controller();
+                CommLoginManager.Instance.setLoginController(logins);
                 foreach (string[] who in new[] { new[] { "ann", "0.03,0" }, new[] { "bob", "0.01,0" }, new[] { "cy", "0.02,0" }, new[] { "dan", "0.03,0.01" } })
                 {
-                    ZalvoLio.Venus.Manager.NetManager.Instance.loginId = who[0];
-                    ZalvoLio.Venus.Manager.NetManager.Instance.ticket = stand.PutLogin(who[0]);
+                    CommLoginManager.Instance.CommRegister(who[0], "secret1", "1234", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
+                    RunUntil(() => logins.register.Count == logins.login.Count + 1);
+                    CommLoginManager.Instance.CommLogin(who[0], "secret1", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
+                    RunUntil(() => logins.login.Count == logins.register.Count);
                     Environment.SetEnvironmentVariable("ZALVOLIO_DEVICE_PLACE", who[1]);
                     if (who[0] == "dan") break;   // the fourth only looks
                     register.nickLabel.text = who[0];
@@ -497,6 +501,7 @@ namespace ZalvoLio.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("ZALVOLIO_DEVICE_PLACE", null);
+                CommLoginManager.Instance.setLoginController(null);
                 Stop(stand);
             }
         }
