@@ -421,7 +421,8 @@ namespace ZalvoLio.Tests
         }
 
         // C19: the filled form goes to the server (CMD_NEW_REGISTER) through the user manager; once
-        // taken, the user's info is read again and the opening story page follows.
+        // taken, the loading view goes (no timeout error opens over the story page), the user's info is
+        // read again and the opening story page follows.
         [Fact]
         public void RegistrationSendsTheProfileAndGoesToTheOpeningStory()
         {
@@ -439,7 +440,9 @@ namespace ZalvoLio.Tests
                 PlayerLoop.RunFrame();
 
                 UICamera.Click(register.submitButton.gameObject);
+                Assert.True(PopupLoadingManager.IsShowing);
                 RunUntil(() => shown == "story_opening");
+                Assert.False(PopupLoadingManager.IsShowing);
                 var profile = stand.Profile(NetFilePath.instance.UserID);
                 Assert.Equal("ann", profile.nick);
                 Assert.Equal((int)Gender.Female, profile.sex);
@@ -504,28 +507,6 @@ namespace ZalvoLio.Tests
                 CommLoginManager.Instance.setLoginController(null);
                 Stop(stand);
             }
-        }
-
-        // A registration taken hides its loading view: no timeout error opens over the story page.
-        [Fact]
-        public void ATakenRegistrationHidesItsLoadingView()
-        {
-            GameServer stand = StartWithServer();
-            try
-            {
-                DialogPrefabs();
-                Prefab(ZalvoLio.Cupid.PageName.StoryOpening).AddComponent<Page>().id = "story_opening";
-                Page start;
-                Navigator nav = NewNavigator(out start);
-                var register = Registration(start.gameObject, "1990-01-02");
-                nav.gameObject.SetActive(true);
-                PlayerLoop.RunFrame();
-
-                UICamera.Click(register.submitButton.gameObject);
-                Assert.True(PopupLoadingManager.IsShowing);
-                RunUntil(() => stand.Profile(NetFilePath.instance.UserID) != null && !PopupLoadingManager.IsShowing);
-            }
-            finally { Stop(stand); }
         }
 
         // A field left empty stops the submit: the user is told and nothing is sent.
