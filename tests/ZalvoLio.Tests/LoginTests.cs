@@ -124,7 +124,9 @@ namespace ZalvoLio.Tests
                 manager.setLoginController(controller);
                 manager.CommRegister("13912345678", "secret1", "1234", ELoginType.ESMSLogin);
                 RunUntil(() => controller.register.Count == 1 && EncrptyKeyManager.Instance.mKey != null);
-                manager.CommLogin("13912345678", "secret1", ELoginType.ESMSLogin);
+                manager.CommRegister("13987654321", "secret2", "1234", ELoginType.ESMSLogin);
+                RunUntil(() => controller.register.Count == 2);
+                manager.CommLogin("13912345678", "secret1", ELoginType.ESMSLogin);   // not the last registered
                 RunUntil(() => controller.login.Count == 1);
                 Assert.Equal(ELoginResult.ESuccess, controller.login[0]);
                 manager.setLoginController(null);
