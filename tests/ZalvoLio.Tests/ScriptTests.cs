@@ -88,6 +88,7 @@ namespace ZalvoLio.Tests
                 ulong other = stand.PutPerson("ann", 2, 20, 0, 0, 0);
                 stand.PutQuestionGroup(other, new QuestionGroupBase { id = 1, name = "travel" });
                 stand.PutQuestionGroup(other, new QuestionGroupBase { id = 2, name = "films" });
+                Running.RunUntil(() => User.loggedIn != null);   // the start's own user load is done
                 typeof(User).GetProperty("loggedIn").SetValue(null, new LoggedInUser(1));
                 var list = Make<ProfileListView>("profile");
                 var structure = Make<ListViewStructure>("structure", list.transform);
