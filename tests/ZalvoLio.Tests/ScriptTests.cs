@@ -237,14 +237,16 @@ namespace ZalvoLio.Tests
             Assert.Equal(25, added.getCost());
         }
 
-        // R8: the native text box takes text at the cursor up to its limit, focus, and clearing.
+        // R8: the native text box takes text at the cursor up to its limit, counted in characters (the
+        // limit, the index and the cursor, Chinese text too), focus, and clearing.
         [Fact]
         public void NativeTextBoxDrivesThePlugIn()
         {
-            NativeTextBox.setTextBoxLimitedChar(8, 31);
-            NativeTextBox.setTextToTextBox(0, "hello", 31);
-            NativeTextBox.setTextToTextBox(0, ">> ", 31);
-            Assert.Equal(">> hello", _GetText(31));
+            NativeTextBox.setTextBoxLimitedChar(4, 31);
+            NativeTextBox.setTextToTextBox(0, "周末", 31);
+            NativeTextBox.setTextToTextBox(1, "六日快乐", 31);
+            Assert.Equal("周六日末", _GetText(31));
+            Assert.Equal(3, _getNativeCursorIndex(31));
             NativeTextBox.setCursor(2, 31);
             Assert.Equal(2, _getNativeCursorIndex(31));
             NativeTextBox.setTextBoxFoucsed(true, 31);
@@ -310,18 +312,6 @@ namespace ZalvoLio.Tests
                 Assert.Same(db.items[0], Get<InvGameItem[]>(hero.GetComponent<InvEquipment>(), "mItems")[(int)InvBaseItem.Slot.Weapon].baseItem);
             }
             finally { Stop(stand); }
-        }
-
-        // R8: the native box counts Chinese text in characters: the limit, the index and the cursor.
-        [Fact]
-        public void NativeTextBoxCountsCharactersNotBytes()
-        {
-            NativeTextBox.setTextBoxLimitedChar(4, 32);
-            NativeTextBox.setTextToTextBox(0, "周末", 32);
-            NativeTextBox.setTextToTextBox(1, "六日", 32);
-            Assert.Equal("周六日末", _GetText(32));
-            Assert.Equal(3, _getNativeCursorIndex(32));
-            NativeTextBox.RemoveTextbox(32);
         }
     }
 }
