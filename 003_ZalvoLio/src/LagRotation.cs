@@ -50,9 +50,9 @@ public class LagRotation : MonoBehaviour
 		Quaternion rot = transform.parent.rotation * mRelative;
 		// speed * delta is the Slerp fraction. Speed 10 at delta 0.016 moves 16 percent toward the
 		// target, and fractions above 1 clamp to the target.
-		mTrans.rotation = Quaternion.Slerp(mTrans.rotation, rot, speed * delta);
-		// Recomputed from the new rotation, so the next step starts where this one ended.
-		mRelative = Quaternion.Inverse(transform.parent.rotation) * mTrans.rotation;
+		mTrans.rotation = Quaternion.Slerp(mAbsolute, rot, speed * delta);
+		// Kept, so the next step starts where this one ended, whatever the parent did since.
+		mAbsolute = mTrans.rotation;
 	}
 
 	void OnEnable ()
@@ -61,10 +61,12 @@ public class LagRotation : MonoBehaviour
 		mTrans.localRotation = Quaternion.Slerp(mTrans.localRotation, Quaternion.identity, 1f);
 		// Needs a parent. The starting offset from its rotation is recorded here.
 		mRelative = Quaternion.Inverse(transform.parent.rotation) * mTrans.rotation;
+		mAbsolute = mTrans.rotation;
 	}
 
 	// Update is called once per frame
 	void Update ()
 	{
+		Interpolate(ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime);
 	}
 }

@@ -57,6 +57,7 @@ public class ProfileListView : ListView {
         currentType = type;
 
         if (type.Equals(Constants.TYPE_FEED) == true) {
+            feedsListViewModel.Init(innerId);
             dataContext = feedsListViewModel;
             createListItemView = (item, index) => Instantiate(feedPrefab);
         }
@@ -114,7 +115,7 @@ public class ProfileListView : ListView {
     /// loading or Contains already finds it.
     /// </summary>
     private void OnPublished(object sender, NearbyPublishEventArgs args) {
-        if (currentType.Equals(Constants.TYPE_FEED) == false) {
+        if (Constants.TYPE_FEED.Equals(currentType) == false) {
             
             return;
         }

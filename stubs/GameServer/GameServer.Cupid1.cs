@@ -1,4 +1,4 @@
-// Stands in for the game's server: the nearby feeds of a user, the pictures under a tag, articles by id, a user's own
+// Stands in for the game's server: the nearby feeds of a user, the pictures under a tag, articles by id or author, a user's own
 // profile tags and own answered question groups, answered from what it keeps. The articles are one store: those a test
 // (or a try) puts in and those users publish (CMD_PUBLISH_ARTICLE); tag search reads the tags they carry. A test puts
 // state in through the Put* calls; CMD_CLEAR_FEEDS empties the feeds of the caller.
@@ -61,6 +61,18 @@ namespace ZalvoLio.Server
                 .ToList();
             SearchTagRsp rsp = new SearchTagRsp { total_num = pictures.Count, cur_begin_idx = req.begin_idx };
             rsp.article_picture_list.AddRange(pictures.Skip(req.begin_idx).Take(req.num));
+            reply = rsp;
+            return SUCCESS;
+        }
+
+        /// <summary>num articles from begin_idx of the author's (inner_id), the newest first; total_num counts them all.</summary>
+        [Answers(CMD_ID.CMD_GET_ARTICLE_LIST)]
+        int GetArticleList(Account self, byte[] data, ref object reply, ref string msg)
+        {
+            GetArticleListReq req = Parse<GetArticleListReq>(data);
+            List<Article> written = articles.Values.Select(a => a.article).Where(a => a.inner_id == req.inner_id).OrderByDescending(a => a.article_id).ToList();
+            GetArticleListRsp rsp = new GetArticleListRsp { author_info = Author(req.inner_id), total_num = written.Count, cur_begin_idx = req.begin_idx };
+            rsp.article_list.AddRange(written.Skip(req.begin_idx).Take(req.num));
             reply = rsp;
             return SUCCESS;
         }

@@ -176,7 +176,7 @@ namespace ZalvoLio.Tests
         }
 
         // M5: the rank page loads the four rankings at once (203) and fills each ranking's head views in rank
-        // order; a view past the last user shows the default head.
+        // order; a view past the last user, or of a user without a head picture, shows the default head.
         [Fact]
         public void TheRankPageFillsEachRankingsHeadViews()
         {
@@ -202,6 +202,7 @@ namespace ZalvoLio.Tests
                 Assert.Equal(new[] { guest, ann }, shown(page.TodayGoddessImageList));
                 Assert.Equal(new[] { guest, bob }, shown(page.WeekRichManImageList));
                 Assert.Same(noHead, page.TodayRichManImageList[2].HeadImageView.mainTexture);
+                Assert.Same(noHead, page.TodayGoddessImageList[1].HeadImageView.mainTexture);   // ann has no head picture
             }
             finally { Stop(stand); }
         }

@@ -112,32 +112,43 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // R3: a card the user publishes goes to the top of the profile's feed tab at once, ahead of the cards there.
+        // R3: the profile's feed tab lists the author's articles a page at a time, newest first (1003); a card the
+        // user publishes goes to the top at once.
         [Fact]
-        public void APublishedCardGoesToTheTopOfTheProfileFeed()
+        public void TheProfileFeedPagesTheArticlesAndTakesAPublishedCardOnTop()
         {
             var side = new HttpSide();
             Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
             var stand = Running.StartWithServer();
             try
             {
+                const ulong guest = 10001;
+                for (ulong id = 1; id <= 12; id++)
+                    stand.PutArticle(new AuthorArticle { article = new Article { article_id = id, inner_id = id == 5 ? 7UL : guest, normal_article = new NormalArticle { content = "a" + id } } });
                 var list = Make<ProfileListView>("profile");
                 var structure = Make<ListViewStructure>("structure", list.transform);
-                Set(structure, "m_itemsContainer", Make<BoxModel>("items", structure.transform));
+                var items = Make<BoxModel>("items", structure.transform);
+                Set(structure, "m_itemsContainer", items);
                 Set(list, "m_structure", structure);
                 list.feedPrefab = Make<Row>("feed");
-                list.feedsListViewModel = Make<ProfileFeedsListViewModel>("feeds");
-                list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_FEED, 0);
-                var earlier = new NearbyCard();
-                list.feedsListViewModel.Append(earlier);
+                var model = list.feedsListViewModel = Make<ProfileFeedsListViewModel>("feeds");
+                Func<ulong[]> shown = () => ((IList)model.data).Cast<NearbyCard>().Select(c => c.article_id).ToArray();
+                list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_FEED, guest);
+                // The reply and the views it makes come on the network thread.
+                Running.RunUntil(() => items.GetComponentsInChildren<Row>().Length == 10);
+                Assert.Equal(new ulong[] { 12, 11, 10, 9, 8, 7, 6, 4, 3, 2 }, shown());
+                model.LoadMore();   // the load-more footer
+                Running.RunUntil(() => items.GetComponentsInChildren<Row>().Length == 11);
+                Assert.Equal(DataState.AllLoaded, model.state);
+                Assert.Equal(new ulong[] { 12, 11, 10, 9, 8, 7, 6, 4, 3, 2, 1 }, shown());
 
                 var sent = ZalvoLio.Cupid.Manager.NearbyDataManager.instance;
                 sent.FakeNewCard = null;
                 NearbyManager.instance.PublishNearbyCard(new NearbyCard { content = "看海", image_data = new byte[] { 1, 2, 3 }, tag_list = new List<PictureTag>(), options = new ZalvoLio.Venus.Share.NearbyArticleOptions() }, 22.5f, 114f);
-                List<NearbyCard> feed = ((IList)list.feedsListViewModel.data).Cast<NearbyCard>().ToList();
-                Assert.Equal(2, feed.Count);
-                Assert.Same(earlier, feed[1]);
+                List<NearbyCard> feed = ((IList)model.data).Cast<NearbyCard>().ToList();
+                Assert.Equal(12, feed.Count);
                 Assert.Same(ZalvoLio.Cupid.Data.Person.LocalPerson, feed[0].user);   // the author travels with the card
+                Assert.Equal(12, items.GetComponentsInChildren<Row>().Length);
                 Running.RunUntil(() => sent.FakeNewCard != null && sent.FakeNewCard.sendStatus == (int)ZalvoLio.Venus.Share.eCHAT_STATUS.MESSAGE_SEND_SUCC);
             }
             finally
@@ -289,7 +300,7 @@ namespace ZalvoLio.Tests
         }
     
 
-        // R9: a lagging child keeps its parent's rotation when repositioned; equipped items land in their slots.
+        // R9: a lagging child keeps its parent's rotation when repositioned and trails its turns; equipped items land in their slots.
         [Fact]
         public void LagRotationKeepsTheParentsTurnAndEquipItemsEquips()
         {
@@ -301,6 +312,9 @@ namespace ZalvoLio.Tests
                 var lag = Make<LagRotation>("lag", parent.transform);
                 lag.OnRepositionEnd();
                 Assert.Equal(30f, lag.transform.rotation.eulerAngles.z, 3);
+                parent.transform.rotation = Quaternion.Euler(0, 0, 90);
+                PlayerLoop.RunFrame();
+                Assert.InRange(lag.transform.rotation.eulerAngles.z, 31f, 89f);   // a frame later the child trails the turn
 
                 var db = Make<InvDatabase>("db");
                 db.databaseID = 1;

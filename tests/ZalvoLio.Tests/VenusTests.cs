@@ -280,6 +280,7 @@ namespace ZalvoLio.Tests
             {
                 WithServer(stand =>
                 {
+                    Make<ProfileListView>("profile");   // a profile list beside, with no tab chosen, hears the publish too
                     var card = new NearbyCard { content = "看海", image_data = new byte[] { 1, 2, 3 }, tag_list = new List<PictureTag> { new PictureTag { tag_name = "海边" } }, options = new NearbyArticleOptions() };
                     NearbyManager.instance.PublishNearbyCard(card, 22.5f, 114f);
                     RunUntil(() => NearbyDataManager.instance.FakeNewCard != null && NearbyDataManager.instance.FakeNewCard.sendStatus == (int)eCHAT_STATUS.MESSAGE_SEND_SUCC);

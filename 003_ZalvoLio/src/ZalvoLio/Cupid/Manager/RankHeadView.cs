@@ -48,6 +48,8 @@ public class RankHeadView : MonoBehaviour
             mRankHeadData = value;
             if (value.UserInfo.head_urlinfo.Count > 0)
                 HeadImageView.SetAsyncImage(value.UserInfo.head_urlinfo[0].url);
+            else
+                HeadImageView.ApplyDefaultImage();
         }
     }
     #endregion
