@@ -26,6 +26,11 @@ public class TagPostPage : Page
 	
 	protected override void Awake ()
 	{
+		base.Awake();
+		// A fetched article's row (ArticlePicturesThumbnail) is made from the fake card, a plain picture's
+		// from the nearby card.
+		m_listView.createListItemView = (item, index) => Instantiate( item is ZalvoLio.Cupid.Common.ArticlePicturesThumbnail ? m_fake : m_nearbyCard ).GetComponent<ListItemView>();
+		m_listView.dataContext = m_listViewModel;
 	}
 	
 	public override void Resume ()

@@ -331,7 +331,8 @@ namespace ZalvoLio.Tests
         }
 
         // C5: a picture clicked in the grid opens the tag-posts page on the tag's pictures at that picture, whose
-        // articles around it are fetched.
+        // articles around it are fetched; the page's list shows a nearby card per plain picture and a fake card
+        // with the picture of each fetched article in its place.
         [Fact]
         public void APictureClickOpensTheTagPostsAtThatPicture()
         {
@@ -344,8 +345,19 @@ namespace ZalvoLio.Tests
                 prefab.SetActive(false);
                 var page = prefab.AddComponent<TagPostPage>();
                 var model = prefab.AddComponent<TagPostViewModel>();
-                Set(model, "listview", prefab.AddComponent<ListView>());
+                var list = prefab.AddComponent<ListView>();
+                var structure = Make<ListViewStructure>("structure", prefab.transform);
+                Set(structure, "m_itemsContainer", Make<BoxModel>("items", structure.transform));
+                Set(list, "m_structure", structure);
+                Set(model, "listview", list);
+                Set(page, "m_listView", list);
                 Set(page, "m_listViewModel", model);
+                var shelf = new GameObject("shelf");   // prefabs never wake, their copies do
+                shelf.SetActive(false);
+                var fake = Make<PostFakeCard>("fake", shelf.transform);
+                fake.image = Make<ZalvoLio.AsyncImageView>("image", fake.transform);
+                Set(page, "m_fake", fake.gameObject);
+                Set(page, "m_nearbyCard", Make<NearbyCardShell>("card", shelf.transform).gameObject);
                 Resources.Register("Pages/TagPostPage", prefab);
                 Grid grid = MakeGrid();
                 TagConvergeListViewModel tags = LoadTag("cat", grid);
@@ -359,6 +371,10 @@ namespace ZalvoLio.Tests
                 List<object> items = Get<List<object>>(posts, "m_items");
                 Await(() => items.Skip(3).All(item => item is ArticlePicturesThumbnail));
                 Assert.Equal(new[] { "big17", "big16", "big15" }, items.Skip(3).Select(item => ((ArticlePicturesThumbnail)item).picUrl));
+                ListItemView[] views = nav.GetComponentInChildren<ListView>().GetComponentsInChildren<ListItemView>();
+                Assert.Equal(items, views.Select(view => view.dataContext));
+                Assert.All(views.Take(3), view => Assert.IsType<NearbyCardShell>(view));
+                Assert.Equal(new[] { "big17", "big16", "big15" }, views.Skip(3).Select(view => Assert.IsType<PostFakeCard>(view).image.Url));
                 Assert.Empty(PlayerLoop.Exceptions);
             }
             finally { Stop(stand); }

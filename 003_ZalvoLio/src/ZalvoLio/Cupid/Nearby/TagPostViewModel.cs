@@ -157,6 +157,7 @@ namespace ZalvoLio.Cupid.Nearby
 			}
 			
 			listview.autoCenter = false;
+			ShowItems();
 		}
 		
 		/// <summary>
@@ -186,6 +187,7 @@ namespace ZalvoLio.Cupid.Nearby
 					break;
 				}
 			}
+			ShowItems();
 		}
 		
 		/// <summary>
@@ -238,7 +240,17 @@ namespace ZalvoLio.Cupid.Nearby
 					ArticlePicturesThumbnail plain = new ArticlePicturesThumbnail( rsp.author_article_list[i] );
 					m_items[ m_plainTagList.FindIndex( picture => picture.article_id == plain.articleId ) ] = plain;
 				}
+				ShowItems();
 			}
+		}
+		
+		/// <summary>
+		/// Hands the items, set whole, to the list's data.
+		/// </summary>
+		private void ShowItems()
+		{
+			state = DataState.AllLoaded;
+			TriggerDataChanged( m_items, m_items );
 		}
 	}
 }
