@@ -394,7 +394,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // The registration form: nickname, gender, birthday, address and height, with its buttons.
+        // The registration form: nickname, gender, birthday, address and height, photo slots, with its buttons.
         static ZalvoLio.Cupid.Register.RegisterController Registration(GameObject parent, string birthday)
         {
             var form = Child(parent, "register");
@@ -417,18 +417,29 @@ namespace ZalvoLio.Tests
             register.submitButton = Button(form, "submit");
             register.backButton = Button(form, "back");
             register.nickRow = Button(form, "nickRow");
+            register.photos = new List<ZalvoLio.Cupid.Common.UIPortrait>();
+            register.photoAreaList = new List<ButtonBehaviour>();
+            for (int slot = 0; slot < 2; slot++)
+            {
+                register.photos.Add(Child(form, "photo" + slot).AddComponent<ZalvoLio.Cupid.Common.UIPortrait>());
+                register.photoAreaList.Add(Button(form, "area" + slot));
+            }
             return register;
         }
 
         // C19: the filled form goes to the server (CMD_NEW_REGISTER) through the user manager; once
         // taken, the loading view goes (no timeout error opens over the story page), the user's info is
-        // read again and the opening story page follows.
+        // read again and the opening story page follows. The photo picked in slot 0 is uploaded and
+        // goes as the head picture by the address that serves it.
         [Fact]
         public void RegistrationSendsTheProfileAndGoesToTheOpeningStory()
         {
+            var side = new HttpSide();
+            Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
             GameServer stand = StartWithServer();
             try
             {
+                byte[] picture = LibraryPhoto();
                 DialogPrefabs();
                 Prefab(ZalvoLio.Cupid.PageName.StoryOpening).AddComponent<Page>().id = "story_opening";
                 Page start;
@@ -438,6 +449,8 @@ namespace ZalvoLio.Tests
                 nav.visitChanged += (from, to, tag) => shown = to.pagePrefab.id;
                 nav.gameObject.SetActive(true);
                 PlayerLoop.RunFrame();
+                UICamera.Click(register.photoAreaList[0].gameObject);
+                RunUntil(() => ZalvoLio.Venus.App.instance.AlbumManager.GetPhotoInfo(ZalvoLio.Venus.App.AlbumService.USE_MINE) != null);
 
                 UICamera.Click(register.submitButton.gameObject);
                 Assert.True(PopupLoadingManager.IsShowing);
@@ -450,8 +463,15 @@ namespace ZalvoLio.Tests
                 Assert.Equal(11, profile.province);
                 Assert.Equal(1101, profile.city);
                 Assert.Equal(170, profile.height);
+                var www = new WWW(profile.head_url);
+                RunUntil(() => www.isDone);
+                Assert.Equal(picture, www.bytes);
             }
-            finally { Stop(stand); }
+            finally
+            {
+                Stop(stand);
+                side.Stop();
+            }
         }
 
         // C19, V8: each registration sends the device's place (802); seen from a fourth account, the
@@ -533,6 +553,15 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
+        // A photo in the device's library (the newest, the one picked).
+        static byte[] LibraryPhoto()
+        {
+            var picture = new byte[] { 1, 2, 3, 4 };
+            System.IO.Directory.CreateDirectory(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath);
+            System.IO.File.WriteAllBytes(System.IO.Path.Combine(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath, "new.png"), picture);
+            return picture;
+        }
+
         // The photo upload screen (six slots) and its picker sheet, with a photo in the device's library.
         static ZalvoLio.Cupid.UploadPhotos.UploadPhotosController PhotosScreen(out byte[] picture)
         {
@@ -541,9 +570,7 @@ namespace ZalvoLio.Tests
                 Set(sheet, button, Button(sheet.gameObject, button));
             sheet.tipsLabel = Label(sheet.gameObject, "tips");
             sheet.endAnimation = Child(sheet.gameObject, "end").AddComponent<TweenAlpha>();
-            picture = new byte[] { 1, 2, 3, 4 };
-            System.IO.Directory.CreateDirectory(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath);
-            System.IO.File.WriteAllBytes(System.IO.Path.Combine(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath, "new.png"), picture);
+            picture = LibraryPhoto();
 
             ZalvoLio.Loader.loaderQueue = new GameObject("LoaderQueue").AddComponent<ZalvoLio.LoaderQueue>();   // as StartProcess makes it
             var go = new GameObject("UploadPhotos");
@@ -615,30 +642,53 @@ namespace ZalvoLio.Tests
             Assert.False(screen.photoDeleteButtons[4].gameObject.activeSelf);
         }
 
-        // C18: submit uploads the photo picked through FileUploader; the session then keeps the
-        // address the server answered for that slot, which serves the photo.
+        // C18: submit uploads the photo picked through FileUploader and sends the slots (102), the one
+        // whose photo was deleted as a delete; after the next login the user's pictures are the address
+        // the server answered for that slot, which serves the photo, and not the deleted one.
         [Fact]
         public void SubmitUploadsThePickedPhotos()
         {
-            PlayerLoop.Reset();
-            ZalvoLio.Venus.Service.SessionManager.RemoveSession();
             var side = new HttpSide();
             Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
+            GameServer stand = StartWithServer();
             try
             {
+                Func<ZalvoLio.Cupid.Protocol.AllUserInfo> session = () => ZalvoLio.Venus.Service.Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>();
+                Action login = () =>
+                {
+                    var before = session();
+                    CommLoginManager.Instance.CommLogin(NetFilePath.instance.Guid, "", ZalvoLio.UnityNetwork.ELoginType.EGuestLogin);
+                    RunUntil(() => session() != before);
+                };
+                RunUntil(() => session().inner_id != 0);   // the start's own user load
+                var earlier = new ZalvoLio.Protocol.Venus.AllUserInfo();
+                earlier.head_urlinfo.Add(new ZalvoLio.Protocol.Venus.HeadUrlInfo { url = "http://127.0.0.1:9/photo", index = 1 });
+                bool kept = false;
+                ZalvoLio.Venus.Manager.UserManager.instance.ModifyUserInfo(0, earlier, rsp => kept = true);
+                RunUntil(() => kept);
+                login();
                 byte[] picture;
                 var screen = PhotosScreen(out picture);
+                UICamera.Click(screen.photoAreaList[1].gameObject);
+                PlayerLoop.RunFrame();
+                UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().deleteButtonBehaviour.gameObject);
+                PlayerLoop.RunFrame();
                 PickPhoto(screen);
                 UICamera.Click(screen.submitButton.gameObject);
-                var pictures = ZalvoLio.Venus.Service.Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo;
-                RunUntil(() => pictures.Count == 1);
-                Assert.Equal(0, pictures[0].index);
+                RunUntil(() => !PopupLoadingManager.IsShowing);
+
+                login();
+                var pictures = session().head_urlinfo;
+                Assert.Equal(new[] { 0 }, pictures.ConvertAll(p => p.index));
                 var www = new WWW(pictures[0].url);
                 RunUntil(() => www.isDone);
                 Assert.Equal(picture, www.bytes);
-                Assert.False(PopupLoadingManager.IsShowing);
             }
-            finally { side.Stop(); }
+            finally
+            {
+                Stop(stand);
+                side.Stop();
+            }
         }
 
         // C22: a tap on the status bar (the native side raises it) scrolls the page shown back to its top.

@@ -103,8 +103,9 @@ namespace ZalvoLio.Venus
 			}
 
 			/// <summary>
-			/// Keeps a picked photo: the callback gets success, an error index (1: the photo's file is
-			/// not kept), the photo's address and its id.
+			/// Keeps a picked photo by uploading its file: the callback gets success, an error index (1:
+			/// the photo's file is not kept, 0: the upload failed), the address the server answered and
+			/// the photo's id (the same address).
 			/// </summary>
 			public void SavePhotoToPhotoAlbum(Texture2D texture, Action<bool, int, string, string> callback)
 			{
@@ -114,7 +115,7 @@ namespace ZalvoLio.Venus
 					callback(false, 1, null, null);
 					return;
 				}
-				callback(true, 0, path, path);
+				Cupid.Manager.FileUploadManager.instance.UploadImage(File.ReadAllBytes(path), uploader => callback(true, 0, uploader.url, uploader.url), error => callback(false, 0, null, null));
 			}
 
 			public void setUserPhoto(uint slot, string photoId, Action done)

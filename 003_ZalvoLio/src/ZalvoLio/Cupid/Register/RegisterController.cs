@@ -68,6 +68,11 @@ namespace ZalvoLio.Cupid.Register
             submitButton.onClickCallback = Submit;
             backButton.onClickCallback = Back;
             nickRow.onClickCallback = GotoInputScreen;
+            for (var i = 0; i < photoAreaList.Count; i++)
+            {
+                photoAreaList[i].SetTag(i);
+                photoAreaList[i].onClickCallback = OnClickPhoto;
+            }
             this.lbsEventHandler = new ZalvoLio.Venus.Manager.LocationRegisterEventHandler(updateCity);
             EventManager.GetInstance().locationRegisterEventHandler += this.lbsEventHandler;
         }

@@ -178,19 +178,24 @@ namespace ZalvoLio.Cupid.UploadPhotos {
 
         /// <summary>
         /// Uploads the photos picked on this device from slot index on (the slot then holds the
-        /// address the server answered); at the end the session keeps the slots' photos.
+        /// address the server answered); at the end the session keeps the slots' photos and the
+        /// profile change (102) sends them, an empty slot as a delete of its index; its reply hides
+        /// the loading view.
         /// </summary>
         private void UploadFrom(int index) {
             while (index < photoUrls.Count && !System.IO.File.Exists(photoUrls[index]))
                 index++;
             if (index == photoUrls.Count) {
-                var pictures = Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>().head_urlinfo;
+                var info = Stream.Current.GetService("sso").GetMetadata<ZalvoLio.Cupid.Protocol.AllUserInfo>();
+                var pictures = info.head_urlinfo;
+                var change = new ZalvoLio.Protocol.Venus.AllUserInfo { inner_id = info.inner_id };
                 pictures.Clear();
                 for (int slot = 0; slot < photoUrls.Count; slot++) {
                     if (photoUrls[slot] != string.Empty)
                         pictures.Add(new ZalvoLio.Cupid.Protocol.HeadUrlInfo { url = photoUrls[slot], index = slot });
+                    change.head_urlinfo.Add(new ZalvoLio.Protocol.Venus.HeadUrlInfo { url = photoUrls[slot], index = slot, optype = (int)(photoUrls[slot] == string.Empty ? ZalvoLio.Protocol.Venus.HeadOpType.kHeadDel : ZalvoLio.Protocol.Venus.HeadOpType.kHeadModify) });
                 }
-                PopupLoadingManager.HideLoadingDialog();
+                UserManager.instance.ModifyUserInfo(info.inner_id, change, delegate { PopupLoadingManager.HideLoadingDialog(); });
                 return;
             }
             FileUploadManager.instance.UploadImage(System.IO.File.ReadAllBytes(photoUrls[index]), delegate(FileUploader uploader) {
