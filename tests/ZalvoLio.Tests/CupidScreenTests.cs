@@ -369,9 +369,10 @@ namespace ZalvoLio.Tests
                 Assert.Equal(18, Get<List<ArticlePicture>>(posts, "m_plainTagList").Count);
                 Assert.Equal(4, Get<int>(posts, "m_startWithIndex"));
                 List<object> items = Get<List<object>>(posts, "m_items");
-                Await(() => items.Skip(3).All(item => item is ArticlePicturesThumbnail));
+                Func<ListItemView[]> shown = () => nav.GetComponentInChildren<ListView>().GetComponentsInChildren<ListItemView>();
+                Await(() => shown().Length == 6 && shown().Skip(3).All(view => view is PostFakeCard));   // the reply and its views come on the network thread
                 Assert.Equal(new[] { "big17", "big16", "big15" }, items.Skip(3).Select(item => ((ArticlePicturesThumbnail)item).picUrl));
-                ListItemView[] views = nav.GetComponentInChildren<ListView>().GetComponentsInChildren<ListItemView>();
+                ListItemView[] views = shown();
                 Assert.Equal(items, views.Select(view => view.dataContext));
                 Assert.All(views.Take(3), view => Assert.IsType<NearbyCardShell>(view));
                 Assert.Equal(new[] { "big17", "big16", "big15" }, views.Skip(3).Select(view => Assert.IsType<PostFakeCard>(view).image.Url));
