@@ -70,7 +70,7 @@ namespace ZalvoLio.Server
         int GetArticleList(Account self, byte[] data, ref object reply, ref string msg)
         {
             GetArticleListReq req = Parse<GetArticleListReq>(data);
-            List<Article> written = articles.Values.Select(a => a.article).Where(a => a.inner_id == req.inner_id).OrderByDescending(a => a.article_id).ToList();
+            List<Article> written = Enumerable.Reverse(Published(req.inner_id)).ToList();
             GetArticleListRsp rsp = new GetArticleListRsp { author_info = Author(req.inner_id), total_num = written.Count, cur_begin_idx = req.begin_idx };
             rsp.article_list.AddRange(written.Skip(req.begin_idx).Take(req.num));
             reply = rsp;

@@ -69,6 +69,14 @@ namespace ZalvoLio.Tests
             return stand;
         }
 
+        // The address (an upload's URL) serves the bytes.
+        public static void AssertServes(byte[] bytes, string url)
+        {
+            var www = new WWW(url);
+            RunUntil(() => www.isDone);
+            Assert.Equal(bytes, www.bytes);
+        }
+
         public static void Stop(GameServer stand)
         {
             NetworkService.instance.resetService();

@@ -30,6 +30,18 @@ namespace ZalvoLio.Tests
 
         class Row : ListItemView { }
 
+        // A profile list with its items container and feed row, as the scene sets them.
+        static ProfileListView ProfileList(out BoxModel items)
+        {
+            var list = Make<ProfileListView>("profile");
+            var structure = Make<ListViewStructure>("structure", list.transform);
+            items = Make<BoxModel>("items", structure.transform);
+            Set(structure, "m_itemsContainer", items);
+            Set(list, "m_structure", structure);
+            list.feedPrefab = Make<Row>("feed");
+            return list;
+        }
+
         // R1: the splash sprite shows frame 0 for four ticks, then frames 1 to 4, and starts again.
         [Fact]
         public void SplashPlaysTheFrameSequence()
@@ -90,12 +102,8 @@ namespace ZalvoLio.Tests
                 stand.PutQuestionGroup(other, new QuestionGroupBase { id = 2, name = "films" });
                 Running.RunUntil(() => User.loggedIn != null);   // the start's own user load is done
                 typeof(User).GetProperty("loggedIn").SetValue(null, new LoggedInUser(1));
-                var list = Make<ProfileListView>("profile");
-                var structure = Make<ListViewStructure>("structure", list.transform);
-                var items = Make<BoxModel>("items", structure.transform);
-                Set(structure, "m_itemsContainer", items);
-                Set(list, "m_structure", structure);
-                list.feedPrefab = Make<Row>("feed");
+                BoxModel items;
+                var list = ProfileList(out items);
                 list.questionOtherListViewModel = Make<ProfileOtherQuestionListViewModel>("questions");
 
                 list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_QUESTION, other);
@@ -125,12 +133,8 @@ namespace ZalvoLio.Tests
                 const ulong guest = 10001;
                 for (ulong id = 1; id <= 12; id++)
                     stand.PutArticle(new AuthorArticle { article = new Article { article_id = id, inner_id = id == 5 ? 7UL : guest, normal_article = new NormalArticle { content = "a" + id } } });
-                var list = Make<ProfileListView>("profile");
-                var structure = Make<ListViewStructure>("structure", list.transform);
-                var items = Make<BoxModel>("items", structure.transform);
-                Set(structure, "m_itemsContainer", items);
-                Set(list, "m_structure", structure);
-                list.feedPrefab = Make<Row>("feed");
+                BoxModel items;
+                var list = ProfileList(out items);
                 var model = list.feedsListViewModel = Make<ProfileFeedsListViewModel>("feeds");
                 Func<ulong[]> shown = () => ((IList)model.data).Cast<NearbyCard>().Select(c => c.article_id).ToArray();
                 list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_FEED, guest);

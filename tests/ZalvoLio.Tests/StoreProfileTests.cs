@@ -463,9 +463,7 @@ namespace ZalvoLio.Tests
                 Assert.Equal(11, profile.province);
                 Assert.Equal(1101, profile.city);
                 Assert.Equal(170, profile.height);
-                var www = new WWW(profile.head_url);
-                RunUntil(() => www.isDone);
-                Assert.Equal(picture, www.bytes);
+                AssertServes(picture, profile.head_url);
             }
             finally
             {
@@ -680,9 +678,7 @@ namespace ZalvoLio.Tests
                 login();
                 var pictures = session().head_urlinfo;
                 Assert.Equal(new[] { 0 }, pictures.ConvertAll(p => p.index));
-                var www = new WWW(pictures[0].url);
-                RunUntil(() => www.isDone);
-                Assert.Equal(picture, www.bytes);
+                AssertServes(picture, pictures[0].url);
             }
             finally
             {

@@ -287,9 +287,7 @@ namespace ZalvoLio.Tests
                     NormalArticle published = Assert.Single(stand.Published(Self)).normal_article;
                     Assert.Equal("看海", published.content);
                     Assert.Equal("海边", Assert.Single(published.picture_tag_list).tag_name);
-                    var www = new WWW(published.picture_url);
-                    Assert.True(System.Threading.SpinWait.SpinUntil(() => www.isDone, 5000));
-                    Assert.Equal(new byte[] { 1, 2, 3 }, www.bytes);
+                    AssertServes(new byte[] { 1, 2, 3 }, published.picture_url);
                 });
             }
             finally { side.Stop(); }
