@@ -38,7 +38,6 @@ public class ProfileFeedsListViewModel : ListViewModel, IRequestDataInterface<Ge
         if (this.state == DataState.Loading || this.state == DataState.AllLoaded) {
             return;
         }
-        // Set first, as the reply comes on the network's thread.
         this.state = DataState.Loading;
         new TMRequestHelper<GetArticleListReq, GetArticleListRsp>().Request(new GetArticleListReq { inner_id = mInnerID, begin_idx = mBeginIdx, num = pageSize }, this);
     }

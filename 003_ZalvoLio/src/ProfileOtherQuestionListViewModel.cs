@@ -61,8 +61,7 @@ public class ProfileOtherQuestionListViewModel : ListViewModel, IRequestDataInte
     }
 
     public override void LoadMore() {
-        // Loading stays set until OnSuccess or OnFailed moves it on; it is set first, as the reply
-        // comes on the network's thread.
+        // Loading stays set until OnSuccess or OnFailed moves it on.
         this.state = DataState.Loading;
         new TMRequestHelper<GetOtherQuestionListReq, GetOtherQuestionListRsp>().Request(new GetOtherQuestionListReq { other_inner_id = mInnerID, begin_index = 0 }, this);
     }

@@ -31,6 +31,8 @@ public class StartProcess : MonoBehaviour
 	{
 		// Images: the queue that downloads them, running each frame while it has work.
 		Loader.loaderQueue = new GameObject("LoaderQueue").AddComponent<LoaderQueue>();
+		// Replies, timeouts and upload completions: queued from the network's threads, run here each frame.
+		new GameObject("MonoBehaviourExt").AddComponent<ZalvoLio.Cupid.Plugins.IAPComponent.MonoBehaviourExt>();
 		// Global events: the native side sends its calls (e.g. a status-bar tap) to this object by name.
 		new GameObject("GlobalProcess").AddComponent<ZalvoLio.Cupid.Common.GlobalProcess>();
 		// The network connects to the configured server; requests queued before it is up go out

@@ -40,14 +40,6 @@ namespace ZalvoLio.Tests
     {
         const ulong Guest = 10001;   // the guest of the start is the first account
 
-        // Replies reach the screens on the network's receive thread: frames run only once the reply is handled.
-        static void Await(Func<bool> handled)
-        {
-            for (int i = 0; i < 500 && !handled(); i++) Thread.Sleep(10);
-            Assert.True(handled());
-            Thread.Sleep(30);
-        }
-
         // A navigator showing a start page, as the scene holds it.
         static Navigator MakeNavigator()
         {
@@ -143,13 +135,13 @@ namespace ZalvoLio.Tests
                 RegisterFeedPage();
                 var dots = new List<int>();
                 NearbyMessageController feed = ShowFeedPage(dots);
-                Await(() => dots.Count > 0);
+                RunUntil(() => dots.Count > 0);
                 PlayerLoop.RunFrame();
                 Assert.Equal(new[] { "ann", "cid" }, Rows(feed));
                 Assert.Equal(new[] { 0 }, dots);
 
                 AnswerClearAll(feed, true);
-                Await(() => stand.FeedCount(Guest) == 0 && Get<List<FeedsInfo>>(feed, "mMessageList").Count == 0);
+                RunUntil(() => stand.FeedCount(Guest) == 0 && Get<List<FeedsInfo>>(feed, "mMessageList").Count == 0);
                 PlayerLoop.RunFrame();
                 Assert.Empty(Rows(feed));
                 Assert.Empty(PlayerLoop.Exceptions);
@@ -168,7 +160,7 @@ namespace ZalvoLio.Tests
                 RegisterFeedPage();
                 var dots = new List<int>();
                 NearbyMessageController feed = ShowFeedPage(dots);
-                Await(() => Get<List<FeedsInfo>>(feed, "mMessageList") != null);
+                RunUntil(() => Get<List<FeedsInfo>>(feed, "mMessageList") != null);
                 PlayerLoop.RunFrame();
                 Assert.Empty(Rows(feed));
                 Assert.Empty(dots);
@@ -195,9 +187,9 @@ namespace ZalvoLio.Tests
                 RegisterFeedPage();
                 var dots = new List<int>();
                 NearbyMessageController feed = ShowFeedPage(dots);
-                Await(() => dots.Count == 1);
+                RunUntil(() => dots.Count == 1);
                 ZalvoLioCupidFacade.GetInstance().GetPageManager().ShiftInPage(EPageID.NEARBY_MESSAGE_PAGE);
-                Await(() => dots.Count == 2);
+                RunUntil(() => dots.Count == 2);
                 PlayerLoop.RunFrame();
                 Assert.Equal(new[] { "ann", "cid" }, Rows(feed));
                 Assert.Empty(PlayerLoop.Exceptions);
@@ -304,14 +296,14 @@ namespace ZalvoLio.Tests
                 PutTagArticles(stand, "cat", 20);
                 Grid grid = MakeGrid();
                 TagConvergeListViewModel tags = LoadTag("cat", grid);
-                Await(() => tags.state == DataState.Loaded);
+                RunUntil(() => tags.state == DataState.Loaded);
                 PlayerLoop.RunFrame();
                 NearbyTagImgRow[] rows = grid.GetComponentsInChildren<NearbyTagImgRow>();
                 Assert.Equal(6, rows.Length);
                 Assert.Equal(new ulong[] { 20, 19, 18 }, Get<List<ArticlePicture>>(rows[0], "m_data").Select(p => p.article_id));
 
                 tags.LoadMore();
-                Await(() => tags.state == DataState.AllLoaded);
+                RunUntil(() => tags.state == DataState.AllLoaded);
                 List<List<ArticlePicture>> pictures = tags.data.Cast<List<ArticlePicture>>().ToList();
                 Assert.Equal(7, pictures.Count);
                 Assert.Equal(new ulong[] { 2, 1 }, pictures[6].Select(p => p.article_id));
@@ -322,7 +314,7 @@ namespace ZalvoLio.Tests
                 posts.StartWithIndex = 3;
                 posts.FirstInside();
                 List<object> items = Get<List<object>>(posts, "m_items");
-                Await(() => items.Skip(2).All(item => item is ArticlePicturesThumbnail));
+                RunUntil(() => items.Skip(2).All(item => item is ArticlePicturesThumbnail));
                 Assert.IsType<ArticlePicture>(items[1]);
                 Assert.Equal(new[] { "big18", "big17", "big16" }, items.Skip(2).Select(item => ((ArticlePicturesThumbnail)item).picUrl));
                 Assert.Empty(PlayerLoop.Exceptions);
@@ -361,7 +353,7 @@ namespace ZalvoLio.Tests
                 Resources.Register("Pages/TagPostPage", prefab);
                 Grid grid = MakeGrid();
                 TagConvergeListViewModel tags = LoadTag("cat", grid);
-                Await(() => tags.state == DataState.Loaded);
+                RunUntil(() => tags.state == DataState.Loaded);
                 PlayerLoop.RunFrame();
 
                 UICamera.Click(grid.GetComponentsInChildren<NearbyTagImgRow>()[1].ImageItemList[1].gameObject);
@@ -370,12 +362,21 @@ namespace ZalvoLio.Tests
                 Assert.Equal(4, Get<int>(posts, "m_startWithIndex"));
                 List<object> items = Get<List<object>>(posts, "m_items");
                 Func<ListItemView[]> shown = () => nav.GetComponentInChildren<ListView>().GetComponentsInChildren<ListItemView>();
-                Await(() => shown().Length == 6 && shown().Skip(3).All(view => view is PostFakeCard));   // the reply and its views come on the network thread
+                RunUntil(() => shown().Length == 6 && shown().Skip(3).All(view => view is PostFakeCard));
                 Assert.Equal(new[] { "big17", "big16", "big15" }, items.Skip(3).Select(item => ((ArticlePicturesThumbnail)item).picUrl));
                 ListItemView[] views = shown();
                 Assert.Equal(items, views.Select(view => view.dataContext));
                 Assert.All(views.Take(3), view => Assert.IsType<NearbyCardShell>(view));
                 Assert.Equal(new[] { "big17", "big16", "big15" }, views.Skip(3).Select(view => Assert.IsType<PostFakeCard>(view).image.Url));
+                Assert.Empty(PlayerLoop.Exceptions);
+                // Left and opened at other pictures again and again, it shows a row per item each time.
+                for (int round = 0; round < 20; round++)
+                {
+                    nav.Back();
+                    PlayerLoop.RunFrames(3);
+                    UICamera.Click(grid.GetComponentsInChildren<NearbyTagImgRow>()[1 + round % 3].ImageItemList[round % 2].gameObject);
+                    RunUntil(() => shown().Select(view => view.dataContext).SequenceEqual(Get<List<object>>(nav.GetComponentInChildren<TagPostViewModel>(), "m_items")));
+                }
                 Assert.Empty(PlayerLoop.Exceptions);
             }
             finally { Stop(stand); }
@@ -391,9 +392,9 @@ namespace ZalvoLio.Tests
                 bool published = false;
                 var content = new ArticleContent { content = "wag", pictures = new List<string> { "u1" }, tag_list = new List<PictureTag> { new PictureTag { tag_name = "dog" } } };
                 NearbyUtil.PublishArticle(LitJson.JsonMapper.ToJson(content), new ArticleOption(), new ArticleGps(), (request, ok) => published = ok);
-                Await(() => published);
+                RunUntil(() => published);
                 TagConvergeListViewModel tags = LoadTag("dog", null);
-                Await(() => tags.state == DataState.AllLoaded);
+                RunUntil(() => tags.state == DataState.AllLoaded);
                 ArticlePicture picture = Assert.Single((List<ArticlePicture>)Assert.Single(tags.data));
                 Assert.Equal("u1", picture.picture_url);
                 Assert.Equal("wag", Fetch(picture.article_id).author_article.article.normal_article.content);
@@ -409,12 +410,12 @@ namespace ZalvoLio.Tests
             try
             {
                 TagConvergeListViewModel empty = LoadTag("none", null);
-                Await(() => empty.state == DataState.AllLoaded);
+                RunUntil(() => empty.state == DataState.AllLoaded);
                 Assert.Null(empty.data);
 
                 NetManager.Instance.ticket = new byte[] { 1 };   // a ticket the server never issued
                 TagConvergeListViewModel failed = LoadTag("cat", null);
-                Await(() => failed.state == DataState.AllLoaded);
+                RunUntil(() => failed.state == DataState.AllLoaded);
                 Assert.Null(failed.data);
                 failed.LoadMore();
                 Assert.Equal(DataState.AllLoaded, failed.state);
@@ -426,7 +427,7 @@ namespace ZalvoLio.Tests
         {
             NearbyArticle got = null;
             NearbyArticleManager.GetArticle(id, article => got = article, null, false);
-            Await(() => got != null);
+            RunUntil(() => got != null);
             return got;
         }
 
@@ -491,7 +492,7 @@ namespace ZalvoLio.Tests
                 var counter = new Counter();
                 group.SetOnLabelChangedListener(counter);
                 group.Init();
-                Await(() => counter.counts.Count > 0);
+                RunUntil(() => counter.counts.Count > 0);
                 IEnumerable<ZalvoLio.Cupid.Label.Label> all = group.labels0.Concat(group.labels1);
                 Assert.Equal(new[] { "猫", "狗", "鱼", "" }, all.Select(l => l.label.text));
                 Assert.Equal(new[] { true, false, true, false }, all.Select(l => l.dot.enabled));
@@ -567,7 +568,7 @@ namespace ZalvoLio.Tests
                 QuestionListView list = MakeQuestionList();
                 List<QuestionGroupData> groups = Get<List<QuestionGroupData>>(list, "questionGroupsAnswered");
                 list.Init();
-                Await(() => groups.Count > 0);
+                RunUntil(() => groups.Count > 0);
                 Assert.Equal(new uint[] { 31 }, groups.Select(g => g.questionGroupId));
                 Assert.Equal("爱好", groups[0].questionGroupTitle);
                 Assert.False(list.reminderWidget.gameObject.activeSelf);
@@ -590,7 +591,7 @@ namespace ZalvoLio.Tests
                 QuestionListView list = MakeQuestionList();
                 list.reminderWidget.gameObject.SetActive(false);
                 list.Init();
-                Await(() => list.reminderWidget.gameObject.activeSelf);
+                RunUntil(() => list.reminderWidget.gameObject.activeSelf);
                 Assert.Empty(Get<List<QuestionGroupData>>(list, "questionGroupsAnswered"));
             }
             finally { Stop(stand); }

@@ -186,15 +186,14 @@ namespace ZalvoLio.Tests
             Environment.SetEnvironmentVariable("ZALVOLIO_HTTP_PORT", side.Start(0).ToString());
             try
             {
+                FreshFrames();
                 byte[] picture = Png(5, 5);
                 FileUploader done = null;
-                FileUploadManager.instance.UploadNearbyImage(picture, uploader => done = uploader, error => { }, (sent, length) => { });
-                Assert.True(SpinWait.SpinUntil(() => done != null, 5000));
-
-                var www = new WWW(done.url);
-                Assert.True(SpinWait.SpinUntil(() => www.isDone, 5000));
-                Assert.Null(www.error);
-                Assert.Equal(picture, www.bytes);
+                int doneOn = 0;
+                FileUploadManager.instance.UploadNearbyImage(picture, uploader => { done = uploader; doneOn = Environment.CurrentManagedThreadId; }, error => { }, (sent, length) => { });
+                RunUntil(() => done != null);
+                Assert.Equal(Environment.CurrentManagedThreadId, doneOn);   // in a frame, on the engine's thread
+                AssertServes(picture, done.url);
             }
             finally
             {

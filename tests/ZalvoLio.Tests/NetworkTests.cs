@@ -21,16 +21,18 @@ namespace ZalvoLio.Tests
     {
         const TdrError.ErrorType OK = TdrError.ErrorType.TDR_NO_ERROR;
 
+        // Records what it gets and the thread it came on.
         class Dispatcher : INetDispatch
         {
             public volatile MsgInfo reply, error;
-            public void didRecivedMsg(MsgInfo msg) { reply = msg; }
-            public void NotifyError(MsgInfo msg) { error = msg; }
+            public volatile int thread;
+            public void didRecivedMsg(MsgInfo msg) { thread = Environment.CurrentManagedThreadId; reply = msg; }
+            public void NotifyError(MsgInfo msg) { thread = Environment.CurrentManagedThreadId; error = msg; }
         }
 
         static MsgInfo WaitFor(Func<MsgInfo> get)
         {
-            for (int i = 0; i < 500 && get() == null; i++) Thread.Sleep(10);
+            Running.RunUntil(() => get() != null);
             return get();
         }
 
@@ -96,10 +98,12 @@ namespace ZalvoLio.Tests
             ZalvoLio.Venus.UnityNetwork.instance.registeNetDispatch(dispatcher);
             try
             {
+                Running.FreshFrames();
                 NetworkService.instance.resetService();   // nothing left queued by an earlier start
                 NetworkService.instance.connect();
                 uint seq = NetManager.Instance.send(CMD_ID.CMD_GET_RSA, new byte[0]);
                 MsgInfo reply = WaitFor(() => dispatcher.reply);
+                Assert.Equal(Environment.CurrentManagedThreadId, dispatcher.thread);   // in a frame, on the engine's thread
                 Assert.Equal(seq, reply.seqID);
                 Assert.Equal((uint)CMD_ID.CMD_GET_RSA, reply.cmdID);
                 Assert.Equal(0, reply.ErrorCode);
@@ -126,10 +130,12 @@ namespace ZalvoLio.Tests
             ZalvoLio.Venus.UnityNetwork.instance.registeNetDispatch(dispatcher);
             try
             {
+                Running.FreshFrames();
                 NetworkService.instance.connect();
                 uint seq = 0;
                 NetworkService.instance.sendData(new byte[0], (uint)CMD_ID.CMD_HEART_BEAT, ref seq, 1);
                 MsgInfo error = WaitFor(() => dispatcher.error);
+                Assert.Equal(Environment.CurrentManagedThreadId, dispatcher.thread);
                 Assert.Equal(seq, error.seqID);
                 Assert.Equal((int)SocketErrorState.StateSocketRecvTimeOut, error.ErrorCode);
                 Assert.Null(dispatcher.reply);

@@ -81,12 +81,13 @@ namespace ZalvoLio.Tests
             Environment.SetEnvironmentVariable("ZALVOLIO_SERVER_PORT", ((IPEndPoint)silent.LocalEndpoint).Port.ToString());
             try
             {
+                FreshFrames();
                 NetworkService.instance.connect();
                 var request = new TMRequest<BatchGetUserInfoReq, BatchGetUserInfoRsp>();
                 bool? ok = null;
                 request.ResultCallback = (result, success) => ok = success;
                 request.DoRequest(Ask(10001));
-                for (int i = 0; i < 200 && ok == null; i++) Thread.Sleep(100);
+                RunUntil(() => ok != null);
                 Assert.False(ok);
                 Assert.Equal((int)SocketErrorState.StateSocketRecvTimeOut, request.errorCode);
                 Assert.Null(request.response);

@@ -42,7 +42,15 @@ namespace ZalvoLio.Tests
             NetFilePath.instance.UserID = user;
         }
 
-        // Replies come on the network thread; a loaded machine may take some seconds.
+        // A fresh engine with the runner the start makes, whose frames take the replies, timeouts and upload
+        // completions, for a test that starts no program.
+        public static void FreshFrames()
+        {
+            PlayerLoop.Reset();
+            Make<ZalvoLio.Cupid.Plugins.IAPComponent.MonoBehaviourExt>("MonoBehaviourExt");
+        }
+
+        // Replies come in the frames; a loaded machine may take some seconds.
         public static void RunUntil(Func<bool> done)
         {
             DateTime deadline = DateTime.UtcNow.AddSeconds(20);

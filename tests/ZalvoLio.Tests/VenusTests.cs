@@ -476,7 +476,7 @@ namespace ZalvoLio.Tests
         [Fact]
         public void APurchaseIsNotPaidUnlessATestSaysSo()
         {
-            PlayerLoop.Reset();
+            FreshFrames();
             Make<UnityIOSIAPKit>("kit");
             UnityIOSIAPKit.Init();
             var got = new List<IAPMsgType>();

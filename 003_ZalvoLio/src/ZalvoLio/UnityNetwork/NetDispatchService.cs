@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using ZalvoLio.Cupid.Common.Event;
+using ZalvoLio.Cupid.Plugins.IAPComponent;
 using ZalvoLio.Venus.Manager;
 
 
@@ -102,7 +103,7 @@ namespace ZalvoLio.UnityNetwork
         /// <summary>
         /// 派发消息，由消息的序列号从map 中找到唯一的消息对象
         /// The reply becomes a MsgInfo: its command, sequence id, body bytes and the server's error
-        /// code (RspHeader.iError_code).
+        /// code (RspHeader.iError_code). The dispatchers get it in the next frame, on the engine's thread.
         /// </summary>
         /// <param name="packet"></param>
         public void DispatchMsg(RecvInfo packet)
@@ -113,15 +114,18 @@ namespace ZalvoLio.UnityNetwork
             msg.cmdID = rsp.stBase_header.dwCmd;
             msg.seqID = rsp.stBase_header.dwSequence;
             msg.ErrorCode = rsp.stRsp_header.iError_code;
-            foreach (INetDispatch obj in getDispatchers(msg.cmdID))
+            MonoBehaviourExt.UpdateOnMainThread(() =>
             {
-                obj.didRecivedMsg(msg);
-            }
+                foreach (INetDispatch obj in getDispatchers(msg.cmdID))
+                {
+                    obj.didRecivedMsg(msg);
+                }
+            });
         }
 
         /// <summary>
         /// Tells the dispatchers that the request cmdID/seqID failed (errCode: a SocketErrorState,
-        /// the timeouts among them) and no reply will come.
+        /// the timeouts among them) and no reply will come; as a reply, in the next frame on the engine's thread.
         /// </summary>
         public void NotifyError(uint cmdID, uint seqID, int errCode)
         {
@@ -129,10 +133,13 @@ namespace ZalvoLio.UnityNetwork
             msg.cmdID = cmdID;
             msg.seqID = seqID;
             msg.ErrorCode = errCode;
-            foreach (INetDispatch obj in getDispatchers(cmdID))
+            MonoBehaviourExt.UpdateOnMainThread(() =>
             {
-                obj.NotifyError(msg);
-            }
+                foreach (INetDispatch obj in getDispatchers(cmdID))
+                {
+                    obj.NotifyError(msg);
+                }
+            });
         }
 
         /// <summary>

@@ -338,7 +338,7 @@ namespace ZalvoLio.UnityNetwork
         /// <summary>
         /// Connects to the server of the setting: env ZALVOLIO_SERVER_HOST (default 127.0.0.1) and
         /// ZALVOLIO_SERVER_PORT (default 18600). The send and receive threads start on the first
-        /// call; replies and errors reach the dispatchers on the receive and timer threads.
+        /// call; replies and errors reach the dispatchers in a frame, on the engine's thread.
         /// </summary>
         public void connect()
         {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using ZalvoLio;
+using ZalvoLio.Cupid.Plugins.IAPComponent;
 
 namespace ZalvoLio.UnityNetwork
 {
@@ -34,7 +35,7 @@ namespace ZalvoLio.UnityNetwork
         /// <summary>
         /// state is the url. Posts the form head, the file and the closing boundary as
         /// multipart/form-data; the reply text goes to httpRequestFinished, a failure to
-        /// httpRequestFailed.
+        /// httpRequestFailed, each in the next frame on the engine's thread.
         /// </summary>
         internal void uploadFileProc(object state)
         {
@@ -55,7 +56,8 @@ namespace ZalvoLio.UnityNetwork
                 mResponse = (HttpWebResponse)mRequest.GetResponse();
                 using (StreamReader reader = new StreamReader(mResponse.GetResponseStream()))
                 {
-                    httpDelegate.httpRequestFinished(seqID, reader.ReadToEnd());
+                    string retData = reader.ReadToEnd();
+                    MonoBehaviourExt.UpdateOnMainThread(() => httpDelegate.httpRequestFinished(seqID, retData));
                 }
             }
             catch (Exception e)
@@ -64,7 +66,7 @@ namespace ZalvoLio.UnityNetwork
                 WebException we = e as WebException;
                 int errCode = (we != null && we.Response != null) ? (int)((HttpWebResponse)we.Response).StatusCode
                     : (int)(e is FileNotFoundException ? httpOperErrorCode.HttpOper_FileNotExist : httpOperErrorCode.HttpOper_CommError);
-                httpDelegate.httpRequestFailed(errCode, seqID);
+                MonoBehaviourExt.UpdateOnMainThread(() => httpDelegate.httpRequestFailed(errCode, seqID));
             }
         }
     }

@@ -33,7 +33,7 @@ namespace ZalvoLio.Cupid.Network.Request
     /// Sends one protobuf request over NetManager.send under the CMD_ID of its type and reads the
     /// reply as Rsp. A reply with error code 0 calls ResultCallback(this, true); a reply with
     /// another code, or none at all (NotifyError, a timeout among them), ResultCallback(this, false).
-    /// Replies arrive on the network's receive thread.
+    /// Replies arrive in a frame, on the engine's thread.
     /// </summary>
     public class TMRequest<Req, Rsp> : ITMRequest, INetDispatch
     {

@@ -5,22 +5,17 @@ using UnityEngine;
 namespace ZalvoLio.Cupid.Plugins.IAPComponent
 {
 	/// <summary>
-	/// Runs work handed over from other threads on the engine's thread, in the next frame.
+	/// Runs work handed over from other threads on the engine's thread, in the next frame. The runner is made
+	/// on the engine's thread, by the start (StartProcess).
 	/// </summary>
 	public class MonoBehaviourExt : MonoBehaviour
 	{
 		private static readonly Queue<Action> s_actions = new Queue<Action>();
-		private static MonoBehaviourExt s_runner;
-
 		public static void UpdateOnMainThread(Action action)
 		{
 			lock (s_actions)
 			{
 				s_actions.Enqueue(action);
-				if (s_runner == null)
-				{
-					s_runner = new GameObject("MonoBehaviourExt").AddComponent<MonoBehaviourExt>();
-				}
 			}
 		}
 
@@ -35,6 +30,15 @@ namespace ZalvoLio.Cupid.Plugins.IAPComponent
 					action = s_actions.Dequeue();
 				}
 				action();
+			}
+		}
+
+		// Work handed over for objects of an engine that is gone goes with the runner.
+		void OnDestroy()
+		{
+			lock (s_actions)
+			{
+				s_actions.Clear();
 			}
 		}
 	}
