@@ -15,7 +15,11 @@ public class ProfileFeedsListViewModel : ListViewModel, IRequestDataInterface<Ge
     public int pageSize = 10;
 
     private ulong mInnerID;
-    private int mBeginIdx;
+
+    /// <summary>The cards the feed holds, a published one among them: the next page starts after them.</summary>
+    private int Held {
+        get { System.Collections.IList cards = this.data as System.Collections.IList; return cards == null ? 0 : cards.Count; }
+    }
 
     /// <summary>Call before loading: whose articles the feed lists.</summary>
     public void Init(ulong innerID) {
@@ -27,7 +31,6 @@ public class ProfileFeedsListViewModel : ListViewModel, IRequestDataInterface<Ge
     /// </summary>
     public override void Load(ZalvoLio.Data.DataStorage from) {
         items = null;
-        mBeginIdx = 0;
         this.state = DataState.Initial;
     }
 
@@ -39,7 +42,7 @@ public class ProfileFeedsListViewModel : ListViewModel, IRequestDataInterface<Ge
             return;
         }
         this.state = DataState.Loading;
-        new TMRequestHelper<GetArticleListReq, GetArticleListRsp>().Request(new GetArticleListReq { inner_id = mInnerID, begin_idx = mBeginIdx, num = pageSize }, this);
+        new TMRequestHelper<GetArticleListReq, GetArticleListRsp>().Request(new GetArticleListReq { inner_id = mInnerID, begin_idx = Held, num = pageSize }, this);
     }
 
     public void OnStart() {
@@ -59,9 +62,8 @@ public class ProfileFeedsListViewModel : ListViewModel, IRequestDataInterface<Ge
                 innerId = article.inner_id
             });
         }
-        mBeginIdx = rsp.cur_begin_idx + rsp.article_list.Count;
 
-        if (mBeginIdx >= rsp.total_num) {
+        if (Held >= rsp.total_num) {
             this.state = DataState.AllLoaded;
             OnNoMoreDataReceived();
         }

@@ -107,7 +107,6 @@ namespace ZalvoLio.Tests
                 list.questionOtherListViewModel = Make<ProfileOtherQuestionListViewModel>("questions");
 
                 list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_QUESTION, other);
-                // The reply and the views it makes come on the network thread.
                 Running.RunUntil(() => items.GetComponentsInChildren<Row>().Length >= 3);
                 var rows = ((IList)list.questionOtherListViewModel.data).Cast<ProfileOtherQuestionListViewModel.OtherQuestionData>().ToList();
                 Assert.Equal(new object[] { "", "travel", "films" }, rows.Select(r => r.data is QuestionGroupBase g ? (object)g.name : r.data).ToArray());
@@ -121,7 +120,7 @@ namespace ZalvoLio.Tests
         }
 
         // R3: the profile's feed tab lists the author's articles a page at a time, newest first (1003); a card the
-        // user publishes goes to the top at once.
+        // user publishes goes to the top at once, and the next page starts after the cards held.
         [Fact]
         public void TheProfileFeedPagesTheArticlesAndTakesAPublishedCardOnTop()
         {
@@ -138,22 +137,22 @@ namespace ZalvoLio.Tests
                 var model = list.feedsListViewModel = Make<ProfileFeedsListViewModel>("feeds");
                 Func<ulong[]> shown = () => ((IList)model.data).Cast<NearbyCard>().Select(c => c.article_id).ToArray();
                 list.setDataTypeAndRefresh(ProfileListView.Constants.TYPE_FEED, guest);
-                // The reply and the views it makes come on the network thread.
                 Running.RunUntil(() => items.GetComponentsInChildren<Row>().Length == 10);
                 Assert.Equal(new ulong[] { 12, 11, 10, 9, 8, 7, 6, 4, 3, 2 }, shown());
-                model.LoadMore();   // the load-more footer
-                Running.RunUntil(() => items.GetComponentsInChildren<Row>().Length == 11);
-                Assert.Equal(DataState.AllLoaded, model.state);
-                Assert.Equal(new ulong[] { 12, 11, 10, 9, 8, 7, 6, 4, 3, 2, 1 }, shown());
 
                 var sent = ZalvoLio.Cupid.Manager.NearbyDataManager.instance;
                 sent.FakeNewCard = null;
                 NearbyManager.instance.PublishNearbyCard(new NearbyCard { content = "看海", image_data = new byte[] { 1, 2, 3 }, tag_list = new List<PictureTag>(), options = new ZalvoLio.Venus.Share.NearbyArticleOptions() }, 22.5f, 114f);
                 List<NearbyCard> feed = ((IList)model.data).Cast<NearbyCard>().ToList();
-                Assert.Equal(12, feed.Count);
+                Assert.Equal(11, feed.Count);
                 Assert.Same(ZalvoLio.Cupid.Data.Person.LocalPerson, feed[0].user);   // the author travels with the card
-                Assert.Equal(12, items.GetComponentsInChildren<Row>().Length);
+                Assert.Equal(11, items.GetComponentsInChildren<Row>().Length);
                 Running.RunUntil(() => sent.FakeNewCard != null && sent.FakeNewCard.sendStatus == (int)ZalvoLio.Venus.Share.eCHAT_STATUS.MESSAGE_SEND_SUCC);
+
+                model.LoadMore();   // the load-more footer
+                Running.RunUntil(() => model.state == DataState.AllLoaded);
+                Assert.Equal(new ulong[] { 12, 11, 10, 9, 8, 7, 6, 4, 3, 2, 1 }, shown().Skip(1));
+                Assert.Equal(12, items.GetComponentsInChildren<Row>().Length);
             }
             finally
             {

@@ -430,7 +430,7 @@ namespace ZalvoLio.Tests
         // C19: the filled form goes to the server (CMD_NEW_REGISTER) through the user manager; once
         // taken, the loading view goes (no timeout error opens over the story page), the user's info is
         // read again and the opening story page follows. The photo picked in slot 0 is uploaded and
-        // goes as the head picture by the address that serves it.
+        // goes as the head picture by the address that serves it; a later form sends its own.
         [Fact]
         public void RegistrationSendsTheProfileAndGoesToTheOpeningStory()
         {
@@ -464,9 +464,28 @@ namespace ZalvoLio.Tests
                 Assert.Equal(1101, profile.city);
                 Assert.Equal(170, profile.height);
                 AssertServes(picture, profile.head_url);
+
+                // Another account registers in the same run, its photo picked into slot 1 of its form: that one
+                // goes, not the first account's.
+                var logins = new LoginTests.Controller();
+                CommLoginManager.Instance.setLoginController(logins);
+                CommLoginManager.Instance.CommRegister("bob", "secret1", "1234", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
+                RunUntil(() => logins.register.Count == 1);
+                CommLoginManager.Instance.CommLogin("bob", "secret1", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
+                RunUntil(() => logins.login.Count == 1);
+                var second = Registration(null, "1991-03-04");
+                PlayerLoop.RunFrame();
+                byte[] another = { 5, 6, 7 };
+                System.IO.File.WriteAllBytes(System.IO.Path.Combine(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath, "new.png"), another);
+                UICamera.Click(second.photoAreaList[1].gameObject);
+                RunUntil(() => ZalvoLio.Venus.App.instance.AlbumManager.GetPhotoInfo(ZalvoLio.Venus.App.AlbumService.USE_MINE) != null);
+                UICamera.Click(second.submitButton.gameObject);
+                RunUntil(() => stand.Profile("bob") != null);
+                AssertServes(another, stand.Profile("bob").head_url);
             }
             finally
             {
+                CommLoginManager.Instance.setLoginController(null);
                 Stop(stand);
                 side.Stop();
             }

@@ -144,7 +144,6 @@ namespace ZalvoLio.Tests
                 list.createListItemView = (data, index) => UnityEngine.Object.Instantiate(template);
                 list.Bind(model);
                 Func<string[]> rows = () => list.GetComponentsInChildren<BlackView>().Select(r => Get<UILabel>(r, "m_nameLabel").text).ToArray();
-                // The reply and the rows it makes come on the network thread.
                 model.Load(DataStorage.Server);
                 RunUntil(() => rows().SequenceEqual(new[] { "ann", "bob" }));
                 Assert.Equal(new[] { ann, bob }, Items<FriendInfo>(model).Select(f => f.inner_id));
@@ -257,7 +256,6 @@ namespace ZalvoLio.Tests
                 PlayerLoop.RunFrame();
                 Func<string[]> rows = () => page.listView.GetComponentsInChildren<SearchCard>().Select(c => c.tagNameLabel.text).OrderBy(w => w).ToArray();
 
-                // The reply and the rows it makes come on the network thread.
                 tabBar.editText.GetComponent<UIInput>().value = "海";
                 RunUntil(() => rows().SequenceEqual(new[] { "海边", "海鲜" }));
                 tabBar.editText.GetComponent<UIInput>().value = "海山";   // matches nothing

@@ -76,7 +76,7 @@ namespace ZalvoLio.Venus
 			public const int USE_MINE = 0;
 
 			private readonly Dictionary<Texture2D, string> mPickedFiles = new Dictionary<Texture2D, string>();
-			private readonly Dictionary<uint, string> mSlotPhotos = new Dictionary<uint, string>();
+			private readonly SortedDictionary<uint, string> mSlotPhotos = new SortedDictionary<uint, string>();
 
 			/// <summary>
 			/// Picks a photo from the library: the callback gets its texture and file, or nulls when
@@ -125,21 +125,23 @@ namespace ZalvoLio.Venus
 			}
 
 			/// <summary>
-			/// Reads the user's info (with its photos) from the server again; done gets whether it
-			/// came.
+			/// The photos kept went with the form and are forgotten; reads the user's info (with its
+			/// photos) from the server again; done gets whether it came.
 			/// </summary>
 			public void UpdateUserAlbumFromServer(Action<bool> done)
 			{
+				mSlotPhotos.Clear();
 				Manager.UserManager.instance.GetUserInfo(0, delegate(ZalvoLio.Protocol.Venus.AllUserInfo userInfo, int errorCode) { done(userInfo != null); });
 			}
 
 			/// <summary>
-			/// The photo kept for the first slot, null when none.
+			/// The photo kept for the first filled slot, null when none.
 			/// </summary>
 			public string GetPhotoInfo(int use)
 			{
-				string photo;
-				return mSlotPhotos.TryGetValue(0, out photo) ? photo : null;
+				foreach (string photo in mSlotPhotos.Values)
+					return photo;
+				return null;
 			}
 		}
 	}
