@@ -11,6 +11,7 @@ namespace ZalvoLio.Cupid.Plugins.IAPComponent
 	public class MonoBehaviourExt : MonoBehaviour
 	{
 		private static readonly Queue<Action> s_actions = new Queue<Action>();
+
 		public static void UpdateOnMainThread(Action action)
 		{
 			lock (s_actions)
