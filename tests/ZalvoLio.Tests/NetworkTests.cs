@@ -4,7 +4,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using lansaria_tdr_csharp;
 using ProtoBuf;
 using Xunit;

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 using ZalvoLio.Cupid.Network.Request;
 using ZalvoLio.Protocol.Venus;

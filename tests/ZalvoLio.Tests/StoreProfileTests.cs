@@ -469,14 +469,10 @@ namespace ZalvoLio.Tests
                 // goes, not the first account's.
                 var logins = new LoginTests.Controller();
                 CommLoginManager.Instance.setLoginController(logins);
-                CommLoginManager.Instance.CommRegister("bob", "secret1", "1234", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
-                RunUntil(() => logins.register.Count == 1);
-                CommLoginManager.Instance.CommLogin("bob", "secret1", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
-                RunUntil(() => logins.login.Count == 1);
+                SignUpAndIn(logins, "bob");
                 var second = Registration(null, "1991-03-04");
                 PlayerLoop.RunFrame();
-                byte[] another = { 5, 6, 7 };
-                System.IO.File.WriteAllBytes(System.IO.Path.Combine(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath, "new.png"), another);
+                byte[] another = LibraryPhoto(5, 6, 7);
                 UICamera.Click(second.photoAreaList[1].gameObject);
                 RunUntil(() => ZalvoLio.Venus.App.instance.AlbumManager.GetPhotoInfo(ZalvoLio.Venus.App.AlbumService.USE_MINE) != null);
                 UICamera.Click(second.submitButton.gameObject);
@@ -517,10 +513,7 @@ namespace ZalvoLio.Tests
                 CommLoginManager.Instance.setLoginController(logins);
                 foreach (string[] who in new[] { new[] { "ann", "0.03,0" }, new[] { "bob", "0.01,0" }, new[] { "cy", "0.02,0" }, new[] { "dan", "0.03,0.01" } })
                 {
-                    CommLoginManager.Instance.CommRegister(who[0], "secret1", "1234", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
-                    RunUntil(() => logins.register.Count == logins.login.Count + 1);
-                    CommLoginManager.Instance.CommLogin(who[0], "secret1", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
-                    RunUntil(() => logins.login.Count == logins.register.Count);
+                    SignUpAndIn(logins, who[0]);
                     Environment.SetEnvironmentVariable("ZALVOLIO_DEVICE_PLACE", who[1]);
                     if (who[0] == "dan") break;   // the fourth only looks
                     register.nickLabel.text = who[0];
@@ -570,10 +563,19 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // A photo in the device's library (the newest, the one picked).
-        static byte[] LibraryPhoto()
+        // An account signs up on the device and logs in, through the program's login.
+        static void SignUpAndIn(LoginTests.Controller logins, string who)
         {
-            var picture = new byte[] { 1, 2, 3, 4 };
+            CommLoginManager.Instance.CommRegister(who, "secret1", "1234", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
+            RunUntil(() => logins.register.Count == logins.login.Count + 1);
+            CommLoginManager.Instance.CommLogin(who, "secret1", ZalvoLio.UnityNetwork.ELoginType.ESMSLogin);
+            RunUntil(() => logins.login.Count == logins.register.Count);
+        }
+
+        // A photo in the device's library (the newest, the one picked).
+        static byte[] LibraryPhoto(params byte[] picture)
+        {
+            if (picture.Length == 0) picture = new byte[] { 1, 2, 3, 4 };
             System.IO.Directory.CreateDirectory(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath);
             System.IO.File.WriteAllBytes(System.IO.Path.Combine(ZalvoLio.Cupid.Utilities.PhotoSelectHelper.PhotoLibraryPath, "new.png"), picture);
             return picture;

@@ -457,8 +457,6 @@ namespace ZalvoLio.Venus.Login
 			if (msg == null) {
 				return ;
 			}
-			// Waits while a request is being sent, until its sequence id is stored.
-			lock (this) { }
 			if (msg.seqID == m_CommRegisterReq) {
 				Rsp rsp = MsgCoder.DecodeRsp(msg);
 				if (rsp == null || rsp.subcmd == (uint)CMD_ID.CMD_COMMON_REGISTER) {
@@ -638,10 +636,8 @@ namespace ZalvoLio.Venus.Login
 			req.loginType = (uint)loginType;
 			req.authstr = verify_Code;
 			req.sessionKey = EncrptyKeyManager.Instance.mKey;
-			lock (this) {
-				Manager.NetManager.Instance.sendPacket(req);
-				m_CommRegisterReq = req.sequenceID;
-			}
+			Manager.NetManager.Instance.sendPacket(req);
+			m_CommRegisterReq = req.sequenceID;
 		}
 			
 		public void ModifyUserPasswd(string login_ID, string md5_pws, string verify_Code, ELoginType loginType)
@@ -689,11 +685,10 @@ namespace ZalvoLio.Venus.Login
 			}
 			req.tickets.Add(perTicketMsg);
 			
-			// Held while sending, so a quick reply waits until the sequence id is stored.
-			lock (this) {
-				Manager.NetManager.Instance.sendPacket(req);
-				m_CommLoginReq = req.sequenceID;
-			}
+			Manager.NetManager.Instance.sendPacket(req);
+			// The sequence id is read after sendPacket; the reply is handled in a later frame, when it
+			// is stored.
+			m_CommLoginReq = req.sequenceID;
 		}
 
 		void ExchangeTicket(string login_ID, string md5_pws, byte[] oldTicket, ELoginType loginType)
