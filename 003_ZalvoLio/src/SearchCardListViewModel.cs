@@ -26,6 +26,8 @@ public class SearchCardListViewModel:ListViewModel
     {
         if (string.IsNullOrEmpty(newText))
         {
+            keyWords = newText;
+            this.items = null;
             tipslabel.text = NetWork.instance.GetLanguageContent(NavigationManager.LandIndexInputTags);
             
             ZalvoLio.Extensions.CheckAndSetActive(tipsContainer, true);

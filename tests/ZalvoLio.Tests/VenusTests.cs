@@ -221,7 +221,8 @@ namespace ZalvoLio.Tests
         }
 
         // V6: typing into the search box asks the server for the tags holding the text (1023) and shows a row
-        // for each; a text that matches nothing leaves no row; emptying it shows the tip without asking.
+        // for each; a text that matches nothing leaves no row; emptying it shows the tip without asking, and
+        // a reply for the text emptied shows nothing.
         [Fact]
         public void TypingSearchesTheTagsAndAnEmptyBoxShowsTheTip()
         {
@@ -261,7 +262,14 @@ namespace ZalvoLio.Tests
                 tabBar.editText.GetComponent<UIInput>().value = "海山";   // matches nothing
                 RunUntil(() => rows().Length == 0);
 
-                tabBar.editText.GetComponent<UIInput>().value = "";
+                tabBar.editText.GetComponent<UIInput>().value = "海";
+                tabBar.editText.GetComponent<UIInput>().value = "";   // emptied before the reply comes
+                bool answered = false;
+                var after = new ZalvoLio.Cupid.Network.Request.TMRequest<GetTagSmartboxReq, GetTagSmartboxRsp>();
+                after.ResultCallback = (request, success) => answered = true;
+                after.DoRequest(new GetTagSmartboxReq { input_tag = Encoding.UTF8.GetBytes("海") });
+                RunUntil(() => answered);
+                Assert.Empty(rows());
                 Assert.Equal("输入标签搜索", page.listViewModel.tipslabel.text);
                 Assert.True(page.listViewModel.tipsContainer.activeSelf);
             });
