@@ -43,7 +43,7 @@ namespace ZalvoLio.Tests
         }
 
         // M1: a hold of over 0.3 s starts the long press while the finger is down and ends it on release;
-        // a short tap does nothing and a drag keeps the long press from starting.
+        // a short tap does nothing and a drag keeps the long press from starting or ending.
         [Fact]
         public void HoldingStartsALongPressThatReleaseEndsWhileATapOrDragDoesNot()
         {
@@ -65,7 +65,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(calls);
             UICamera.EndDrag(listener.gameObject);
             UICamera.Press(listener.gameObject, false);
-            calls.Clear();
+            Assert.Empty(calls);
 
             UICamera.Press(listener.gameObject, true);
             PlayerLoop.RunFrames(30);

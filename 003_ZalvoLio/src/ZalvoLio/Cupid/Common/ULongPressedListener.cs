@@ -51,6 +51,7 @@ public class ULongPressedListener : MonoBehaviour {
     {
         // Any drag cancels the long-press callback.
         CancelInvoke("DoLongPress");
+        lastPress = float.MaxValue;
     }
 
     void DoLongPress()
