@@ -34,7 +34,8 @@ namespace ZalvoLio.Cupid.PopupTips {
         private int currentCost;
         
         void Start() {
-            DiscountTipsGo.SetActive(false);
+            if (!mIsCreateDiscount)
+                DiscountTipsGo.SetActive(false);
         }
         
         private void Close(object obj)
