@@ -130,6 +130,7 @@ namespace ZalvoLio.DataPresentation
             {
                 if (base.active && !this.m_contentView.active)
                 {
+                    this.m_contentView.active = true;
                     this.m_contentView.Refresh();
                 }
                 base.gameObject.SetActive(base.active);
