@@ -164,7 +164,7 @@ namespace ZalvoLio.DataPresentation
             base.OnDeviationChanged(originalValue, newValue, tag);
             // Pulling to the full height arms Refresh, unless a load is running. Easing back
             // cancels Refresh or Failed. Gone is left only when the offset returns exactly to 0.
-            if ((this.deviation <= -this.boxModel.layout.height) && (this.m_dataContext.state != DataState.Loading))
+            if ((this.deviation <= -this.boxModel.layout.height) && (this.m_dataContext != null) && (this.m_dataContext.state != DataState.Loading))
             {
                 this.m_stateManager.state = StateNames.Refresh;
             }
