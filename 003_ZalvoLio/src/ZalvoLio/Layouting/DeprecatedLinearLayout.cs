@@ -152,6 +152,8 @@ namespace ZalvoLio.Layouting
 
                 if (Orientation.Horizontal == m_orientation)
                 {
+                    longestWidth = Math.Max(longestWidth, child.GetComponent<UIWidget>().width);
+                    longestHeight = Math.Max(longestHeight, child.GetComponent<UIWidget>().height);
                     UpdateSize(Math.Max(width, longestWidth), Math.Max(height, longestHeight));
                 }
 
