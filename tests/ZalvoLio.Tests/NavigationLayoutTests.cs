@@ -335,6 +335,7 @@ namespace ZalvoLio.Tests
 
             UICamera.Click(first.gameObject);
             Assert.True(first.tabPanel.activeSelf);
+            Assert.Equal(3, first.tabPanel.GetComponent<BoxModel>().depthOffset);   // the shown panel takes its depth back
             Assert.Equal(-999, second.tabPanel.GetComponent<BoxModel>().depthOffset);
         }
 

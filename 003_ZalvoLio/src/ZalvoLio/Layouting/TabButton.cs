@@ -70,6 +70,12 @@ namespace ZalvoLio.Layouting
                 tabPanel.transform.localScale = Vector3.one;
                 tabPanel.gameObject.layer = tabControl.gameObject.layer;
 
+                BoxModel boxModel = tabPanel.GetComponent<BoxModel>();
+                if (null != boxModel && -999 == boxModel.depthOffset)
+                {
+                    boxModel.depthOffset = zPos;
+                }
+
                 UIWidget panelWidget = tabPanel.GetComponent<UIWidget>();
                 if (null != panelWidget)
                 {
@@ -79,14 +85,17 @@ namespace ZalvoLio.Layouting
         }
 
         /// <summary>
-        /// This saves the panel's depth offset and then pushes it to -999. The panel needs a
-        /// BoxModel component.
+        /// This saves the panel's depth offset, unless it is already pushed back, and then pushes
+        /// it to -999. The panel needs a BoxModel component.
         /// </summary>
         protected virtual void Inactivate()
         {
             if (null != tabPanel)
             {
-                zPos = tabPanel.GetComponent<BoxModel>().depthOffset;
+                if (-999 != tabPanel.GetComponent<BoxModel>().depthOffset)
+                {
+                    zPos = tabPanel.GetComponent<BoxModel>().depthOffset;
+                }
 
                 tabPanel.GetComponent<BoxModel>().depthOffset = -999;
             }
