@@ -48,9 +48,9 @@ namespace ZalvoLio
 			set {
 				_locker.EnterWriteLock();
 				
-				// Shrinking by N removes up to N of the least recently used keys from the tail;
-				// growing removes nothing.
-				int difference = _capacity - value;
+				// Keys beyond the new capacity are removed from the tail, least recently used
+				// first; growing removes nothing.
+				int difference = _linkedList.Count - value;
 				if (difference > 0) {
 					for (int i = 0; i < difference && _linkedList.Last != null; i++) {
 						TKey keyForRemove = _linkedList.Last.Value;
