@@ -117,7 +117,11 @@ namespace ZalvoLio.Navigation
 		protected internal override void OnPageChanged(Page originalValue, Page newValue, object tag = null, ShiftMode shiftMode = default(ShiftMode))
 		{
 			base.OnPageChanged(originalValue, newValue);
-			(newValue as TabBarPage).content = this.m_tabBarItemsContainer as ZalvoLio.Layout.ContainerModel;
+			TabBarPage tabBarPage = newValue as TabBarPage;
+			if (tabBarPage != null)
+			{
+				tabBarPage.content = this.m_tabBarItemsContainer as ZalvoLio.Layout.ContainerModel;
+			}
 		}
 
 		protected virtual void OnSelectedItemChanged(TabBarItem originalItem, TabBarItem newItem, object tag = null)
