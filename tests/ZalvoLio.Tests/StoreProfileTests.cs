@@ -488,7 +488,8 @@ namespace ZalvoLio.Tests
         }
 
         // C19, V8: each registration sends the device's place (802); seen from a fourth account, the
-        // three come nearest first with their distances. A device with no fix tells its failure.
+        // three come nearest first with their distances, and all again on a refresh. A device with no fix
+        // tells its failure.
         [Fact]
         public void PeopleRegisteredAtTheirPlacesAreListedNearestFirst()
         {
@@ -530,6 +531,10 @@ namespace ZalvoLio.Tests
                 Assert.Equal(new[] { "ann", "cy", "bob" }, cards.ConvertAll(c => c.allUserInfo.base_user_info.nick));
                 Assert.InRange(cards[0].personInfo.distance, 1.0f, 1.2f);   // 0.01 degree of longitude at the equator
                 Assert.InRange(cards[2].personInfo.distance, 2.4f, 2.6f);
+
+                model.Load(ZalvoLio.Data.DataStorage.Server);   // a refresh lists from the newest again
+                RunUntil(() => model.state == ZalvoLio.DataPresentation.DataState.Loaded);
+                Assert.Equal(3, ((System.Collections.IList)model.data).Count);
             }
             finally
             {

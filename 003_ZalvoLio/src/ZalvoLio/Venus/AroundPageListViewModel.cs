@@ -124,7 +124,7 @@ namespace ZalvoLio.Venus
             }
             else
             {
-                GetData(callback, m_timeStamp, m_distance, m_latitude, m_longitude);
+                GetData(callback, 0, m_distance, m_latitude, m_longitude);
             }
         }
 
