@@ -78,7 +78,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _req_type != null; }
 
-            set { if (value == (_req_type == null)) _req_type = value ? this.req_type : (int?)null; }
+            set { if (value == (_req_type == null)) _req_type = value ? this._req_type.GetValueOrDefault() : (int?)null; }
 
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
