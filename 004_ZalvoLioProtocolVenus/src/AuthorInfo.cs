@@ -55,10 +55,9 @@ namespace ZalvoLio.Protocol.Venus {
         public bool inner_idSpecified
         {
             get { return _inner_id != null; }
-            // Setting true on an absent field reads this.inner_id, which throws because the
-            // nullable is empty; setting true only has an effect through the value setter. Setting
-            // false clears the field so it is not serialized.
-            set { if (value == (_inner_id == null)) _inner_id = value ? this.inner_id : (ulong?)null; }
+            // Setting true on an absent field sets it to 0. Setting false clears the field so it is
+            // not serialized.
+            set { if (value == (_inner_id == null)) _inner_id = value ? this._inner_id.GetValueOrDefault() : (ulong?)null; }
         }
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string nickname
@@ -97,7 +96,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool lock_statusSpecified
         {
             get { return _lock_status != null; }
-            set { if (value == (_lock_status == null)) _lock_status = value ? this.lock_status : (int?)null; }
+            set { if (value == (_lock_status == null)) _lock_status = value ? this._lock_status.GetValueOrDefault() : (int?)null; }
         }
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int value
@@ -110,7 +109,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool valueSpecified
         {
             get { return _value != null; }
-            set { if (value == (_value == null)) _value = value ? this.value : (int?)null; }
+            set { if (value == (_value == null)) _value = value ? this._value.GetValueOrDefault() : (int?)null; }
         }
         /// <summary>
         /// FixedSize writes the float as four raw bytes rather than a varint, so the peer must
@@ -127,7 +126,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool distanceSpecified
         {
             get { return _distance != null; }
-            set { if (value == (_distance == null)) _distance = value ? this.distance : (float?)null; }
+            set { if (value == (_distance == null)) _distance = value ? this._distance.GetValueOrDefault() : (float?)null; }
         }
 
         /// <summary>
@@ -156,7 +155,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _time != null; }
 
-            set { if (value == (_time == null)) _time = value ? this.time : (uint?)null; }
+            set { if (value == (_time == null)) _time = value ? this._time.GetValueOrDefault() : (uint?)null; }
 
         }
         [ProtoMember(8, IsRequired = false, Name = @"sex", DataFormat = DataFormat.TwosComplement)]
@@ -181,7 +180,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _sex != null; }
 
-            set { if (value == (_sex == null)) _sex = value ? this.sex : (int?)null; }
+            set { if (value == (_sex == null)) _sex = value ? this._sex.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(9, IsRequired = false, Name = @"vip_level", DataFormat = DataFormat.TwosComplement)]
@@ -206,7 +205,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _vip_level != null; }
 
-            set { if (value == (_vip_level == null)) _vip_level = value ? this.vip_level : (int?)null; }
+            set { if (value == (_vip_level == null)) _vip_level = value ? this._vip_level.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(10, IsRequired = false, Name = @"friend_type", DataFormat = DataFormat.TwosComplement)]
@@ -231,7 +230,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _friend_type != null; }
 
-            set { if (value == (_friend_type == null)) _friend_type = value ? this.friend_type : (int?)null; }
+            set { if (value == (_friend_type == null)) _friend_type = value ? this._friend_type.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(11, IsRequired = false, Name = @"province_id", DataFormat = DataFormat.TwosComplement)]
@@ -256,7 +255,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _province_id != null; }
 
-            set { if (value == (_province_id == null)) _province_id = value ? this.province_id : (int?)null; }
+            set { if (value == (_province_id == null)) _province_id = value ? this._province_id.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(12, IsRequired = false, Name = @"city_id", DataFormat = DataFormat.TwosComplement)]
@@ -281,7 +280,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _city_id != null; }
 
-            set { if (value == (_city_id == null)) _city_id = value ? this.city_id : (int?)null; }
+            set { if (value == (_city_id == null)) _city_id = value ? this._city_id.GetValueOrDefault() : (int?)null; }
         }
         [ProtoMember(13, IsRequired = false, Name = @"age", DataFormat = DataFormat.TwosComplement)]
 
@@ -305,7 +304,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _age != null; }
 
-            set { if (value == (_age == null)) _age = value ? this.age : (int?)null; }
+            set { if (value == (_age == null)) _age = value ? this._age.GetValueOrDefault() : (int?)null; }
 
         }
         /// <summary>

@@ -78,7 +78,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _sex != null; }
 
-            set { if (value == (_sex == null)) _sex = value ? this.sex : (int?)null; }
+            set { if (value == (_sex == null)) _sex = value ? this._sex.GetValueOrDefault() : (int?)null; }
 
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _country != null; }
 
-            set { if (value == (_country == null)) _country = value ? this.country : (int?)null; }
+            set { if (value == (_country == null)) _country = value ? this._country.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(5, IsRequired = false, Name = @"province", DataFormat = DataFormat.TwosComplement)]
@@ -155,7 +155,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _province != null; }
 
-            set { if (value == (_province == null)) _province = value ? this.province : (int?)null; }
+            set { if (value == (_province == null)) _province = value ? this._province.GetValueOrDefault() : (int?)null; }
 
         }
 
@@ -181,7 +181,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _city != null; }
 
-            set { if (value == (_city == null)) _city = value ? this.city : (int?)null; }
+            set { if (value == (_city == null)) _city = value ? this._city.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(7, IsRequired = false, Name = @"job", DataFormat = DataFormat.TwosComplement)]
@@ -206,7 +206,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _job != null; }
 
-            set { if (value == (_job == null)) _job = value ? this.job : (int?)null; }
+            set { if (value == (_job == null)) _job = value ? this._job.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(8, IsRequired = false, Name = @"height", DataFormat = DataFormat.TwosComplement)]
@@ -231,7 +231,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _height != null; }
 
-            set { if (value == (_height == null)) _height = value ? this.height : (int?)null; }
+            set { if (value == (_height == null)) _height = value ? this._height.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(9, IsRequired = false, Name = @"blood_type", DataFormat = DataFormat.TwosComplement)]
@@ -256,7 +256,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _blood_type != null; }
 
-            set { if (value == (_blood_type == null)) _blood_type = value ? this.blood_type : (int?)null; }
+            set { if (value == (_blood_type == null)) _blood_type = value ? this._blood_type.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(10, IsRequired = false, Name = @"age", DataFormat = DataFormat.TwosComplement)]
@@ -280,7 +280,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _age != null; }
 
-            set { if (value == (_age == null)) _age = value ? this.age : (int?)null; }
+            set { if (value == (_age == null)) _age = value ? this._age.GetValueOrDefault() : (int?)null; }
 
         }
         [ProtoMember(11, IsRequired = false, Name = @"constellation", DataFormat = DataFormat.TwosComplement)]
@@ -305,7 +305,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _constellation != null; }
 
-            set { if (value == (_constellation == null)) _constellation = value ? this.constellation : (int?)null; }
+            set { if (value == (_constellation == null)) _constellation = value ? this._constellation.GetValueOrDefault() : (int?)null; }
 
         }
         /// <summary>

@@ -80,7 +80,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool req_comment_numSpecified
         {
             get { return _req_comment_num != null; }
-            set { if (value == (_req_comment_num == null)) _req_comment_num = value ? this.req_comment_num : (int?)null; }
+            set { if (value == (_req_comment_num == null)) _req_comment_num = value ? this._req_comment_num.GetValueOrDefault() : (int?)null; }
         }
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"req_flower_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int req_flower_num
@@ -93,7 +93,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool req_flower_numSpecified
         {
             get { return _req_flower_num != null; }
-            set { if (value == (_req_flower_num == null)) _req_flower_num = value ? this.req_flower_num : (int?)null; }
+            set { if (value == (_req_flower_num == null)) _req_flower_num = value ? this._req_flower_num.GetValueOrDefault() : (int?)null; }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {

@@ -68,7 +68,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool flower_numSpecified
         {
             get { return _flower_num != null; }
-            set { if (value == (_flower_num == null)) _flower_num = value ? this.flower_num : (int?)null; }
+            set { if (value == (_flower_num == null)) _flower_num = value ? this._flower_num.GetValueOrDefault() : (int?)null; }
         }
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"msg", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] msg

@@ -55,7 +55,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool flower_numSpecified
         {
             get { return _flower_num != null; }
-            set { if (value == (_flower_num == null)) _flower_num = value ? this.flower_num : (int?)null; }
+            set { if (value == (_flower_num == null)) _flower_num = value ? this._flower_num.GetValueOrDefault() : (int?)null; }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {

@@ -59,7 +59,7 @@ namespace ZalvoLio.Protocol.Venus
         public bool article_idSpecified
         {
             get { return _article_id != null; }
-            set { if (value == (_article_id == null)) _article_id = value ? this.article_id : (ulong?)null; }
+            set { if (value == (_article_id == null)) _article_id = value ? this._article_id.GetValueOrDefault() : (ulong?)null; }
         }
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"author_inner_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong author_inner_id
@@ -72,7 +72,7 @@ namespace ZalvoLio.Protocol.Venus
         public bool author_inner_idSpecified
         {
             get { return _author_inner_id != null; }
-            set { if (value == (_author_inner_id == null)) _author_inner_id = value ? this.author_inner_id : (ulong?)null; }
+            set { if (value == (_author_inner_id == null)) _author_inner_id = value ? this._author_inner_id.GetValueOrDefault() : (ulong?)null; }
         }
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {

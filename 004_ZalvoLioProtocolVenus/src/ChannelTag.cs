@@ -58,7 +58,7 @@ namespace ZalvoLio.Protocol.Venus {
         public bool tag_typeSpecified
         {
             get { return _tag_type != null; }
-            set { if (value == (_tag_type == null)) _tag_type = value ? this.tag_type : (int?)null; }
+            set { if (value == (_tag_type == null)) _tag_type = value ? this._tag_type.GetValueOrDefault() : (int?)null; }
         }
         [ProtoMember(3, IsRequired = false, Name = @"start_time", DataFormat = DataFormat.TwosComplement)]
 
@@ -82,7 +82,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _start_time != null; }
 
-            set { if (value == (_start_time == null)) _start_time = value ? this.start_time : (uint?)null; }
+            set { if (value == (_start_time == null)) _start_time = value ? this._start_time.GetValueOrDefault() : (uint?)null; }
 
         }
         [ProtoMember(4, IsRequired = false, Name = @"end_time", DataFormat = DataFormat.TwosComplement)]
@@ -107,7 +107,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _end_time != null; }
 
-            set { if (value == (_end_time == null)) _end_time = value ? this.end_time : (uint?)null; }
+            set { if (value == (_end_time == null)) _end_time = value ? this._end_time.GetValueOrDefault() : (uint?)null; }
         }
         /// <summary>
         /// Preserves fields this contract does not declare, for forwarding.

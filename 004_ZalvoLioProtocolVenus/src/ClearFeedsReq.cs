@@ -57,7 +57,7 @@ namespace ZalvoLio.Protocol.Venus
             get { return _feeds_id != null; }
             // Setting true with no value set reads the empty nullable and throws; assign feeds_id
             // instead.
-            set { if (value == (_feeds_id == null)) _feeds_id = value ? this.feeds_id : (ulong?)null; }
+            set { if (value == (_feeds_id == null)) _feeds_id = value ? this._feeds_id.GetValueOrDefault() : (ulong?)null; }
         }
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {

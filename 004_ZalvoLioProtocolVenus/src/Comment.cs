@@ -56,7 +56,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _comment_id != null; }
 
-            set { if (value == (_comment_id == null)) _comment_id = value ? this.comment_id : (ulong?)null; }
+            set { if (value == (_comment_id == null)) _comment_id = value ? this._comment_id.GetValueOrDefault() : (ulong?)null; }
 
         }
 
@@ -83,7 +83,7 @@ namespace ZalvoLio.Protocol.Venus {
 
             get { return _time != null; }
 
-            set { if (value == (_time == null)) _time = value ? this.time : (uint?)null; }
+            set { if (value == (_time == null)) _time = value ? this._time.GetValueOrDefault() : (uint?)null; }
 
         }
 
