@@ -32,9 +32,9 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // Cupid screens, part 1: the nearby feed and clear-all (C3), nearby tab navigation (C4), the tag picture grid and
-    // its posts (C5), like and guess models (C6), profile tag labels (C7), the edit-tag container (C8), image comments
-    // (C9), the own-question list (C20) and the status-bar tap (C22), against the server stand-in.
+    // Cupid screens, part 1: the nearby feed and clear-all, nearby tab navigation, the tag picture grid and its posts,
+    // like and guess models, profile tag labels, the edit-tag container, image comments, the own-question list and the
+    // status-bar tap, against the server stand-in.
     [Collection("engine")]
     public class CupidScreenTests
     {
@@ -120,7 +120,7 @@ namespace ZalvoLio.Tests
             UICamera.Click((yes ? dialog.yesButton : dialog.noButton).gameObject);
         }
 
-        // C3: resuming the feed page asks for the feeds, makes a row per feed with an author and clears the red
+        // Resuming the feed page asks for the feeds, makes a row per feed with an author and clears the red
         // dot; clear-all asks, then the server drops the feeds and the rows go.
         [Fact]
         public void FeedRowsComeOnResumeAndClearAllEmptiesThem()
@@ -149,7 +149,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C3 branches: no feeds make no rows and leave the red dot; a No to the question keeps the feeds.
+        // The feed's branches: no feeds make no rows and leave the red dot; a No to the question keeps the feeds.
         [Fact]
         public void NoFeedsMakeNoRowsAndANoKeepsTheFeeds()
         {
@@ -174,7 +174,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C3: resuming the feed page again makes the rows anew: each feed shows once.
+        // Resuming the feed page again makes the rows anew: each feed shows once.
         [Fact]
         public void ResumingTheFeedPageAgainShowsEachFeedOnce()
         {
@@ -203,7 +203,7 @@ namespace ZalvoLio.Tests
             public override void OnResume(Hashtable data) { resumed = data; }
         }
 
-        // C4: the tab bar's search and publish buttons go to the indexer's pages; the nearby tab's add button
+        // The tab bar's search and publish buttons go to the indexer's pages; the nearby tab's add button
         // opens the publish page, telling it where it came from.
         [Fact]
         public void NearbyTabsGoToSearchAndPublishPages()
@@ -285,7 +285,7 @@ namespace ZalvoLio.Tests
             return tags;
         }
 
-        // C5: the tag grid pages its pictures from the search in rows of three until all are in; the posts of
+        // The tag grid pages its pictures from the search in rows of three until all are in; the posts of
         // the tag fetch the articles around the picture opened and put them into its slots.
         [Fact]
         public void TagGridPagesPicturesAndPostsFetchTheirArticles()
@@ -322,7 +322,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C5: a picture clicked in the grid opens the tag-posts page on the tag's pictures at that picture, whose
+        // A picture clicked in the grid opens the tag-posts page on the tag's pictures at that picture, whose
         // articles around it are fetched; the page's list shows a nearby card per plain picture and a fake card
         // with the picture of each fetched article in its place.
         [Fact]
@@ -382,7 +382,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C5: an article a user publishes shows in its tag's grid, and its post is fetched by id.
+        // An article a user publishes shows in its tag's grid, and its post is fetched by id.
         [Fact]
         public void APublishedArticleShowsInItsTagGridAndPost()
         {
@@ -402,7 +402,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C5 branches: a tag without pictures ends the grid at once, and so does a failed search.
+        // The grid's branches: a tag without pictures ends the grid at once, and so does a failed search.
         [Fact]
         public void AnEmptyTagOrAFailedSearchEndsTheGrid()
         {
@@ -431,7 +431,7 @@ namespace ZalvoLio.Tests
             return got;
         }
 
-        // C6: a fetched article makes the guess model, with the answer's defaults where the article sends none;
+        // A fetched article makes the guess model, with the answer's defaults where the article sends none;
         // like and unlike move the count and status.
         [Fact]
         public void GuessComesFromTheArticleAndLikesCount()
@@ -474,7 +474,7 @@ namespace ZalvoLio.Tests
             }).ToList();
         }
 
-        // C7: the own tags fill the first row, then the second; a slot without a tag is cleared and the dot shows
+        // The own tags fill the first row, then the second; a slot without a tag is cleared and the dot shows
         // the tags the profile shows; the listener hears how many tags there are.
         [Fact]
         public void OwnTagsFillTheLabelRows()
@@ -501,7 +501,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C8: the container tells how many tags may still be added and shows the post button; posting takes the
+        // The container tells how many tags may still be added and shows the post button; posting takes the
         // typed text and clears the box, and so does picking a recommended tag.
         [Fact]
         public void EditTagContainerCountsAndClearsAfterPosting()
@@ -530,7 +530,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // C9: playing a photo's comments marks them new, and so does each new list appended while it plays.
+        // Playing a photo's comments marks them new, and so does each new list appended while it plays.
         [Fact]
         public void PlayedCommentsAreMarkedNewOnEachNewList()
         {
@@ -552,7 +552,7 @@ namespace ZalvoLio.Tests
             return list;
         }
 
-        // C20: the own question list asks for its first group and shows it, hiding the empty-list reminder; with
+        // The own question list asks for its first group and shows it, hiding the empty-list reminder; with
         // few answers the new-question offer goes out too.
         [Fact]
         public void OwnQuestionListShowsTheFirstAnsweredGroup()
@@ -581,7 +581,7 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // C20 branch: without answered groups the reminder shows.
+        // The question list's branch: without answered groups the reminder shows.
         [Fact]
         public void AnEmptyQuestionListShowsTheReminder()
         {
@@ -598,7 +598,7 @@ namespace ZalvoLio.Tests
         }
     
 
-        // C22: a status-bar tap that the native side sends to GlobalProcess by name reaches the lists' event.
+        // A status-bar tap that the native side sends to GlobalProcess by name reaches the lists' event.
         [Fact]
         public void ANativeStatusBarTapReachesTheTapEvent()
         {

@@ -12,7 +12,7 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // F1 data model load and commit through DataStorage; F2 view model to view binding; F3 list views.
+    // Data model load and commit through DataStorage; view model to view binding; list views.
     [Collection("engine")]
     public class DataTests
     {
@@ -100,7 +100,7 @@ namespace ZalvoLio.Tests
             return list;
         }
 
-        // F1: Any falls back from a failing Memory to Database and stops there; All commits to every storage.
+        // Any falls back from a failing Memory to Database and stops there; All commits to every storage.
         [Fact]
         public void AnyLoadFallsBackAndAllCommitReachesEveryStorage()
         {
@@ -119,7 +119,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new[] { "Database", "Memory", "Server" }, p.asked);
         }
 
-        // F1 rules: only the last storage's error reaches the caller; a second report from a storage is
+        // Data model rules: only the last storage's error reaches the caller; a second report from a storage is
         // ignored; a storage that never answers stalls the series.
         [Fact]
         public void SerialLoadReportsLastErrorOnceAndStallsOnSilence()
@@ -139,7 +139,7 @@ namespace ZalvoLio.Tests
             Assert.Single(got);
         }
 
-        // F1: JsonData.Set replaces a key, Add refuses an existing one.
+        // JsonData.Set replaces a key, Add refuses an existing one.
         [Fact]
         public void JsonDataSetReplacesAndAddRefuses()
         {
@@ -150,7 +150,7 @@ namespace ZalvoLio.Tests
             Assert.ThrowsAny<ArgumentException>(() => j.Add("a", 3));
         }
 
-        // F2: the view bound to a view model hears its state, data and errors, and no longer hears a model
+        // The view bound to a view model hears its state, data and errors, and no longer hears a model
         // it was rebound away from; a DataShell's own sync gets the data context.
         [Fact]
         public void ViewHearsBoundModelOnly()
@@ -176,7 +176,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // F2 rules: setters fire only on a change, Trigger fires always, an error leaves state and data.
+        // View model rules: setters fire only on a change, Trigger fires always, an error leaves state and data.
         [Fact]
         public void ViewModelFiresOnChangeOnly()
         {
@@ -196,7 +196,7 @@ namespace ZalvoLio.Tests
             Assert.Same(data, m.data);
         }
 
-        // F2: a DataShell deploys on a trigger enter and undeploys on exit, once per real change.
+        // A DataShell deploys on a trigger enter and undeploys on exit, once per real change.
         [Fact]
         public void ShellDeploysOnRealChange()
         {
@@ -208,7 +208,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new[] { true, false }, card.deployments);
         }
 
-        // F3: a list view bound to a loaded model makes one item view per element, in its items container,
+        // A list view bound to a loaded model makes one item view per element, in its items container,
         // each with the list view and its element.
         [Fact]
         public void ListMakesOneItemViewPerElement()
@@ -230,7 +230,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // F3 item lifecycle: keepActive holds an item active, PrepareForReuse hides the others.
+        // List item lifecycle: keepActive holds an item active, PrepareForReuse hides the others.
         [Fact]
         public void ItemActivenessFollowsKeepActive()
         {
@@ -246,7 +246,7 @@ namespace ZalvoLio.Tests
             Assert.True(kept.gameObject.activeSelf);
         }
 
-        // F3: a shell builds its content from the prefab only at launch time, under itself, with its data.
+        // A shell builds its content from the prefab only at launch time, under itself, with its data.
         [Fact]
         public void ShellBuildsContentAtLaunch()
         {
@@ -266,7 +266,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(1, launched);
         }
 
-        // F3: the load-more footer asks for more when shown, follows the model's state, and is released
+        // The load-more footer asks for more when shown, follows the model's state, and is released
         // when destroyed.
         [Fact]
         public void FooterLoadsMoreAndFollowsState()
@@ -293,7 +293,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // F3: pulling the header past its height arms the refresh; letting go reloads the model from the server.
+        // Pulling the header past its height arms the refresh; letting go reloads the model from the server.
         [Fact]
         public void PullToRefreshReloadsFromServer()
         {

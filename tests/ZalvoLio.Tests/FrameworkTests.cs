@@ -16,8 +16,8 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // F6 state manager and reactors; F7 EventBus, reparenting, selection, panels, pacing, FPS, collisions, tween
-    // forwarding; F8 object recycling; F9 the app-wide button.
+    // State manager and reactors; EventBus, reparenting, selection, panels, pacing, FPS, collisions, tween
+    // forwarding; object recycling; the app-wide button.
     [Collection("engine")]
     public class FrameworkTests
     {
@@ -29,7 +29,7 @@ namespace ZalvoLio.Tests
             return d;
         }
 
-        // F6: a click toggles the state, the handlers see it and the reactor on the object applies it.
+        // A click toggles the state, the handlers see it and the reactor on the object applies it.
         [Fact]
         public void ClickTogglesStateAndReactorsApplyIt()
         {
@@ -76,7 +76,7 @@ namespace ZalvoLio.Tests
             Assert.Equal("Normal", manager.state);
         }
 
-        // F7: lifecycle events reach their subscribers until they remove themselves.
+        // Lifecycle events reach their subscribers until they remove themselves.
         [Fact]
         public void EventBusTriggersReachSubscribers()
         {
@@ -120,7 +120,7 @@ namespace ZalvoLio.Tests
             Assert.Null(parent.transform.FindComponentByName<BoxCollider>("PageFooter"));
         }
 
-        // F7: an NGUI selection under the recognizer selects its observer and unselects the others.
+        // An NGUI selection under the recognizer selects its observer and unselects the others.
         [Fact]
         public void SelectionReachesTheSelectedObserverOnly()
         {
@@ -234,7 +234,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // F8: a mounter puts an active copy of its prefab under its own parent and holds its slot with a placeholder.
+        // A mounter puts an active copy of its prefab under its own parent and holds its slot with a placeholder.
         [Fact]
         public void PrefabMounterMountsACopyUnderTheParent()
         {
@@ -285,7 +285,7 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // F9: an NGUI click on the button reaches the registered callback with its tag; double taps reach the other one.
+        // An NGUI click on the button reaches the registered callback with its tag; double taps reach the other one.
         [Fact]
         public void ButtonClickReachesCallbackWithItsTag()
         {

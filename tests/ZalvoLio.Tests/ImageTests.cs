@@ -132,7 +132,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // I2: eight views at once; six load, the two parked wait for a free slot and load then.
+        // Eight views at once; six load, the two parked wait for a free slot and load then.
         [Fact]
         public void ViewsBeyondTheSixRunningLoadWhenASlotFrees()
         {
@@ -149,7 +149,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // I2: a portrait (feed row, photo slot, card) shows the picture of the url it loads.
+        // A portrait (feed row, photo slot, card) shows the picture of the url it loads.
         [Fact]
         public void APortraitShowsThePictureOfItsUrl()
         {

@@ -15,7 +15,7 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // S3 stored login accounts, S4 login through the server stand-in, S6 per-user preferences.
+    // Stored login accounts, login through the server stand-in, per-user preferences.
     [Collection("engine")]
     public class LoginTests
     {

@@ -22,7 +22,7 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // Area M: the Cupid managers and common controls (M1, M2, M4-M10) and the cards C1, C2.
+    // The Cupid managers and common controls, and the nearby banner and cards.
     [Collection("engine")]
     public class ManagerTests
     {
@@ -42,7 +42,7 @@ namespace ZalvoLio.Tests
             return log.ToString();
         }
 
-        // M1: a hold of over 0.3 s starts the long press while the finger is down and ends it on release;
+        // A hold of over 0.3 s starts the long press while the finger is down and ends it on release;
         // a short tap does nothing and a drag keeps the long press from starting or ending.
         [Fact]
         public void HoldingStartsALongPressThatReleaseEndsWhileATapOrDragDoesNot()
@@ -96,7 +96,7 @@ namespace ZalvoLio.Tests
             UICamera.Press(go, false);
         }
 
-        // M2: a drag on the row moves its scroll view along the set axis only, drag after drag.
+        // A drag on the row moves its scroll view along the set axis only, drag after drag.
         [Fact]
         public void ADragMovesTheScrollViewAlongTheSetAxisOnly()
         {
@@ -116,7 +116,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new Vector3(5, 8, 0), scroll.transform.localPosition);
         }
 
-        // M4: the server has no command that deletes a user's photos, so the moderator's callback hears of a failure.
+        // The server has no command that deletes a user's photos, so the moderator's callback hears of a failure.
         [Fact]
         public void AModeratorsPhotoDeletionIsReportedAsFailed()
         {
@@ -145,7 +145,7 @@ namespace ZalvoLio.Tests
             return row.CupSpriteList.FindIndex(cup => cup.gameObject.activeSelf);
         }
 
-        // M5: loading a rank list asks the server for the first page; each row shows its rank, name and cup;
+        // Loading a rank list asks the server for the first page; each row shows its rank, name and cup;
         // a list the server refuses leaves the model failed.
         [Fact]
         public void ARankListLoadsFromTheServerAndItsRowsShowTheirCups()
@@ -175,7 +175,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // M5: the rank page loads the four rankings at once (203) and fills each ranking's head views in rank
+        // The rank page loads the four rankings at once (203) and fills each ranking's head views in rank
         // order; a view past the last user, or of a user without a head picture, shows the default head.
         [Fact]
         public void TheRankPageFillsEachRankingsHeadViews()
@@ -207,7 +207,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // M5: ranks 1-9 each show their own cup, ranks up to 999 the tenth, later ranks none.
+        // Ranks 1-9 each show their own cup, ranks up to 999 the tenth, later ranks none.
         [Fact]
         public void EachOfTheFirstNineRanksHasItsOwnCup()
         {
@@ -223,7 +223,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(-1, ShownCup(row));
         }
 
-        // M6: a gift notice draws the gift row: its texts, date and logo, no unread badge; another source leaves the row.
+        // A gift notice draws the gift row: its texts, date and logo, no unread badge; another source leaves the row.
         [Fact]
         public void AGiftNoticeDrawsTheGiftRow()
         {
@@ -252,7 +252,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(DateTimeOffset.FromUnixTimeSeconds(at).ToLocalTime().ToString("yyyy/MM/dd HH:mm"), item.Date.text);
         }
 
-        // M7: a screen jump goes, with its data, through the navigator there was when the manager woke.
+        // A screen jump goes, with its data, through the navigator there was when the manager woke.
         [Fact]
         public void GotoScreenShowsTheNamedPage()
         {
@@ -280,7 +280,7 @@ namespace ZalvoLio.Tests
             Assert.Same(data, screens.data);
         }
 
-        // M8: only the first popup stays; a later one destroys its own object, and after the first goes a new one stays.
+        // Only the first popup stays; a later one destroys its own object, and after the first goes a new one stays.
         [Fact]
         public void OnlyOnePopupIsKept()
         {
@@ -297,7 +297,7 @@ namespace ZalvoLio.Tests
             Assert.True(third != null);
         }
 
-        // M9: a default texture is shown through a new premultiplied-alpha material.
+        // A default texture is shown through a new premultiplied-alpha material.
         [Fact]
         public void ADefaultTextureIsShownUntilTheLoad()
         {
@@ -309,7 +309,7 @@ namespace ZalvoLio.Tests
             Assert.Equal("Unlit/Transparent Colored Premultiply Alpha", view.material.shader.name);
         }
 
-        // M10: the first toggled tab to wake reports a group that two toggles share, once.
+        // The first toggled tab to wake reports a group that two toggles share, once.
         [Fact]
         public void ARepeatedToggleGroupIsReportedOnce()
         {
@@ -327,7 +327,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new[] { "3", "4", "5" }, UIToggledTab.toggleGroups.OrderBy(g => g));
         }
 
-        // C1: closing the banner tells the page at once, shrinks the banner over 0.3 s and then destroys it.
+        // Closing the banner tells the page at once, shrinks the banner over 0.3 s and then destroys it.
         [Fact]
         public void ClosingTheAdBannerShrinksAndDestroysIt()
         {
@@ -363,7 +363,7 @@ namespace ZalvoLio.Tests
             return new AllUserInfo { inner_id = 10007, base_user_info = new BaseUserInfo { nick = "Lio", sex = sex, birthday = birthday } };
         }
 
-        // C2: a nearby card shows the person's name, age, sex, distance and links to their profile.
+        // A nearby card shows the person's name, age, sex, distance and links to their profile.
         [Fact]
         public void ANearbyCardShowsThePerson()
         {
@@ -397,7 +397,7 @@ namespace ZalvoLio.Tests
             Assert.False(card.distanceLabel.gameObject.activeSelf);
         }
 
-        // C2: a shown card wakes as a list item too: it starts without an error, its collider sized by its widget.
+        // A shown card wakes as a list item too: it starts without an error, its collider sized by its widget.
         [Fact]
         public void ANearbyCardStartsAsAListItem()
         {

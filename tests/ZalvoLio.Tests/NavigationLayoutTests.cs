@@ -11,8 +11,8 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // F4 navigation (navigator history and shifts, hyperlinks, back triggers, navigation bar, tab bar, page events);
-    // F5 layout (deprecated box model and linear layout, flow layout, tab buttons).
+    // Navigation (navigator history and shifts, hyperlinks, back triggers, navigation bar, tab bar, page events);
+    // layout (deprecated box model and linear layout, flow layout, tab buttons).
     [Collection("engine")]
     public class NavigationLayoutTests
     {
@@ -56,7 +56,7 @@ namespace ZalvoLio.Tests
             public override void OnClickBubbling(EventContext eventContext) { trigger = eventContext.trigger; }
         }
 
-        // F4: a hyperlink loads its page from Resources and the navigator shifts to it; the back trigger in
+        // A hyperlink loads its page from Resources and the navigator shifts to it; the back trigger in
         // that page returns to the first page, and the first page's event trigger hears each shift.
         [Fact]
         public void HyperLinkGoesToALoadedPageAndBackTriggerReturns()
@@ -90,7 +90,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // F4: a page opened over another as a modal (fade) pauses it, and its back trigger resumes it: the settings
+        // A page opened over another as a modal (fade) pauses it, and its back trigger resumes it: the settings
         // page sinks its panel while covered and raises it back.
         [Fact]
         public void BackFromAModalPageResumesThePageItPaused()
@@ -239,7 +239,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // F5: a child's resize reaches its linear layout parent, which places it at its gravity point, and
+        // A child's resize reaches its linear layout parent, which places it at its gravity point, and
         // an NGUI click on the box bubbles to the event handler beside it.
         [Fact]
         public void LinearLayoutRelaysOutOnAChildResizeAndBubblesClicks()

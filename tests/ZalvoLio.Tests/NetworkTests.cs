@@ -14,7 +14,7 @@ using GameServer = server::ZalvoLio.Server.GameServer;
 
 namespace ZalvoLio.Tests
 {
-    // P5 (packets through the TDR buffers) and S2 (a request and its reply over TCP).
+    // Packets through the TDR buffers, and a request and its reply over TCP.
     [Collection("engine")]
     public class NetworkTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace ZalvoLio.Tests
 {
-    // P1, P2, P3: every contract of each protocol assembly comes back whole through protobuf-net.
+    // Every contract of each protocol assembly comes back whole through protobuf-net.
     public class ProtocolTests
     {
         [Fact]

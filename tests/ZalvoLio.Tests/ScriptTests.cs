@@ -17,7 +17,7 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // R1-R9: the scripts at src/.
+    // The scripts at src/.
     [Collection("engine")]
     public class ScriptTests
     {
@@ -42,7 +42,7 @@ namespace ZalvoLio.Tests
             return list;
         }
 
-        // R1: the splash sprite shows frame 0 for four ticks, then frames 1 to 4, and starts again.
+        // The splash sprite shows frame 0 for four ticks, then frames 1 to 4, and starts again.
         [Fact]
         public void SplashPlaysTheFrameSequence()
         {
@@ -61,7 +61,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new[] { "f0", "f1", "f2", "f3", "f4", "f0", "f1", "f2", "f3", "f4" }, shown);
         }
 
-        // R2: the senders of an article come from the server a page of 20 at a time, most flowers
+        // The senders of an article come from the server a page of 20 at a time, most flowers
         // first; the last page ends the list.
         [Fact]
         public void FlowerSendersArriveInPages()
@@ -89,7 +89,7 @@ namespace ZalvoLio.Tests
             finally { Running.Stop(stand); }
         }
 
-        // R3: the question tab of another user's profile asks the server for that user's question
+        // The question tab of another user's profile asks the server for that user's question
         // groups and shows them under the placeholder row.
         [Fact]
         public void ProfileQuestionTabShowsAnotherUsersQuestions()
@@ -119,7 +119,7 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // R3: the profile's feed tab lists the author's articles a page at a time, newest first (1003); a card the
+        // The profile's feed tab lists the author's articles a page at a time, newest first (1003); a card the
         // user publishes goes to the top at once, and the next page starts after the cards held.
         [Fact]
         public void TheProfileFeedPagesTheArticlesAndTakesAPublishedCardOnTop()
@@ -161,7 +161,7 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // R4: the share button hands the article, its author and the photo to the Moments share.
+        // The share button hands the article, its author and the photo to the Moments share.
         [Fact]
         public void ShareButtonSharesTheArticleToMoments()
         {
@@ -178,7 +178,7 @@ namespace ZalvoLio.Tests
             Assert.Equal("NearbyShareData 42 7 http://127.0.0.1/p/9.jpg", _LastWeixiMomentsShare());
         }
 
-        // R5: each tag gets a copy of the prefab with its name; they line up until the row is full.
+        // Each tag gets a copy of the prefab with its name; they line up until the row is full.
         [Fact]
         public void QuestionTagsLineUpUntilTheRowIsFull()
         {
@@ -195,7 +195,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new[] { 0f, 104f, 206f, 0f }, made.Select(t => t.transform.localPosition.x).ToArray());
         }
 
-        // R6: pulling the layout stretches the photo frame from its rest height and zooms the photos.
+        // Pulling the layout stretches the photo frame from its rest height and zooms the photos.
         [Fact]
         public void PullingStretchesTheProfilePhoto()
         {
@@ -213,7 +213,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(1.5f, zoomer.photoController.transform.localScale.x);
         }
 
-        // R7: the star rows: days before today fetched, today, the rest to come, each with its stars;
+        // The star rows: days before today fetched, today, the rest to come, each with its stars;
         // the price row shows the prices it has labels for and costs the discounted one.
         [Fact]
         public void StarAndPriceRowsShowTheirData()
@@ -251,7 +251,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(25, added.getCost());
         }
 
-        // R8: the native text box takes text at the cursor up to its limit, counted in characters (the
+        // The native text box takes text at the cursor up to its limit, counted in characters (the
         // limit, the index and the cursor, Chinese text too), focus, and clearing.
         [Fact]
         public void NativeTextBoxDrivesThePlugIn()
@@ -272,7 +272,7 @@ namespace ZalvoLio.Tests
             NativeTextBox.RemoveTextbox(31);
         }
 
-        // R9: the NGUI examples: the envelope covers its content plus padding, the storage makes its
+        // The NGUI examples: the envelope covers its content plus padding, the storage makes its
         // slots, each knowing its index.
         [Fact]
         public void NguiExamplesRunUnderTheStandIns()
@@ -303,7 +303,7 @@ namespace ZalvoLio.Tests
         }
     
 
-        // R9: a lagging child keeps its parent's rotation when repositioned and trails its turns; equipped items land in their slots.
+        // A lagging child keeps its parent's rotation when repositioned and trails its turns; equipped items land in their slots.
         [Fact]
         public void LagRotationKeepsTheParentsTurnAndEquipItemsEquips()
         {

@@ -7,7 +7,7 @@ using ZalvoLio.Venus.Manager;
 
 namespace ZalvoLio.Tests
 {
-    // S1 (the start) and P4 (TDR date and time packing).
+    // The start, and TDR date and time packing.
     [Collection("engine")]
     public class StartTests
     {

@@ -110,7 +110,7 @@ namespace ZalvoLio.Tests
             UICamera.Click(dialog.yesButton.gameObject);
         }
 
-        // C11, C12: the goods list prices the tiers; tier -> dialog -> three months -> confirm sends
+        // The goods list prices the tiers; tier -> dialog -> three months -> confirm sends
         // CMD_BUY_VIP with the cost the dialog shows; the reply's balance is sent on and the tier's
         // expiry shown.
         [Fact]
@@ -159,7 +159,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C11: the buy dialog of a tier shows the price of each of its four month counts.
+        // The buy dialog of a tier shows the price of each of its four month counts.
         [Fact]
         public void TheBuyDialogShowsTheFourMonthPrices()
         {
@@ -176,7 +176,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C11, C13: a VIP the server holds shows after the next login, in the badge's level and the store's expiry.
+        // A VIP the server holds shows after the next login, in the badge's level and the store's expiry.
         [Fact]
         public void AVipHeldShowsAfterTheNextLogin()
         {
@@ -204,7 +204,7 @@ namespace ZalvoLio.Tests
             return mark;
         }
 
-        // C23 (and an expired VIP): a VIP bought changes the personal data; the profile's marks then
+        // A VIP bought changes the personal data, and an expired one too; the profile's marks then
         // show the level the session holds unexpired, not a higher one that has run out.
         [Fact]
         public void TheProfileMarkShowsTheVipStillRunning()
@@ -236,7 +236,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // C13: the badge shows its level's sprite alone; a tap once the level is known goes to the VIP
+        // The badge shows its level's sprite alone; a tap once the level is known goes to the VIP
         // page, whose back shows the badge's element again; expiry dates show, zero clears them.
         [Fact]
         public void VipBadgeGoesToTheVipPageAndBackAndExpiryDatesShow()
@@ -280,7 +280,7 @@ namespace ZalvoLio.Tests
             ZalvoLio.Venus.UIManager.Instance.uiRoot = null;
         }
 
-        // C14: a gift row shows its QB amount; a tap goes to the exchange page with the gift's price and id.
+        // A gift row shows its QB amount; a tap goes to the exchange page with the gift's price and id.
         [Fact]
         public void AnExchangeItemOpensTheExchangePageWithItsGift()
         {
@@ -308,7 +308,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // C24: the edit button goes to the page it names.
+        // The edit button goes to the page it names.
         [Fact]
         public void TheEditButtonGoesToItsPage()
         {
@@ -335,7 +335,7 @@ namespace ZalvoLio.Tests
             public void Bind(object task) { dataContext = task; }
         }
 
-        // C16: a task row shows the task's name and description and, by its status, what its button does.
+        // A task row shows the task's name and description and, by its status, what its button does.
         [Fact]
         public void ATaskRowShowsItsTaskAndItsState()
         {
@@ -365,7 +365,7 @@ namespace ZalvoLio.Tests
             return go == null ? null : go.GetComponent<PopupDialog>();
         }
 
-        // C21: logout asks first, then forgets the logged-in user and the session and returns to the
+        // Logout asks first, then forgets the logged-in user and the session and returns to the
         // start page.
         [Fact]
         public void LogoutClearsTheUserAndReturnsToTheStartPage()
@@ -427,7 +427,7 @@ namespace ZalvoLio.Tests
             return register;
         }
 
-        // C19: the filled form goes to the server (CMD_NEW_REGISTER) through the user manager; once
+        // The filled form goes to the server (CMD_NEW_REGISTER) through the user manager; once
         // taken, the loading view goes (no timeout error opens over the story page), the user's info is
         // read again and the opening story page follows. The photo picked in slot 0 is uploaded and
         // goes as the head picture by the address that serves it; a later form sends its own.
@@ -487,7 +487,7 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // C19, V8: each registration sends the device's place (802); seen from a fourth account, the
+        // Each registration sends the device's place (802); seen from a fourth account, the
         // three come nearest first with their distances, and all again on a refresh. A device with no fix
         // tells its failure.
         [Fact]
@@ -625,7 +625,7 @@ namespace ZalvoLio.Tests
             UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().takeImageFromPhotosButton.gameObject);
         }
 
-        // C17: the picker sheet puts the library's photo in the tapped slot (shown with its delete
+        // The picker sheet puts the library's photo in the tapped slot (shown with its delete
         // button); the sheet's delete empties the slot again.
         [Fact]
         public void ThePickerSheetFillsAndEmptiesASlot()
@@ -645,7 +645,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // C17: a sheet closed by its delete leaves no listener behind: the next pick fills only the
+        // A sheet closed by its delete leaves no listener behind: the next pick fills only the
         // slot tapped then.
         [Fact]
         public void APickAfterADeleteFillsOnlyTheSlotTapped()
@@ -666,7 +666,7 @@ namespace ZalvoLio.Tests
             Assert.False(screen.photoDeleteButtons[4].gameObject.activeSelf);
         }
 
-        // C18: submit uploads the photo picked through FileUploader and sends the slots (102), the one
+        // Submit uploads the photo picked through FileUploader and sends the slots (102), the one
         // whose photo was deleted as a delete; after the next login the user's pictures are the address
         // the server answered for that slot, which serves the photo, and not the deleted one.
         [Fact]
@@ -713,7 +713,7 @@ namespace ZalvoLio.Tests
             }
         }
 
-        // C22: a tap on the status bar (the native side raises it) scrolls the page shown back to its top.
+        // A tap on the status bar (the native side raises it) scrolls the page shown back to its top.
         [Fact]
         public void AStatusBarTapScrollsThePageToItsTop()
         {
@@ -741,7 +741,7 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // C10: the login award popup grows the flower pot to the day, marks the days before as passed,
+        // The login award popup grows the flower pot to the day, marks the days before as passed,
         // the day as today and the rest as to come with their awards; its button answers the caller.
         [Fact]
         public void TheLoginAwardPopupMarksTheDaysAndAnswersItsButton()
@@ -788,7 +788,7 @@ namespace ZalvoLio.Tests
             return new ZalvoLio.Cupid.Data.HistoryPerson { luckInLove = new ZalvoLio.Cupid.Data.LuckInLove { person = new ZalvoLio.Cupid.Data.Person { id = id }, ftype = ZalvoLio.Protocol.Venus.FriendType.kTypeFans } };
         }
 
-        // M3: dislike, retrieve and like move a person between the friend lists; a stranger leaves them.
+        // Dislike, retrieve and like move a person between the friend lists; a stranger leaves them.
         [Fact]
         public void FriendOperationsMovePeopleBetweenTheLists()
         {
@@ -812,7 +812,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(new[] { a }, lists[ZalvoLio.Cupid.FriendCenter.FriendPageType.MAIN]);
         }
 
-        // M3: a dislike before there is any DISLIKE list makes the list, and a retrieve brings the person back.
+        // A dislike before there is any DISLIKE list makes the list, and a retrieve brings the person back.
         [Fact]
         public void ADislikeWithoutADislikeListKeepsThePerson()
         {

@@ -13,7 +13,7 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // S5 (User model, logged-in user) and S7 (EventManager raises).
+    // The User model and the logged-in user, and what EventManager raises.
     [Collection("engine")]
     public class UserEventTests
     {

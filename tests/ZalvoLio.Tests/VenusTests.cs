@@ -29,7 +29,7 @@ using static ZalvoLio.Tests.Running;
 
 namespace ZalvoLio.Tests
 {
-    // The Venus screens (V1-V13) against the server stand-in; the guest of the start is account 10001.
+    // The Venus screens against the server stand-in; the guest of the start is account 10001.
     [Collection("engine")]
     public class VenusTests
     {
@@ -62,7 +62,7 @@ namespace ZalvoLio.Tests
             finally { Stop(stand); }
         }
 
-        // V8: the nearby people (806), each with the profile of 202 and its distance; the caller is not among them.
+        // The nearby people (806), each with the profile of 202 and its distance; the caller is not among them.
         [Fact]
         public void NearbyPeopleAreListedWithTheirProfilesNearestFirst()
         {
@@ -80,7 +80,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V8: more pages continue after the oldest person listed; a sex filter asks for that sex only.
+        // More pages continue after the oldest person listed; a sex filter asks for that sex only.
         [Fact]
         public void MorePeopleComeAfterTheOldestListedAndTheFilterKeepsOneSex()
         {
@@ -103,7 +103,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V8: a person is selected once however often it is chosen, and unselecting tells again.
+        // A person is selected once however often it is chosen, and unselecting tells again.
         [Fact]
         public void SelectingAPersonTellsOnceAndUnselectingTellsAgain()
         {
@@ -124,7 +124,7 @@ namespace ZalvoLio.Tests
             public void Bind(ListViewModel model) { dataContext = model; }
         }
 
-        // V9: the blocked list (406, type 4) shows a row per blocked user; removing one (408) takes it off the
+        // The blocked list (406, type 4) shows a row per blocked user; removing one (408) takes it off the
         // server, the list and the screen, the other row staying.
         [Fact]
         public void BlockedUsersAreListedAndOneIsRemoved()
@@ -157,7 +157,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V9: someone not blocked is refused by the server and stays in the list.
+        // Someone not blocked is refused by the server and stays in the list.
         [Fact]
         public void RemovingSomeoneNotBlockedLeavesTheList()
         {
@@ -180,7 +180,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V5: the presents a user received come two a page (1123); the end of a drag asks for the next page,
+        // The presents a user received come two a page (1123); the end of a drag asks for the next page,
         // and the last page says there are no more.
         [Fact]
         public void ReceivedPresentsArePagedAndTheLastPageSaysNoMore()
@@ -220,7 +220,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V6: typing into the search box asks the server for the tags holding the text (1023) and shows a row
+        // Typing into the search box asks the server for the tags holding the text (1023) and shows a row
         // for each; a text that matches nothing leaves no row; emptying it shows the tip without asking, and
         // a reply for the text emptied shows nothing.
         [Fact]
@@ -275,7 +275,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V4: publishing a card uploads its picture first and publishes the article (1001) with the URL the
+        // Publishing a card uploads its picture first and publishes the article (1001) with the URL the
         // upload answered; the placeholder card ends as sent.
         [Fact]
         public void APublishedCardCarriesTheUploadedPicture()
@@ -345,7 +345,7 @@ namespace ZalvoLio.Tests
             return page.giftContainer.GetComponentsInChildren<GiftRowItem>().FirstOrDefault(r => r.titleLabel.text == title);
         }
 
-        // V2: the page shows the presents the server offers (1122), flowers apart; a row click hands its present on.
+        // The page shows the presents the server offers (1122), flowers apart; a row click hands its present on.
         [Fact]
         public void TheGiftPageListsTheOfferAndARowClickHandsThePresentOn()
         {
@@ -363,7 +363,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V1, V2: with the balance check on (page type 2), too few roses opens the confirm dialog from its prefab
+        // With the balance check on (page type 2), too few roses opens the confirm dialog from its prefab
         // with the present instead of sending; its cancel button answers, closes it and gives the row back.
         [Fact]
         public void TooFewRosesAskWithThePresentAndCancelGivesTheRowBack()
@@ -390,7 +390,7 @@ namespace ZalvoLio.Tests
             });
         }
 
-        // V1: the dialog shows the present with its price as bouquets, and OK reaches the caller.
+        // The dialog shows the present with its price as bouquets, and OK reaches the caller.
         [Fact]
         public void TheConfirmDialogShowsThePresentAndOkReachesTheCaller()
         {
@@ -405,7 +405,7 @@ namespace ZalvoLio.Tests
             Assert.True(ok);
         }
 
-        // V3: each of the three icons hands on the present of its own slot.
+        // Each of the three icons hands on the present of its own slot.
         [Fact]
         public void AGiftRowIconHandsOnThePresentOfItsSlot()
         {
@@ -420,7 +420,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(2002u, chosen.info.type);
         }
 
-        // V7: the settings page sinks its panel while paused and raises it back on resume.
+        // The settings page sinks its panel while paused and raises it back on resume.
         [Fact]
         public void TheSettingsPanelSinksWhilePaused()
         {
@@ -434,7 +434,7 @@ namespace ZalvoLio.Tests
             Assert.Equal(10, panel.depth);
         }
 
-        // V10: while the banner shows, the drags of its items and of the list it sits in are off.
+        // While the banner shows, the drags of its items and of the list it sits in are off.
         [Fact]
         public void TheSlideBannerTakesTheDragsWhileItShows()
         {
@@ -453,7 +453,7 @@ namespace ZalvoLio.Tests
             Assert.True(itemDrag.enabled);
         }
 
-        // V11 and V12: the edit text's text is its input's; the publish input clears and hides, a tag shows
+        // The edit text's text is its input's; the publish input clears and hides, a tag shows
         // its text, the tag view's dialog asks for text.
         [Fact]
         public void ThePublishPiecesEditTheirTextAndTags()
@@ -477,7 +477,7 @@ namespace ZalvoLio.Tests
             Assert.Equal("请输入你的文本:", TmUftFramework.BossDialog.NGUIBossDialog.GetInstance().labelText);
         }
 
-        // V13: a purchase is answered not paid and reaches the callback once, clearing the purchase in
+        // A purchase is answered not paid and reaches the callback once, clearing the purchase in
         // progress; a completion with none in progress is dropped; a test's own call makes it paid.
         [Fact]
         public void APurchaseIsNotPaidUnlessATestSaysSo()
@@ -524,7 +524,7 @@ namespace ZalvoLio.Tests
         }
     
 
-        // V12: the publish-tag page's back button goes back to the page before it.
+        // The publish-tag page's back button goes back to the page before it.
         [Fact]
         public void ThePublishTagPageBackButtonGoesBack()
         {
