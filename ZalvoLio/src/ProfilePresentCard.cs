@@ -43,9 +43,9 @@ public class ProfilePresentCard : MonoBehaviour {
 
         amountLabel.text = mData.num.ToString();
 
-        string limitTable = NetWork.instance.GetLanguageContent(PresentManager.LandIndexLimitPresent);
+        string limitFormat = NetWork.instance.GetLanguageContent(PresentManager.LandIndexLimitPresent);
         // The localized template receives the used amount as {0} and the count limit as {1}.
-        limitLabel.text = string.Format(limitTable, mData.info.total_num - mData.info.rest_num, mData.info.total_num);
+        limitLabel.text = string.Format(limitFormat, mData.info.total_num - mData.info.rest_num, mData.info.total_num);
 
     }
 

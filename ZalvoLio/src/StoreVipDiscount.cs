@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using VenuDatas = ZalvoLio.Venus.Data;
-using ClientsData = ZalvoLio.Venus.Data;
 using Cupid = ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Venus;
 using ZalvoLio.Venus.Manager;

@@ -104,13 +104,13 @@ namespace ZalvoLio.Tests
                 var specified = type.GetProperty(p.Name + "Specified");
                 if (specified != null && !(bool)specified.GetValue(a) && !(bool)specified.GetValue(b)) continue;
                 object x = p.GetValue(a), y = p.GetValue(b);
-                string diff = Same(p.PropertyType, x, y);
+                string diff = FirstDifference(p.PropertyType, x, y);
                 if (diff != null) return p.Name + (diff.Length > 0 ? "." + diff : "");
             }
             return null;
         }
 
-        static string Same(Type t, object x, object y)
+        static string FirstDifference(Type t, object x, object y)
         {
             if (x == null || y == null) return x == y ? null : "";
             if (x is byte[] bx) return bx.SequenceEqual((byte[])y) ? null : "";
@@ -120,7 +120,7 @@ namespace ZalvoLio.Tests
                 if (lx.Count != ly.Count) return "";
                 for (int i = 0; i < lx.Count; i++)
                 {
-                    string d = Same(lx[i].GetType(), lx[i], ly[i]);
+                    string d = FirstDifference(lx[i].GetType(), lx[i], ly[i]);
                     if (d != null) return d;
                 }
                 return null;

@@ -229,13 +229,13 @@ namespace ZalvoLio
 
 			if(giftCallback != null)
 			{
-				int hashCode = 0;
+				int pageType = 0;
 				var g = this.gameObject;
 				// The page's "type" hash entry selects the flow: only type 2 checks the rose
 				// balance before sending; any other value, or a missing key (0), calls
 				// giftCallback directly.
-				g.Hash().TryGetValue("type", out hashCode);
-				if(hashCode == 2)
+				g.Hash().TryGetValue("type", out pageType);
+				if(pageType == 2)
 				{
 					var currentUser = User.loggedIn;
 					var from = currentUser.GetDataStorage();

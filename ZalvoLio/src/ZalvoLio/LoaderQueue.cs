@@ -169,8 +169,8 @@ namespace ZalvoLio
 				while (enumerator.MoveNext ()) {
 					Loader loader = enumerator.Current;
 					if (loader != null) {
-						bool notContains = string.IsNullOrEmpty (url) || loader.url.Contains (url);
-						if (notContains) {
+						bool matches = string.IsNullOrEmpty (url) || loader.url.Contains (url);
+						if (matches) {
 							WWWEntity entity;
 							if (PlatFormManager.instance.wwwTable.TryGetValue (loader.url, out entity)) {
 								if (entity != null) {

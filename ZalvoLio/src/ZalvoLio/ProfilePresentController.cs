@@ -110,8 +110,8 @@ namespace ZalvoLio {
             GetData(presentList.Count, (data, totalNum, errCode) => {
                 if (errCode == 0) {
                     // Creates only as many new cards as the list has beyond the existing ones.
-                    int sustain = presentList.Count - allCards.Count;
-                    for (int i = 0; i < sustain; ++i) {
+                    int newCardCount = presentList.Count - allCards.Count;
+                    for (int i = 0; i < newCardCount; ++i) {
                         CreateItem();
                     }
 

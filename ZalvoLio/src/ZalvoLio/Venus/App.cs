@@ -36,7 +36,7 @@ namespace ZalvoLio.Venus
 		/// <summary>
 		/// The login service kept apart from the user's data.
 		/// </summary>
-		public Login.CommLoginManager SpeServiceManage
+		public Login.CommLoginManager LoginManager
 		{
 			get { return Login.CommLoginManager.Instance; }
 		}

@@ -2,7 +2,6 @@ using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
-using Venik = ZalvoLio.Protocol.Venus;
 
 namespace ZalvoLio.Cupid.Manager
 {

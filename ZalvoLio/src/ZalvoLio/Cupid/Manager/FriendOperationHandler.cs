@@ -2,7 +2,7 @@ using ZalvoLio.Cupid.Protocol;
 using ZalvoLio.Venus.Manager;
 using ZalvoLio.UnityNetwork;
 using ZalvoLio.Venus.Data;
-using Venik = ZalvoLio.Protocol.Venus;
+using VenusProtocol = ZalvoLio.Protocol.Venus;
 using ZalvoLio.Cupid.Manager;
 namespace ZalvoLio.Cupid.Manager
 {
@@ -18,7 +18,7 @@ namespace ZalvoLio.Cupid.Manager
 
         /// <summary>
         /// This overload takes FriendInfo from an imported namespace. The overload below takes
-        /// Venik.FriendInfo, a different type.
+        /// VenusProtocol.FriendInfo, a different type.
         /// </summary>
         public void HandlerFriendOperation(FriendInfo friendInfo, FriendOperationCallback callback)
         {
@@ -74,7 +74,7 @@ namespace ZalvoLio.Cupid.Manager
         /// Overload for the ZalvoLio.Protocol.Venus FriendInfo, which satisfies
         /// IFriendOperationHandler.
         /// </summary>
-        public void HandlerFriendOperation(Venik.FriendInfo friendInfo, FriendOperationCallback callback)
+        public void HandlerFriendOperation(VenusProtocol.FriendInfo friendInfo, FriendOperationCallback callback)
         {
         }
     }
@@ -140,7 +140,7 @@ namespace ZalvoLio.Cupid.Manager
         /// Overload for the ZalvoLio.Protocol.Venus FriendInfo, which satisfies
         /// IFriendOperationHandler.
         /// </summary>
-        public void HandlerFriendOperation(Venik.FriendInfo friendInfo, FriendOperationCallback callback)
+        public void HandlerFriendOperation(VenusProtocol.FriendInfo friendInfo, FriendOperationCallback callback)
         {
         }
 
@@ -171,7 +171,7 @@ namespace ZalvoLio.Cupid.Manager
         {
         }
 
-        public void HandlerFriendOperation(Venik.FriendInfo friendInfo, FriendOperationCallback callback)
+        public void HandlerFriendOperation(VenusProtocol.FriendInfo friendInfo, FriendOperationCallback callback)
         {
         }
 
@@ -204,7 +204,7 @@ namespace ZalvoLio.Cupid.Manager
             
         }
 
-		public void HandlerFriendOperation(Venik.FriendInfo friendInfo, FriendOperationCallback callback)
+		public void HandlerFriendOperation(VenusProtocol.FriendInfo friendInfo, FriendOperationCallback callback)
         {
             
         }

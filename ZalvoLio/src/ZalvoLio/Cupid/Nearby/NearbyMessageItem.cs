@@ -65,9 +65,9 @@ namespace ZalvoLio.Cupid.Nearby
             pagedata.Add("OtherAllUserInfo", userList);
             //这里进入的是相册页面
             ZalvoLioCupidFacade facade = ZalvoLioCupidFacade.GetInstance();
-            PageManager manager2 = facade.GetPageManager();
+            PageManager pageManager = facade.GetPageManager();
 
-            manager2.ShiftInPage(EPageID.ALBUM_PAGE, pagedata);
+            pageManager.ShiftInPage(EPageID.ALBUM_PAGE, pagedata);
         }
 
         public FeedsInfo data

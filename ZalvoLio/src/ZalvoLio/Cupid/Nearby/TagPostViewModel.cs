@@ -47,9 +47,9 @@ namespace ZalvoLio.Cupid.Nearby
 		{
 			set{
 				// Appends rather than replaces, so setting TagList twice duplicates every picture.
-				value.ForEach(delegate(List<ArticlePicture> obj) {
-					obj.ForEach(delegate(ArticlePicture obj2) {
-						m_plainTagList.Add( obj2 );
+				value.ForEach(delegate(List<ArticlePicture> row) {
+					row.ForEach(delegate(ArticlePicture picture) {
+						m_plainTagList.Add( picture );
 					});
 				});
 			}

@@ -283,7 +283,7 @@ namespace ZalvoLio.Cupid.Register
         {
             Alert(AppDescripter.getInstance().getDescriptorDetailByCode("Common_AbandonedRegistrationInformationTips"), () =>
             {
-                App.instance.SpeServiceManage.resetAccount();
+                App.instance.LoginManager.resetAccount();
                 App.instance.Navigator.Goto(PageName.Start, null, false);
             });
         }

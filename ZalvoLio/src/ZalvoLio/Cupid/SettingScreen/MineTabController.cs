@@ -18,9 +18,7 @@ namespace ZalvoLio.Cupid.SettingScreen
     using PersonalData = ZalvoLio.Cupid.PersonalData;
     using Texture = UnityEngine.Texture;
     using ZalvoLio.Data;
-    using Method = System.Reflection.MethodInfo;
     using Environment = System.Environment;
-    using Activation = System.Activator;
     using ZalvoLio.Cupid.Manager;
 
 

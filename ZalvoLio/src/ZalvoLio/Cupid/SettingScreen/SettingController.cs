@@ -13,8 +13,6 @@ namespace ZalvoLio.Cupid.SettingScreen
     using ZalvoLio.Venus.Manager;
     using ZalvoLio.Cupid.PopupTips;
     using UnityEngine;
-    using Name = System.Text.Encoding;
-    using Database = System.Data.DataRowState;
 
 
 
@@ -86,7 +84,7 @@ namespace ZalvoLio.Cupid.SettingScreen
                     // service last.
                     App.instance.UserManager.Logout();
                     App.instance.Navigator.Goto(PageName.Start, null, false);
-                    App.instance.SpeServiceManage.OnLoginOut();
+                    App.instance.LoginManager.OnLoginOut();
                 }
             });
         }

@@ -60,12 +60,12 @@ namespace ZalvoLio.Cupid.Storage
     [AttributeUsage(AttributeTargets.Class)]
     public class DatabaseTableAttribute : Attribute
     {
-        private string sn;
+        private string m_tableName;
 
         public string tableName
         {
-            get { return sn; }
-            set { sn = value; }
+            get { return m_tableName; }
+            set { m_tableName = value; }
         }
     }
 }

@@ -16,8 +16,6 @@ namespace ZalvoLio.Cupid.Store
 	using PrefCode = ZalvoLio.Cupid.CommonPreferenCode;
 
 
-	using Argument = System.Attribute;
-	using Data = System.Data;
 	
 
 	/// <summary>

@@ -12,8 +12,6 @@ namespace ZalvoLio.Cupid.Store
 
 
 
-	using Argument = System.Attribute;
-	using Data = System.Data;
 	
 
 	/// <summary>

@@ -66,7 +66,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                 tipsLabel.gameObject.SetActive(false);
             } else {
                 // Only the English locale gets the outlined tip style.
-                if (LocaleManager.current.language == XXXLanguageType.English) {
+                if (LocaleManager.current.language == LanguageType.English) {
                     tipsLabel.effectStyle = UILabel.Effect.Outline8;
                     tipsLabel.effectColor = new Color(0, 0, 0, 128f / 255f);
                     tipsLabel.lineWidth = 2;

@@ -1,6 +1,6 @@
 namespace ZalvoLio.Cupid.Utilities
 {
-	public enum XXXLanguageType
+	public enum LanguageType
 	{
 		Chinese,
 		English
@@ -13,6 +13,6 @@ namespace ZalvoLio.Cupid.Utilities
 	{
 		public static readonly LocaleManager current = new LocaleManager();
 
-		public XXXLanguageType language = XXXLanguageType.Chinese;
+		public LanguageType language = LanguageType.Chinese;
 	}
 }

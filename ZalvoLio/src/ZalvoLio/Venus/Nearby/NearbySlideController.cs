@@ -132,10 +132,10 @@ namespace ZalvoLio.Venus.Nearby
         void OnSlideFinished()
         {
             // Includes inactive children, so hidden items are disabled too.
-            UIDragScrollView[] lis = this.gameObject.GetComponentsInChildren<UIDragScrollView>(true);
-            foreach (UIDragScrollView li in lis)
+            UIDragScrollView[] dragViews = this.gameObject.GetComponentsInChildren<UIDragScrollView>(true);
+            foreach (UIDragScrollView dragView in dragViews)
             {
-                li.enabled = false;
+                dragView.enabled = false;
             }
         }
 
