@@ -45,8 +45,8 @@ public class TagPostPage : Page
 		{
 			OnDataChanged( null, ((Hashtable)newValue)["TagList"], "TagList" );
 			OnDataChanged( null, ((Hashtable)newValue)["StartWithIndex"], "StartWithIndex" );
-			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).FirstInside();
-			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).ScrollToTarget();
+			m_listViewModel.FirstInside();
+			m_listViewModel.ScrollToTarget();
 		}
 		else if( "TagList".Equals( tag ) )
 		{
@@ -56,11 +56,11 @@ public class TagPostPage : Page
 			{
 				newValue = new List<List<ArticlePicture>> ();
 			}
-			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).TagList = ( (List<List<ArticlePicture>>)newValue );
+			m_listViewModel.TagList = ( (List<List<ArticlePicture>>)newValue );
 		}
 		else if( "StartWithIndex".Equals( tag ) )
 		{
-			(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).StartWithIndex = (int)newValue;
+			m_listViewModel.StartWithIndex = (int)newValue;
 		}
 	}
 	
@@ -69,6 +69,6 @@ public class TagPostPage : Page
 	/// </summary>
 	public override void Pause ()
 	{
-		(m_listViewModel as ZalvoLio.Cupid.Nearby.TagPostViewModel).SetFakeData();
+		m_listViewModel.SetFakeData();
 	}
 }

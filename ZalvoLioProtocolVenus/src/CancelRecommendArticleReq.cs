@@ -37,8 +37,7 @@ namespace ZalvoLio.Protocol.Venus
             {
                 // Only acts when the request differs from the current state; setting true while
                 // null reads back null, so the buffer stays absent.
-                bool flag = value == (this._reserved_buf == null);
-                if (flag)
+                if (value == (this._reserved_buf == null))
                 {
                     this._reserved_buf = (value ? this.reserved_buf : null);
                 }

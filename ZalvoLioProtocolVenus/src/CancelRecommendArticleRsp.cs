@@ -38,8 +38,7 @@ namespace ZalvoLio.Protocol.Venus
             set
             {
                 // Setting false clears the buffer; setting true cannot make a null buffer appear.
-                bool flag = value == (this._reserved_buf == null);
-                if (flag)
+                if (value == (this._reserved_buf == null))
                 {
                     this._reserved_buf = (value ? this.reserved_buf : null);
                 }

@@ -37,8 +37,7 @@ namespace ZalvoLio.Protocol.Venus
             }
             set
             {
-                bool flag = value == (this._reserved_buf == null);
-                if (flag)
+                if (value == (this._reserved_buf == null))
                 {
                     this._reserved_buf = (value ? this.reserved_buf : null);
                 }

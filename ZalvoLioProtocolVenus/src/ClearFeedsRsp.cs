@@ -38,8 +38,7 @@ namespace ZalvoLio.Protocol.Venus
             {
                 // Clearing sets the buffer to null; true is a no-op unless a buffer already
                 // exists.
-                bool flag = value == (this._reserved_buf == null);
-                if (flag)
+                if (value == (this._reserved_buf == null))
                 {
                     this._reserved_buf = (value ? this.reserved_buf : null);
                 }

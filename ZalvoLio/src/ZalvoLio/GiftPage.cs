@@ -84,7 +84,7 @@ namespace ZalvoLio
 				{
 					// onclick
 					UIEventListener.Get(flowerContainer).onDoubleClick = (click)=>{
-						OnFlowerClick((click as GameObject));
+						OnFlowerClick(click);
 					};
 
 					flowerContainer.SetActive(true);
@@ -330,13 +330,13 @@ namespace ZalvoLio
 			GameObject obj = gameObj as GameObject;
 
 			ZalvoLio.BI.BiBuilder.Click(MTAConst.EVENT_GIFT_AFFIRM, null, null);
-			((GiftPage)obj.GetComponent<GiftPage>()).giftCallback(obj.Hash()["item"] as PresentListItem);
+			obj.GetComponent<GiftPage>().giftCallback(obj.Hash()["item"] as PresentListItem);
 		}
 
 		static void close(object gameObj)
 		{
 			GameObject obj = gameObj as GameObject;
-			((GiftPage)obj.GetComponent<GiftPage>()).CloseGiftConfirmDialog(false);
+			obj.GetComponent<GiftPage>().CloseGiftConfirmDialog(false);
 
 			ZalvoLio.BI.BiBuilder.Click(MTAConst.EVENT_GIFT_CANCEL, null, null);
 		}

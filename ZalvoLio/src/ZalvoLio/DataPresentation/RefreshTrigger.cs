@@ -190,7 +190,7 @@ namespace ZalvoLio.DataPresentation
             base.Start();
             // Offsets are derived from the trigger's own height. For example, height 80 gives {1,
             // -80, 0, 0}.
-            this.ResetTransform(false, new int[] { 1, -((int) this.boxModel.layout.height), 0, 0 });
+            this.ResetTransform(false, new int[] { 1, -this.boxModel.layout.height, 0, 0 });
             this.stateManager = base.GetComponent<StateManager>();
             this.m_stateManager.state = StateNames.Idle;
             // Paired with the removal in OnDestroy, because the static event would otherwise keep

@@ -286,8 +286,8 @@ namespace ZalvoLio.Navigation
 		protected virtual void Awake()
 		{
 			// Header and footer are found by the child names "PageHeader" and "PageFooter".
-			m_header = (PageAccessory)transform.FindComponentByName<PageAccessory>("PageHeader");
-			m_footer = (PageAccessory)transform.FindComponentByName<PageAccessory>("PageFooter");
+			m_header = transform.FindComponentByName<PageAccessory>("PageHeader");
+			m_footer = transform.FindComponentByName<PageAccessory>("PageFooter");
 		}
 
 		protected virtual void Start()

@@ -16,8 +16,7 @@ namespace ZalvoLio.Utilities
 			// are never notified.
 			if (this.m_selectedObservers == null)
 			{
-				HierarchicalSelectionObserver[] observers = this.gameObject.GetComponentsInChildren<HierarchicalSelectionObserver>();
-				this.m_selectedObservers = observers;
+				this.m_selectedObservers = this.gameObject.GetComponentsInChildren<HierarchicalSelectionObserver>();
 			}
 			if (this.m_selectedObservers != null && this.m_selectedObservers.Length > 0)
 			{

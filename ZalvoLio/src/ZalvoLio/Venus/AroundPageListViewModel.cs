@@ -238,7 +238,7 @@ namespace ZalvoLio.Venus
 
                                 // Only profiles whose id was in this page's request are turned
                                 // into cards; unknown ids from the batch reply are skipped.
-                                var index = ids.IndexOf((ulong)item.inner_id);
+                                var index = ids.IndexOf(item.inner_id);
                                 if (index >= 0)
                                 {
                                     // The reply's own record, so the card keeps its distance.

@@ -76,7 +76,7 @@ namespace ZalvoLio.Cupid.Nearby
 
             // With no character count sent, the answer is taken as one character long.
             if (guessInfo.answer_character_numSpecified)
-                this.answerCharacterNum = (int)(guessInfo.answer_character_num);
+                this.answerCharacterNum = guessInfo.answer_character_num;
             else
                 this.answerCharacterNum = 1;
         }

@@ -464,7 +464,7 @@ namespace ZalvoLio.Venus.Login
 						if (this.mLoginController != null) {
 							// Result values are resolved by enum name, so renaming an ELoginResult
 							// member fails here at runtime.
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EUnknown");
+							ELoginResult result = ELoginResult.EUnknown;
 							this.mLoginController.NotifyCommRegisterResult(result);
 						}
 					} else {
@@ -475,7 +475,7 @@ namespace ZalvoLio.Venus.Login
 							// the rsp == null path.
 							this.mLoginController.NotifyCommRegisterResult(ELoginResult.ESuccess);
 						} else {
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EFailed");
+							ELoginResult result = ELoginResult.EFailed;
 							this.mLoginController.NotifyCommRegisterResult(result);
 						}
 					}
@@ -485,7 +485,7 @@ namespace ZalvoLio.Venus.Login
 				if (rsp == null || rsp.subcmd == (uint)CMD_ID.CMD_MODIFY_USER_PASSWD) {
 					if (rsp == null) {
 						if (this.mLoginController != null) {
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EUnknown");
+							ELoginResult result = ELoginResult.EUnknown;
 							this.mLoginController.NotifyCommModifyPwdResult(result);
 						}
 					} else {
@@ -494,7 +494,7 @@ namespace ZalvoLio.Venus.Login
 				                                  ELoginType.ESMSLogin);
 							this.mLoginController.NotifyCommModifyPwdResult(ELoginResult.ESuccess);
 						} else {
-							ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EFailed");
+							ELoginResult result = ELoginResult.EFailed;
 							this.mLoginController.NotifyCommModifyPwdResult(result);
 						}
 					}
@@ -506,7 +506,7 @@ namespace ZalvoLio.Venus.Login
 				if (rsp == null) {
 					MsgCoder.IllegalEncryptKey (msg);
 					if (this.mLoginController != null) {
-						ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "EResetPwd");
+						ELoginResult result = ELoginResult.EResetPwd;
 						this.mLoginController.NotifyCommLoginResult (result);
 					}
 				
@@ -523,7 +523,7 @@ namespace ZalvoLio.Venus.Login
 								QueryRSAKey ();
 							}
 						} else {
-							ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "EFailed");
+							ELoginResult result = ELoginResult.EFailed;
 							if (this.mLoginController != null) {
 								this.mLoginController.NotifyCommLoginResult (result);
 							}
@@ -538,7 +538,7 @@ namespace ZalvoLio.Venus.Login
 					} else {
 						if (rsp.baseMsg.result == (uint)ELoginResult.ESuccess) {
 							this.RegisterXingeToken (1);
-							ELoginResult result = (ELoginResult)Enum.Parse (typeof(ELoginResult), "ESuccess");
+							ELoginResult result = ELoginResult.ESuccess;
 							if (this.mLoginController != null) {
 								this.mLoginController.NotifyCommLoginResult (result);
 							}
@@ -575,7 +575,7 @@ namespace ZalvoLio.Venus.Login
 				TicketExchangeRsp rsp = MsgCoder.DecodeTicketExchangeRsp(msg);
 				if (rsp == null) {
 					if (this.mLoginController != null) {
-						ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"EUnknown");
+						ELoginResult result = ELoginResult.EUnknown;
 						this.mLoginController.NotifyCommLoginResult(result);
 					}
 				} else {
@@ -601,20 +601,20 @@ namespace ZalvoLio.Venus.Login
 		public void NotifyError(MsgInfo msg)
 		{
 			if (msg.seqID == m_CommRegisterReq) {
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
+				ELoginResult result = ELoginResult.ENetworkError;
 				mLoginController.NotifyCommRegisterResult(result);
 			} else if (msg.seqID == m_ModifyUserPasswdReq) {
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
+				ELoginResult result = ELoginResult.ENetworkError;
 				mLoginController.NotifyCommModifyPwdResult(result);
 			} else if (msg.seqID == m_CommLoginReq) {
 				Debug.Log ("didLoginNetError");
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
+				ELoginResult result = ELoginResult.ENetworkError;
 				if (mLoginController != null) {
 					mLoginController.NotifyCommLoginResult(result);
 				}
 			} else if (msg.seqID == m_ExchangeTicketReq) {
 				Debug.Log("didLoginNetError");
-				ELoginResult result = (ELoginResult)Enum.Parse(typeof(ELoginResult),"ENetworkError");
+				ELoginResult result = ELoginResult.ENetworkError;
 				this.mLoginController.NotifyCommLoginResult(result);
 			}
 		}

@@ -113,10 +113,10 @@ namespace ZalvoLio.Venus.Nearby
             // 2 gives 3 dots.
             if (mTotalPage % mShowPage > 0)
             {
-                PageMark.InitMarks((int)(mTotalPage / mShowPage) + 1);
+                PageMark.InitMarks(mTotalPage / mShowPage + 1);
             }
             else
-                PageMark.InitMarks((int)(mTotalPage / mShowPage));
+                PageMark.InitMarks(mTotalPage / mShowPage);
 
             //设置page的高度
             UIGrid.GetComponent<UIGrid>().cellHeight = ImagePage.GetComponent<UISprite>().height;
