@@ -20,7 +20,8 @@ public class SearchCardListViewModel:ListViewModel
 	}
 
     /// <summary>
-    /// Empty input shows the input-tags tip and ends loading at once, without sending a request.
+    /// Empty input clears the list, shows the input-tags tip and ends loading at once, without sending a request;
+    /// a reply for the text before is then dropped.
     /// </summary>
     public void OnKeyWordsChange(string orignalText, string newText)
     {
