@@ -617,16 +617,16 @@ namespace ZalvoLio.Tests
             return screen;
         }
 
-        // Taps the first slot and, in its sheet, takes the newest photo of the library.
+        // Taps the last slot, where the first path shows, and, in its sheet, takes the newest photo of the library.
         static void PickPhoto(ZalvoLio.Cupid.UploadPhotos.UploadPhotosController screen)
         {
-            UICamera.Click(screen.photoAreaList[0].gameObject);
+            UICamera.Click(screen.photoAreaList[5].gameObject);
             PlayerLoop.RunFrame();
             UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().takeImageFromPhotosButton.gameObject);
         }
 
         // The picker sheet puts the library's photo in the tapped slot (shown with its delete
-        // button); the sheet's delete empties the slot again.
+        // button); the sheet's delete empties the slot again, and a photo picked again shows.
         [Fact]
         public void ThePickerSheetFillsAndEmptiesASlot()
         {
@@ -638,10 +638,13 @@ namespace ZalvoLio.Tests
 
             PickPhoto(screen);
             Assert.True(screen.photoDeleteButtons[5].gameObject.activeSelf);   // the first path fills the last slot
-            UICamera.Click(screen.photoAreaList[0].gameObject);
+            Assert.True(screen.photos[5].gameObject.activeSelf);
+            UICamera.Click(screen.photoAreaList[5].gameObject);
             PlayerLoop.RunFrame();
             UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().deleteButtonBehaviour.gameObject);
             Assert.False(screen.photoDeleteButtons[5].gameObject.activeSelf);
+            PickPhoto(screen);
+            Assert.True(screen.photos[5].gameObject.activeSelf);   // a photo put back where one was deleted shows
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
@@ -657,7 +660,7 @@ namespace ZalvoLio.Tests
             var screen = PhotosScreen(out picture);
             Assert.True(screen.photoDeleteButtons[4].gameObject.activeSelf);   // path 1 fills slot 4
 
-            UICamera.Click(screen.photoAreaList[1].gameObject);
+            UICamera.Click(screen.photoAreaList[4].gameObject);
             PlayerLoop.RunFrame();
             UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().deleteButtonBehaviour.gameObject);
             PlayerLoop.RunFrame();
@@ -693,7 +696,7 @@ namespace ZalvoLio.Tests
                 login();
                 byte[] picture;
                 var screen = PhotosScreen(out picture);
-                UICamera.Click(screen.photoAreaList[1].gameObject);
+                UICamera.Click(screen.photoAreaList[4].gameObject);
                 PlayerLoop.RunFrame();
                 UICamera.Click(UnityEngine.Object.FindObjectOfType<ZalvoLio.Cupid.UploadPhotos.ImagePickerWidthDeleteController>().deleteButtonBehaviour.gameObject);
                 PlayerLoop.RunFrame();

@@ -74,7 +74,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
          */
 
         private void OnDeletePhoto(object obj) {
-            // obj is the slot index from the button tag. Clearing the path empties the slot and
+            // obj is the path index from the button tag. Clearing the path empties the slot and
             // re-enables submit.
             var index = (int) obj;
             photoUrls[index] = string.Empty;
@@ -91,7 +91,7 @@ namespace ZalvoLio.Cupid.UploadPhotos {
             // A sheet closed without a pick (preview, delete, cancel) leaves its listener: only the
             // sheet opened now takes the next path.
             MessageBroadcaster.RemoveListener(this, null, UploadPhotosConst.UPLOAD_LOCAL_PHOTO_PATH);
-            // Slot 0 always opens the picker with delete and preview, even when empty. Other slots
+            // Path 0 always opens the picker with delete and preview, even when empty. Other paths
             // open the plain picker when empty and the delete picker when filled.
             if (index == 0) {
                 ImagePickerWidthDeleteController imageController = ZalvoLio.Venus.UIManager.Instance.OpenUI<ImagePickerWidthDeleteController>("UploadPhotos/ImagePickerWidthDeleteController");
@@ -270,7 +270,8 @@ namespace ZalvoLio.Cupid.UploadPhotos {
         /// </summary>
         private void LayoutPhotos() {
             // Places one path per slot in reverse order: path 0 fills the last slot and the last
-            // path slot 0. photoUrls needs an entry per slot, or GetRange throws.
+            // path slot 0. A slot's buttons are tagged with its path's index, which the taps use.
+            // photoUrls needs an entry per slot, or GetRange throws.
             var first = true;
             var position = 0;
             foreach (var url in photoUrls.GetRange(0, photos.Count)) {
@@ -278,10 +279,11 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                 position++;
                 // default(string) is null, so both null and empty mean no photo.
                 if (url != "" && url != default(string)) {
+                    photos[slot].gameObject.SetActive(true);
                     photos[slot].Load(url);
-                    photoAreaList[slot].tags = slot;
+                    photoAreaList[slot].tags = position - 1;
                     photoAreaList[slot].enabled = true;
-                    photoDeleteButtons[slot].tags = slot;
+                    photoDeleteButtons[slot].tags = position - 1;
                     photoDeleteButtons[slot].gameObject.SetActive(true);
                     first = false;
                 } else {
@@ -291,12 +293,12 @@ namespace ZalvoLio.Cupid.UploadPhotos {
                     if (first) {
 
                         photos[slot].gameObject.SetActive(false);
-                        photoAreaList[slot].tags = slot;
+                        photoAreaList[slot].tags = position - 1;
                         photoDeleteButtons[slot].gameObject.SetActive(false);
                         first = false;
                     } else {
                         photos[slot].mainTexture = new Texture2D(0, 0);
-                        photoAreaList[slot].tags = slot;
+                        photoAreaList[slot].tags = position - 1;
                         // Placeholder slots have their tap area disabled.
                         photoAreaList[slot].enabled = false;
                         photoDeleteButtons[slot].gameObject.SetActive(false);
