@@ -13,11 +13,11 @@ namespace ZalvoLio
         /// <summary>
         /// 半匿名
         /// </summary>
-        public static int HALF_ANONYMOUS_STATE;
+        public static int HALF_ANONYMOUS_STATE = 1;
 
         /// <summary>
         /// 匿名
         /// </summary>
-        public static int ANONYMOUS_STATE;
+        public static int ANONYMOUS_STATE = 2;
     }
 }
