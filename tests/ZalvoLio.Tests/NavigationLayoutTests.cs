@@ -239,8 +239,8 @@ namespace ZalvoLio.Tests
             Assert.Empty(PlayerLoop.Exceptions);
         }
 
-        // A child's resize reaches its linear layout parent, which places it at its gravity point, and
-        // an NGUI click on the box bubbles to the event handler beside it.
+        // A child's resize reaches its linear layout parent, which places it at its gravity point, an
+        // NGUI click on the box bubbles to the event handler beside it, and a layout-ready callback runs.
         [Fact]
         public void LinearLayoutRelaysOutOnAChildResizeAndBubblesClicks()
         {
@@ -264,6 +264,10 @@ namespace ZalvoLio.Tests
 
             UICamera.Click(cell);
             Assert.Same(cell, recorder.trigger);
+            bool ready = false;
+            cell.GetComponent<DeprecatedBoxModel>().RunOnLayoutReady(() => ready = true);   // queued so soon after its start
+            PlayerLoop.RunFrames(4);
+            Assert.True(ready);
             Assert.Empty(PlayerLoop.Exceptions);
         }
 

@@ -193,8 +193,8 @@ namespace ZalvoLio.Layouting
         private GameObject m_foreground = null;
 
         /// <summary>
-        /// This holds the frame of the last Awake or LateUpdate. RunOnLayoutReady compares it with
-        /// the current frame.
+        /// This holds the frame of Awake. RunOnLayoutReady and LateUpdate compare it with the
+        /// current frame.
         /// </summary>
         protected int startFrameCount = 0;
 
@@ -283,12 +283,17 @@ namespace ZalvoLio.Layouting
         }
 
         /// <summary>
-        /// The frame is stamped before the review. Handlers raised by Review therefore see this
-        /// frame as the start frame.
+        /// Once more than 3 frames have passed since Awake, the callbacks queued by
+        /// RunOnLayoutReady run, before the review.
         /// </summary>
         protected virtual void LateUpdate()
         {
-            startFrameCount = Time.frameCount;
+            if (null != callbacksOnLayoutReady && Time.frameCount > startFrameCount + 3)
+            {
+                List<System.Action> callbacks = callbacksOnLayoutReady;
+                callbacksOnLayoutReady = null;
+                callbacks.ForEach(callback => callback());
+            }
 
             if (null != crossFramePropertyMonitor)
             {
@@ -300,9 +305,9 @@ namespace ZalvoLio.Layouting
         }
 
         /// <summary>
-        /// The callback runs at once when more than 3 frames have passed since the last stamp;
-        /// otherwise it is queued. For example, with startFrameCount = 10 it runs immediately only
-        /// from frame 14 on.
+        /// The callback runs at once when more than 3 frames have passed since Awake; otherwise it
+        /// is queued until LateUpdate runs it. For example, with startFrameCount = 10 it runs
+        /// immediately only from frame 14 on.
         /// </summary>
         public virtual void RunOnLayoutReady(System.Action callback)
         {
@@ -317,8 +322,6 @@ namespace ZalvoLio.Layouting
                     callbacksOnLayoutReady = new List<System.Action>();
                 }
 
-                // Nothing in this class drains this queue. Callbacks stay queued until something
-                // else reads callbacksOnLayoutReady.
                 callbacksOnLayoutReady.Add(callback);
             }
         }
