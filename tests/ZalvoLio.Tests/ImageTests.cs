@@ -129,6 +129,13 @@ namespace ZalvoLio.Tests
                 view.Url = "http://127.0.0.1:" + side.Port + "/files/none";
                 RunUntil(() => view.mainTexture != null);
                 Assert.Same(view.asyncOptions.failImage, view.mainTexture);
+
+                // A load still waiting when the queue is turned off fails too.
+                var waiting = new GameObject("waiting").AddComponent<AsyncImageView>();
+                waiting.asyncOptions.failImage = view.asyncOptions.failImage;
+                waiting.Url = side.Hold(Png(2, 2));
+                ZalvoLio.Loader.loaderQueue.gameObject.SetActive(false);
+                Assert.Same(view.asyncOptions.failImage, waiting.mainTexture);
             });
         }
 

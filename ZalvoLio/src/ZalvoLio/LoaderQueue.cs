@@ -123,8 +123,7 @@ namespace ZalvoLio
             {
                 if (l.loaderListener != null)
                 {
-                    l.loaderListener.OnLoaderProgress(null, 100f);
-                    l.loaderListener.OnLoaderComplete(null, null);
+                    l.loaderListener.OnLoaderFailed(l);
                 }
             }
 
@@ -139,8 +138,7 @@ namespace ZalvoLio
             {
                 if (l.loaderListener != null)
                 {
-                    l.loaderListener.OnLoaderProgress(null, 100f);
-                    l.loaderListener.OnLoaderComplete(null, null);
+                    l.loaderListener.OnLoaderFailed(l);
                 }
             }
       
