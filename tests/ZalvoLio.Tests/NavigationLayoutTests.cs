@@ -187,6 +187,7 @@ namespace ZalvoLio.Tests
             barObject.AddComponent<BoxModel>();
             var bar = barObject.AddComponent<NavigationBar>();
             var left = Child(barObject, "left");
+            left.AddComponent<UIWidget>();
             left.AddComponent<FlowLayout>();
             var back = Child(left, "back");
             back.AddComponent<BoxModel>().margin = new BoxModel.Border(12, 0, 0, 0);
@@ -308,14 +309,15 @@ namespace ZalvoLio.Tests
             var flow = go.AddComponent<FlowLayout>();
             flow.verticalGap = 5;
             flow.maxLine = 2;
+            flow.gravity = FlowGravity.Top;
             for (int i = 0; i < 5; i++)
                 Child(go, "c" + i).AddComponent<UIWidget>().SetDimensions(40, 20);
-            go.transform.position = new Vector3(1000, 0, 0); // children at the world origin are skipped
             go.SetActive(true);
             PlayerLoop.RunFrame();
 
             Assert.Equal(80f, flow.contentWidth);
             Assert.Equal(25f, flow.contentHeight);
+            Assert.Equal(20f, go.transform.Find("c2").localPosition.y);   // the child that wraps opens the second line
             Assert.Equal(new Vector3(40, 20, 0), go.transform.Find("c4").localPosition);
             Assert.Empty(PlayerLoop.Exceptions);
         }

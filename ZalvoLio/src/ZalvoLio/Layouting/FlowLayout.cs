@@ -97,11 +97,10 @@ namespace ZalvoLio.Layouting
                 {
                     Transform widgetTransform = childList[i].transform;
 
-                    // This skips labels when processLabel is off, inactive children when
-                    // hideInactive is on, and children whose world position is exactly the origin.
+                    // This skips labels when processLabel is off and inactive children when
+                    // hideInactive is on.
                     if ((null != widgetTransform.GetComponent<UILabel>() && !processLabel)
-                        || (hideInactive && !widgetTransform.gameObject.activeInHierarchy)
-                        || widgetTransform.position == Vector3.zero)
+                        || (hideInactive && !widgetTransform.gameObject.activeInHierarchy))
                     {
                         continue;
                     }
@@ -127,7 +126,8 @@ namespace ZalvoLio.Layouting
                         {
                             //对象放不进一行，排布到另一行 
 
-                            this.LayoutVertical(widgetTransform, widgetHeight, curentLineHeight, currentY);
+                            // The child opens the next line, below the current one and as high as itself.
+                            this.LayoutVertical(widgetTransform, widgetHeight, widgetHeight, currentY + curentLineHeight);
 
                             if (currentLineWidth > contentWidth)
                                 contentWidth = currentLineWidth;
