@@ -255,6 +255,7 @@ namespace ZalvoLio.Tests
             widget.SetDimensions(30, 10);
             cell.AddComponent<DeprecatedBoxModel>();
             var recorder = cell.AddComponent<ClickRecorder>();
+            Child(rowObject, "marker");   // nothing to size: left out
             PlayerLoop.RunFrame();
             Assert.Equal(new Vector3(50, -20, 0), cell.transform.localPosition);
 

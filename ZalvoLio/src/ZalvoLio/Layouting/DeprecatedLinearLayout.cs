@@ -143,9 +143,9 @@ namespace ZalvoLio.Layouting
 
                 DeprecatedBoxModel boxModel = child.GetComponent<DeprecatedBoxModel>();
 
-                // A child is skipped only if it has a box model marked skipLayout. Children with
-                // no box model are still positioned, and they need a UIWidget for their width.
-                if (null != boxModel && boxModel.skipLayout)
+                // A child is skipped if it has a box model marked skipLayout, or no UIWidget to
+                // give its size. Children with no box model are still positioned.
+                if ((null != boxModel && boxModel.skipLayout) || null == child.GetComponent<UIWidget>())
                 {
                     continue;
                 }
