@@ -617,7 +617,8 @@ namespace ZalvoLio.Tests
             return screen;
         }
 
-        // Taps the last slot, where the first path shows, and, in its sheet, takes the newest photo of the library.
+        // Taps the last slot, where the first path shows, and, in its sheet, takes the newest photo
+        // of the library.
         static void PickPhoto(ZalvoLio.Cupid.UploadPhotos.UploadPhotosController screen)
         {
             UICamera.Click(screen.photoAreaList[5].gameObject);

@@ -126,7 +126,8 @@ namespace ZalvoLio.Layouting
                         {
                             //对象放不进一行，排布到另一行 
 
-                            // The child opens the next line, below the current one and as high as itself.
+                            // The child opens the next line, below the current one and as high
+                            // as itself.
                             this.LayoutVertical(widgetTransform, widgetHeight, widgetHeight, currentY + curentLineHeight);
 
                             if (currentLineWidth > contentWidth)
