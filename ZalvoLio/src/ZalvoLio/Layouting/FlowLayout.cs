@@ -172,7 +172,7 @@ namespace ZalvoLio.Layouting
                         }
                     }
 
-                    // For the UPPER gravity, the per-line Layout step is skipped.
+                    // For the Top gravity, the per-line Layout step is skipped.
                     if (gravity != FlowGravity.Top)
                     {
                         if (i + 1 == childList.Count)
@@ -189,8 +189,8 @@ namespace ZalvoLio.Layouting
         }
 
         /// <summary>
-        /// Only UPPER and LOWER move the child vertically. Each offsets y by half the difference
-        /// between the line height and the child's height. CENTER leaves the position unchanged.
+        /// Only Top and Bottom move the child vertically. Each offsets y by half the difference
+        /// between the line height and the child's height. Center leaves the position unchanged.
         /// </summary>
         private void LayoutVertical(Transform widgetTransform, float widgetHeight, float lineHeight, float currentY)
         {
